@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+
+namespace mellevan.web.client.Clients
+{
+    using mellevan.web.shared.models.Jobs;
+    using System = global::System;
+    
+    [GeneratedCode("NSwag", "13.16.0.0 (NJsonSchema v10.7.1.0 (Newtonsoft.Json v13.0.0.0))")]
+    public interface ICustomerClient
+    {
+        /// <param name="customerId">Optional parameter</param>
+        /// <returns>Success</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<System.Collections.Generic.ICollection<CustomerModel>?> GetAsync(System.Guid? customerId);
+
+        /// <param name="customerId">Optional parameter</param>
+        /// <returns>Success</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<System.Collections.Generic.ICollection<CustomerModel>?> GetAsync(System.Guid? customerId, System.Threading.CancellationToken cancellationToken);
+    }
+}

@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+
+namespace mellevan.web.client.Clients
+{
+    using mellevan.web.shared.models.Jobs;
+    using System = global::System;
+    
+    [GeneratedCode("NSwag", "13.16.0.0 (NJsonSchema v10.7.1.0 (Newtonsoft.Json v13.0.0.0))")]
+    public interface IEngineerClient
+    {
+        /// <param name="engineerId">Optional parameter</param>
+        /// <returns>Success</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<System.Collections.Generic.ICollection<EngineerModel>?> GetAsync(System.Guid? engineerId);
+
+        /// <param name="engineerId">Optional parameter</param>
+        /// <returns>Success</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<System.Collections.Generic.ICollection<EngineerModel>?> GetAsync(System.Guid? engineerId, System.Threading.CancellationToken cancellationToken);
+    }
+}

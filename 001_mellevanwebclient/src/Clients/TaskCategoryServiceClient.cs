@@ -1,0 +1,14 @@
+using mellevan.web.shared.contracts.Services.Interfaces;
+using mellevan.web.shared.models.Jobs;
+using mellevan.web.shared.models.Responses;
+
+namespace mellevan.web.client.Clients;
+
+/// <summary>
+/// Returns null, not an empty list, when the response or TaskCategories is null.
+/// </summary>
+public class TaskCategoryServiceClient : ServiceContractClientBase<ITaskCategoryServiceContract>
+{
+    public async Task<IList<TaskCategoryModel>> GetTaskCategoriesAsync() =>
+        (await ServiceContract.GetTaskCategories())?.TaskCategories?.ToList();
+}

@@ -1,0 +1,16 @@
+using core.extensions.Mapping;
+using mellevan.web.shared.models.AxAssets.AxAssetTypes;
+
+namespace mellevan.web.shared.contracts.profiles
+{
+    public class AxAssetTypeDefaultFormModelProfile : ModelProfileBase
+    {
+        public AxAssetTypeDefaultFormModelProfile()
+        {
+            // QxForm is dereferenced without a null check, so every default form is expected to
+            // have its form loaded.
+            CreateMap<mellevan.web.shared.repository.Models.AxAssetTypeDefaultForm, AxAssetTypeDefaultFormModel>()
+                .ForMember((dest => dest.FormDescription), opt => opt.MapFrom(src => src.QxForm.Description ));
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using AutoMapper;
+using core.extensions.Mapping;
+using mellevan.web.shared.models.Jobs;
+using mellevan.web.shared.repository.Models;
+
+namespace mellevan.web.shared.contracts.profiles
+{
+    /// <summary>
+    /// One-way map only; model to entity is not configured here.
+    /// </summary>
+    public class ExpenseTypeModelProfile : ModelProfileBase
+    {
+        public ExpenseTypeModelProfile()
+        {
+            this
+            .CreateMap<ExpenseType, ExpenseTypeModel>();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using AutoMapper;
+using mellevan.web.shared.models.Jobs;
+using RepositoryModels = mellevan.web.shared.repository.Models;
+
+namespace mellevan.web.shared.contracts.profiles;
+
+/// <summary>
+/// One-way map; note types are only read into models, never written back.
+/// </summary>
+public class JobNoteTypeModelProfile : ModelProfileBase
+{
+    public JobNoteTypeModelProfile()
+    {
+        CreateMap<RepositoryModels.JobNoteType, JobNoteTypeModel>();
+    }
+}

@@ -1,0 +1,16 @@
+using AutoMapper;
+using core.extensions.Mapping;
+using mellevan.web.shared.repository.Models;
+using mellevan.web.shared.resources.Models;
+
+namespace mellevan.web.shared.contracts.profiles;
+
+public class LanguageResourceModelProfile : ModelProfileBase
+{
+    public LanguageResourceModelProfile()
+    {
+        // Matches members by name, so renaming a member on either type needs an explicit
+        // ForMember.
+        CreateMap<LanguagePackResource, LanguageResourceModel>();
+    }
+}

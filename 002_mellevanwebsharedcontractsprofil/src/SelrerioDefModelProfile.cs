@@ -1,0 +1,15 @@
+using core.models.mapping.Profiles;
+using mellevan.web.shared.repository.Models;
+using mellevan.web.shared.models.Jobs;
+
+namespace mellevan.web.shared.contracts.profiles
+{
+    public class SelrerioDefModelProfile : ModelProfileBase
+    {
+        public SelrerioDefModelProfile() : base()
+        {
+            // One-way map with members matched by name; nothing maps a model back to a record.
+            CreateMap<SelrerioDef, SelrerioDefModel>();
+        }
+    }
+}

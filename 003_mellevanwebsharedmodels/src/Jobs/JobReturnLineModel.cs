@@ -1,0 +1,31 @@
+using Newtonsoft.Json;
+using mellevan.web.shared.models.Attributes;
+using System;
+using System.Runtime.Serialization;
+
+namespace mellevan.web.shared.models.Jobs
+{
+    /// <summary>
+    /// Same members and DataMember orders as JobOrderLineModel. ProductName is marked
+    /// JsonPatchOperationIgnore.
+    /// </summary>
+    [DataContract()]
+    public class JobReturnLineModel
+    {
+        [DataMember(Order = 1)]
+        public Guid JobReturnLineId { get; set; }
+        [DataMember(Order = 2)]
+        public Guid JobId { get; set; }
+        [DataMember(Order = 3)]
+        public Guid ProductId { get; set; }
+        [DataMember(Order = 4)]
+        public double Quantity { get; set; }
+        [DataMember(Order = 5)]
+        public double? Price { get; set; }
+        [DataMember(Order = 6)]
+        public double? TaxAmount { get; set; }
+        [DataMember(Order = 7)]
+        [JsonPatchOperationIgnore]
+        public string ProductName { get; set; }
+    }
+}

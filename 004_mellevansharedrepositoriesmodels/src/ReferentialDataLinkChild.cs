@@ -1,0 +1,175 @@
+using System;
+using LinqToDB;
+using mellevan.shared.repositories.models.interfaces;
+using LinqToDB.Mapping;
+
+namespace mellevan.shared.repositories.models
+{
+	// ReSharper disable InconsistentNaming
+	// ReSharper disable PartialTypeWithSinglePart
+	// ReSharper disable PartialMethodWithSinglePart
+	// ReSharper disable RedundantNameQualifier
+
+	/// <summary>
+	/// Server Version : 12.00.2000
+	/// </summary>
+	[Table(Schema="dbo", Name="ReferentialDataLinkChild")]
+	public partial class ReferentialDataLinkChild : IJobOptionalChildEntity
+	{
+		#region Column mapping
+		/// <summary>
+		/// Server Version : 12.00.2000
+		/// Column         : RefDataLinkChildID
+		/// </summary>
+		[PrimaryKey, NotNull] public Guid RefDataLinkChildID { get; set; } // uniqueidentifier
+
+		/// <summary>
+		/// Server Version : 12.00.2000
+		/// Column         : RefDataLinkParentID
+		/// </summary>
+		[Column, NotNull] public Guid RefDataLinkParentID { get; set; } // uniqueidentifier
+
+		/// <summary>
+		/// Server Version : 12.00.2000
+		/// Column         : CreateDateUTC
+		/// </summary>
+		[Column, NotNull] public DateTime CreateDateUTC { get; set; } // datetime
+
+		/// <summary>
+		/// Server Version : 12.00.2000
+		/// Column         : CreateWebUserID
+		/// </summary>
+		[Column, Nullable] public Guid? CreateWebUserID { get; set; } // uniqueidentifier
+
+		/// <summary>
+		/// Server Version : 12.00.2000
+		/// Column         : ModifyDateUTC
+		/// </summary>
+		[Column, Nullable] public DateTime? ModifyDateUTC { get; set; } // datetime
+
+		/// <summary>
+		/// Server Version : 12.00.2000
+		/// Column         : ModifyWebUserID
+		/// </summary>
+		[Column, Nullable] public Guid? ModifyWebUserID { get; set; } // uniqueidentifier
+
+		/// <summary>
+		/// Server Version : 12.00.2000
+		/// Column         : JobID
+		/// </summary>
+		[Column, Nullable] public Guid? JobID { get; set; } // uniqueidentifier
+
+		/// <summary>
+		/// Server Version : 12.00.2000
+		/// Column         : AuditID
+		/// </summary>
+		[Column, Nullable] public Guid? AuditID { get; set; } // uniqueidentifier
+
+		/// <summary>
+		/// Server Version : 12.00.2000
+		/// Column         : InvoiceID
+		/// </summary>
+		[Column, Nullable] public Guid? InvoiceID { get; set; } // uniqueidentifier
+
+		/// <summary>
+		/// Server Version : 12.00.2000
+		/// Column         : FollowUpActionID
+		/// </summary>
+		[Column, Nullable] public Guid? FollowUpActionID { get; set; } // uniqueidentifier
+
+		/// <summary>
+		/// Server Version : 12.00.2000
+		/// Column         : RequestID
+		/// </summary>
+		[Column, Nullable] public Guid? RequestID { get; set; } // uniqueidentifier
+
+		/// <summary>
+		/// Server Version : 12.00.2000
+		/// Column         : QuoteID
+		/// </summary>
+		[Column, Nullable] public Guid? QuoteID { get; set; } // uniqueidentifier
+
+		/// <summary>
+		/// Server Version : 12.00.2000
+		/// Column         : AssetID
+		/// </summary>
+		[Column, Nullable] public Guid? AssetID { get; set; } // uniqueidentifier
+
+		/// <summary>
+		/// Server Version : 12.00.2000
+		/// Column         : IoTAlertID
+		/// </summary>
+		[Column, Nullable] public Guid? IoTAlertID { get; set; } // uniqueidentifier
+
+		#endregion
+
+		#region Associations
+		/// <summary>
+		/// FK_ReferentialDataLinkChild_axAsset
+		/// </summary>
+		[Association(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_axAsset", BackReferenceName="ReferentialDataLinkChilds")]
+		public AxAsset AxAsset { get; set; }
+
+		/// <summary>
+		/// FK_ReferentialDataLinkChild_WebUser
+		/// </summary>
+		[Association(ThisKey="CreateWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_WebUser", BackReferenceName="FKReferentialDataLinkChilds")]
+		public WebUser FKWebUser { get; set; }
+
+		/// <summary>
+		/// FK_ReferentialDataLinkChild_FollowUpAction
+		/// </summary>
+		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_FollowUpAction", BackReferenceName="ReferentialDataLinkChilds")]
+		public FollowUpAction FollowUpAction { get; set; }
+
+		/// <summary>
+		/// FK_ReferentialDataLinkChild_Invoice
+		/// </summary>
+		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_Invoice", BackReferenceName="ReferentialDataLinkChilds")]
+		public Invoice Invoice { get; set; }
+
+		/// <summary>
+		/// FK_ReferentialDataLinkChild_IoTAlert
+		/// </summary>
+		[Association(ThisKey="IoTAlertID", OtherKey="AlertID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_IoTAlert", BackReferenceName="ReferentialDataLinkChilds")]
+		public IoTAlert IoTAlert { get; set; }
+
+		/// <summary>
+		/// FK_ReferentialDataLinkChild_Job
+		/// </summary>
+		[Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_Job", BackReferenceName="ReferentialDataLinkChilds")]
+		public Job Job { get; set; }
+
+		/// <summary>
+		/// FK_ReferentialDataLinkChild_Quote
+		/// </summary>
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_Quote", BackReferenceName="ReferentialDataLinkChilds")]
+		public Quote Quote { get; set; }
+
+		/// <summary>
+		/// FK_ReferentialDataLinkChild_qxAudit
+		/// </summary>
+		[Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_qxAudit", BackReferenceName="ReferentialDataLinkChilds")]
+		public QxAudit QxAudit { get; set; }
+
+		/// <summary>
+		/// FK_ReferentialDataLinkChild_Parent
+		/// </summary>
+		[Association(ThisKey="RefDataLinkParentID", OtherKey="RefDataLinkParentID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_Parent", BackReferenceName="ReferentialDataLinkChilds")]
+		public ReferentialDataLinkParent ReferentialDataLinkParent { get; set; }
+
+		/// <summary>
+		/// FK_ReferentialDataLinkChild_Request
+		/// </summary>
+		[Association(ThisKey="RequestID", OtherKey="RequestID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_Request", BackReferenceName="ReferentialDataLinkChilds")]
+		public Request Request { get; set; }
+
+		/// <summary>
+		/// FK_ReferentialDataLinkChild_WebUser1
+		/// </summary>
+		[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_WebUser1", BackReferenceName="ReferentialDataLinkChilds")]
+		public WebUser WebUser { get; set; }
+
+		#endregion
+	}
+}

@@ -1,0 +1,17 @@
+using mellevan.web.shared.repository.Models;
+
+namespace mellevan.web.shared.repository.Helpers;
+
+public static class TeamHelper
+{
+    /// <summary>
+    /// Replaces the team's links with the given sequence; the same team instance is returned.
+    /// </summary>
+    public static Team ConfigureProperties(Team team,
+        IEnumerable<TeamEngineer> teamEngineers)
+    {
+        team.TeamEngineers = teamEngineers;
+
+        return team;
+    }
+}

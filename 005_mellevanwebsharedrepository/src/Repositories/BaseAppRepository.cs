@@ -1,0 +1,84 @@
+using LinqToDB;
+using mellevan.web.shared.repository.DataConnections.Interfaces;
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace mellevan.web.shared.repository.Repositories
+{
+    /// <summary>
+    /// Defers all CRUD operations to LinqToDB
+    /// </summary>
+    public abstract class BaseAppRepository<TEntity>
+    {
+        /// <summary>
+        /// Shared by all derived repositories; set once in the constructor and never null
+        /// afterwards.
+        /// </summary>
+        protected IAppDataConnection _appDataConnection;
+
+        public BaseAppRepository(IAppDataConnection appDataConnection)
+        {
+            // This takes the injected appDataConnection and
+            // gets it into a field that's available to all methods
+
+            _appDataConnection = appDataConnection ?? throw new ArgumentNullException(nameof(appDataConnection));
+        }
+
+        /// <summary>
+        /// Inserts a list of entities into the corresponding database table.
+        /// </summary>
+        /// <param name="entities">The entities to be inserted.</param>
+        /// <returns>A task representing the asynchronous operation.</returns>
+        public virtual async Task InsertAsync(IEnumerable<TEntity> entities)
+        {
+            // A null sequence is treated like an empty one: nothing is inserted and no exception
+            // is raised.
+            if (entities == null)
+            {
+                return;
+            }
+
+            // Rows are inserted one at a time with no transaction, so a failure part way leaves
+            // the earlier rows in the table.
+            foreach (TEntity entity in entities)
+            {
+                await _appDataConnection.InsertAsync(entity);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Same insert behaviour as BaseAppRepository, but against the authentication database
+    /// connection.
+    /// </summary>
+    public abstract class BaseAuthenticationRepository<TEntity>
+    {
+        protected IAuthenticationDataConnection _authenticationDataConnection;
+
+        public BaseAuthenticationRepository(IAuthenticationDataConnection authenticationDataConnection)
+        {
+            _authenticationDataConnection = authenticationDataConnection ?? throw new ArgumentNullException(nameof(authenticationDataConnection));
+        }
+
+        /// <summary>
+        /// Inserts a list of entities into the corresponding database table.
+        /// </summary>
+        /// <param name="entities">The entities to be inserted.</param>
+        /// <returns>A task representing the asynchronous operation.</returns>
+        public virtual async Task InsertAsync(IEnumerable<TEntity> entities)
+        {
+            if (entities == null)
+            {
+                return;
+            }
+
+            foreach (TEntity entity in entities)
+            {
+                // Each element is awaited before the next starts, so inserts run strictly in
+                // sequence order.
+                await _authenticationDataConnection.InsertAsync(entity);
+            }
+        }
+    }
+}

@@ -235,7 +235,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_MobileUserProfiles_AssetConfig backreference
 		/// </summary>
-		[Association(ThisKey="AssetConfigID", OtherKey="AssetConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="AssetConfigID", OtherKey="AssetConfigID", CanBeNull=true)]
 		public IEnumerable<MobileUserProfile> MobileUserProfiles { get; set; }
 
 		#endregion

@@ -44,7 +44,7 @@ namespace mellevan.shared.repositories.models
 		/// association, so reading it without loading gives null, not an empty list. Both keys are
 		/// given as strings, so renaming AuthenticationTypeID on either side breaks the join.
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AuthenticationTypeID", OtherKey="AuthenticationTypeID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AuthenticationTypeID", OtherKey="AuthenticationTypeID", CanBeNull=true)]
 		public IEnumerable<TAConfig> TAConfigs { get; set; } = null!;
 	}
 }

@@ -119,61 +119,61 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__axAdHocAs__AdHoc__3588BF37
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AdHocAssetID", OtherKey="AdHocAssetID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AdHocAssetID", OtherKey="AdHocAssetID", CanBeNull=true)]
 		public IEnumerable<AxAdHocAssetForm> AxAdHocAssetForms { get; set; } = null!;
 
 		/// <summary>
 		/// FK__axAdHocAs__AdHoc__3A4D7454
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AdHocAssetID", OtherKey="AdHocAssetID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AdHocAssetID", OtherKey="AdHocAssetID", CanBeNull=true)]
 		public IEnumerable<AxAdHocAssetPart> AxAdHocAssetParts { get; set; } = null!;
 
 		/// <summary>
 		/// FK__axAdHocAs__Asset__2BFF54FD
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=false, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__Asset__2BFF54FD", BackReferenceName="AxAdHocAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=false)]
 		public AxAsset AxAsset { get; set; } = null!;
 
 		/// <summary>
 		/// FK__axAdHocAs__Asset__2CF37936
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetStatusID", OtherKey="AssetStatusID", CanBeNull=false, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__Asset__2CF37936", BackReferenceName="AxAdHocAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetStatusID", OtherKey="AssetStatusID", CanBeNull=false)]
 		public AxAssetStatus AxAssetStatus { get; set; } = null!;
 
 		/// <summary>
 		/// FK__axAdHocAs__Custo__2DE79D6F
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__Custo__2DE79D6F", BackReferenceName="AxAdHocAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true)]
 		public Customer? Customer { get; set; }
 
 		/// <summary>
 		/// FK__axAdHocAs__Locat__2FCFE5E1
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__Locat__2FCFE5E1", BackReferenceName="AxAdHocAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true)]
 		public Location? Location { get; set; }
 
 		/// <summary>
 		/// FK__axAdHocAs__PDAUs__31B82E53
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__PDAUs__31B82E53", BackReferenceName="AxAdHocAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser? PDAUser { get; set; }
 
 		/// <summary>
 		/// FK__axAdHocAs__SiteI__2EDBC1A8
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__SiteI__2EDBC1A8", BackReferenceName="AxAdHocAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true)]
 		public Site? Site { get; set; }
 
 		/// <summary>
 		/// FK__axAdHocAs__SiteO__32AC528C
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__SiteO__32AC528C", BackReferenceName="AxAdHocAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public SiteOperative? SiteOperative { get; set; }
 
 		/// <summary>
 		/// FK__axAdHocAs__Sublo__30C40A1A
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SublocationID", OtherKey="SubLocationID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__Sublo__30C40A1A", BackReferenceName="AxAdHocAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SublocationID", OtherKey="SubLocationID", CanBeNull=true)]
 		public SubLocation? SubLocation { get; set; }
 	}
 }

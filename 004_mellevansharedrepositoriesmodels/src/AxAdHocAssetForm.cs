@@ -43,19 +43,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__axAdHocAs__AdHoc__3588BF37
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AdHocAssetID", OtherKey="AdHocAssetID", CanBeNull=false, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__AdHoc__3588BF37", BackReferenceName="AxAdHocAssetForms")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AdHocAssetID", OtherKey="AdHocAssetID", CanBeNull=false)]
 		public AxAdHocAsset AxAdHocAsset { get; set; } = null!;
 
 		/// <summary>
 		/// FK__axAdHocAs__Audit__377107A9
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__Audit__377107A9", BackReferenceName="AxAdHocAssetForms")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true)]
 		public QxAudit? QxAudit { get; set; }
 
 		/// <summary>
 		/// FK__axAdHocAs__FormI__367CE370
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="FormID", OtherKey="FormID", CanBeNull=false, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__FormI__367CE370", BackReferenceName="AxAdHocAssetForms")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="FormID", OtherKey="FormID", CanBeNull=false)]
 		public QxForm QxForm { get; set; } = null!;
 	}
 }

@@ -73,25 +73,25 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__axAdHocAs__AdHoc__3A4D7454
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AdHocAssetID", OtherKey="AdHocAssetID", CanBeNull=false, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__AdHoc__3A4D7454", BackReferenceName="AxAdHocAssetParts")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AdHocAssetID", OtherKey="AdHocAssetID", CanBeNull=false)]
 		public AxAdHocAsset AxAdHocAsset { get; set; } = null!;
 
 		/// <summary>
 		/// FK__axAdHocAs__PartI__3B41988D
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="PartID", OtherKey="PartID", CanBeNull=false, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__PartI__3B41988D", BackReferenceName="AxAdHocAssetParts")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="PartID", OtherKey="PartID", CanBeNull=false)]
 		public AxPart AxPart { get; set; } = null!;
 
 		/// <summary>
 		/// FK__axAdHocAs__PartA__3D29E0FF
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="PartAddReasonID", OtherKey="PartAddReasonID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__PartA__3D29E0FF", BackReferenceName="AxAdHocAssetParts")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="PartAddReasonID", OtherKey="PartAddReasonID", CanBeNull=true)]
 		public AxPartAddReason? AxPartAddReason { get; set; }
 
 		/// <summary>
 		/// FK__axAdHocAs__PartS__3C35BCC6
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="PartStatusID", OtherKey="PartStatusID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAdHocAs__PartS__3C35BCC6", BackReferenceName="AxAdHocAssetParts")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="PartStatusID", OtherKey="PartStatusID", CanBeNull=true)]
 		public PartStatus? PartStatus { get; set; }
 	}
 }

@@ -161,100 +161,100 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__axAdHocAs__Asset__2BFF54FD
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true)]
 		public IEnumerable<AxAdHocAsset> AxAdHocAssets { get; set; } = null!;
 
 		/// <summary>
 		/// One-to-many back-reference keyed on AssetID. It stays null unless a query loads it.
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true)]
 		public IEnumerable<AxAssetDef> AxAssetDefs { get; set; } = null!;
 
 		/// <summary>
 		/// Back-reference on AssetID, filled only when loaded. An asset may have no entries.
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true)]
 		public IEnumerable<AxAssetJournal> AxAssetJournals { get; set; } = null!;
 
 		/// <summary>
 		/// FK__axAsset__AssetTy__1F997E18
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetTypeID", OtherKey="AssetTypeID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAsset__AssetTy__1F997E18", BackReferenceName="AxAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetTypeID", OtherKey="AssetTypeID", CanBeNull=true)]
 		public AxAssetType? AxAssetType { get; set; }
 
 		/// <summary>
 		/// FK_axAsset_axDepot
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_axAsset_axDepot", BackReferenceName="AxAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
 		public AxDepot? AxDepot { get; set; }
 
 		/// <summary>
 		/// Back-reference on AssetID. Its key names are strings, so renaming AssetID on either side
 		/// breaks this join.
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true)]
 		public IEnumerable<AxJobTaskAsset> AxJobTaskAssets { get; set; } = null!;
 
 		/// <summary>
 		/// FK_axAsset_axModel
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="ModelID", OtherKey="ModelID", CanBeNull=false, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_axAsset_axModel", BackReferenceName="AxAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="ModelID", OtherKey="ModelID", CanBeNull=false)]
 		public AxModel? AxModel { get; set; }
 
 		/// <summary>
 		/// FK_axAsset_c_axFormType
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="FormTypeID", OtherKey="FormTypeID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_axAsset_c_axFormType", BackReferenceName="AxAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="FormTypeID", OtherKey="FormTypeID", CanBeNull=true)]
 		public CAxFormType? CAxFormType { get; set; }
 
 		/// <summary>
 		/// Back-reference on AssetID, filled only when a query loads it.
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true)]
 		public IEnumerable<IoTAlert> IoTAlerts { get; set; } = null!;
 
 		/// <summary>
 		/// FK_axAsset_Location
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_axAsset_Location", BackReferenceName="AxAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true)]
 		public Location? Location { get; set; }
 
 		/// <summary>
 		/// FK__axAsset__ModifyP__6E022284
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="ModifyPDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAsset__ModifyP__6E022284", BackReferenceName="AxAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="ModifyPDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser? PDAUser { get; set; }
 
 		/// <summary>
 		/// The child and parent link collections join on the same AssetID column name in different
 		/// tables, so one asset can show up on either side.
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true)]
 		public IEnumerable<ReferentialDataLinkChild> ReferentialDataLinkChilds { get; set; } = null!;
 
 		/// <summary>
 		/// Same key as ReferentialDataLinkChilds, but read from the parent link table. It is filled
 		/// only when loaded.
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true)]
 		public IEnumerable<ReferentialDataLinkParent> ReferentialDataLinkParents { get; set; } = null!;
 
 		/// <summary>
 		/// FK_axAsset_Site
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_axAsset_Site", BackReferenceName="AxAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true)]
 		public Site? Site { get; set; }
 
 		/// <summary>
 		/// FK__axAsset__SubLoca__04FA9675
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAsset__SubLoca__04FA9675", BackReferenceName="AxAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true)]
 		public SubLocation? SubLocation { get; set; }
 
 		/// <summary>
 		/// FK__axAsset__ModifyW__6D0DFE4B
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__axAsset__ModifyW__6D0DFE4B", BackReferenceName="AxAssets")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser? WebUser { get; set; }
 	}
 }

@@ -77,37 +77,37 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__axAssetDe__Asset__2275EAC3
 		/// </summary>
-		[Association(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName = "FK__axAssetDe__Asset__2275EAC3", BackReferenceName = "AxAssetDefs")]
+		[Association(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=false)]
 		public AxAsset? AxAsset { get; set; }
 
 		/// <summary>
 		/// FK_axAssetDef_axAssetDefGroup
 		/// </summary>
-		[Association(ThisKey="AssetDefGroupID", OtherKey="AssetDefGroupID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName = "FK_axAssetDef_axAssetDefGroup", BackReferenceName = "AxAssetDefs")]
+		[Association(ThisKey="AssetDefGroupID", OtherKey="AssetDefGroupID", CanBeNull=true)]
 		public AxAssetDefGroup? AxAssetDefGroup { get; set; }
 
 		/// <summary>
 		/// FK__axAssetDe__Media__245E3335
 		/// </summary>
-		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName = "FK__axAssetDe__Media__245E3335", BackReferenceName = "AxAssetDefs")]
+		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
 		public Media? Media { get; set; }
 
 		/// <summary>
 		/// FK__axAssetDe__Modif__26467BA7
 		/// </summary>
-		[Association(ThisKey="ModifyPDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName = "FK__axAssetDe__Modif__26467BA7", BackReferenceName = "AxAssetDefs")]
+		[Association(ThisKey="ModifyPDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser? PDAUser { get; set; }
 
 		/// <summary>
 		/// FK__axAssetDe__Quest__236A0EFC
 		/// </summary>
-		[Association(ThisKey="QuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName = "FK__axAssetDe__Quest__236A0EFC", BackReferenceName = "AxAssetDefs")]
+		[Association(ThisKey="QuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true)]
 		public QxQuestionType? QxQuestionType { get; set; }
 
 		/// <summary>
 		/// FK__axAssetDe__Modif__2552576E
 		/// </summary>
-		[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName = "FK__axAssetDe__Modif__2552576E", BackReferenceName = "AxAssetDefs")]
+		[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser? WebUser { get; set; }
 	}
 }

@@ -34,12 +34,12 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_axAssetDef_axAssetDefGroup_BackReference
 		/// </summary>
-		[Association(ThisKey="AssetDefGroupID", OtherKey="AssetDefGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="AssetDefGroupID", OtherKey="AssetDefGroupID", CanBeNull=true)]
 		public IEnumerable<AxAssetDef> AxAssetDefs { get; set; } = null!;
 		/// <summary>
 		/// FK_axAssetTypeDefaultDef_axAssetDefGroup_BackReference
 		/// </summary>
-		[Association(ThisKey="AssetDefGroupID", OtherKey="AssetDefGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="AssetDefGroupID", OtherKey="AssetDefGroupID", CanBeNull=true)]
 		public IEnumerable<AxAssetTypeDefaultDef> AxAssetTypeDefaultDefs { get; set; } = null!;
 	}
 }

@@ -42,13 +42,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_axAssetJournal_axAsset
 		/// </summary>
-		[Association(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName = "FK_axAssetJournal_axAsset", BackReferenceName = "AxAssetJournals")]
+		[Association(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true)]
 		public AxAsset? AxAsset { get; set; }
 
 		/// <summary>
 		/// FK_AssetJournal_SiteOperative
 		/// </summary>
-		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName = "FK_AssetJournal_SiteOperative", BackReferenceName = "AxAssetJournals")]
+		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public SiteOperative? SiteOperative { get; set; }
 	}
 }

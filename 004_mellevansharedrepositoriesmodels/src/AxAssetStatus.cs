@@ -38,7 +38,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_axAssetAdHoc_axAssetStatus_BackReference
 		/// </summary>
-		[Association(ThisKey="AssetStatusID", OtherKey="AssetStatusID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="AssetStatusID", OtherKey="AssetStatusID", CanBeNull=true)]
 		public IEnumerable<AxAdHocAsset> AxAdHocAssets { get; set; } = null!;
 	}
 }

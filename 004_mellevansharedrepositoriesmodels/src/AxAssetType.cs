@@ -49,35 +49,35 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__axAsset__AssetTy__09C99E64_BackReference
 		/// </summary>
-		[Association(ThisKey="AssetTypeID", OtherKey="AssetTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="AssetTypeID", OtherKey="AssetTypeID", CanBeNull=true)]
 		public IEnumerable<AxAsset> AxAssets { get; set; } = null!;
 		/// <summary>
 		/// FK_axAssetTypeDefaultDef_axAssetType_BackReference
 		/// </summary>
-		[Association(ThisKey="AssetTypeID", OtherKey="AssetTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="AssetTypeID", OtherKey="AssetTypeID", CanBeNull=true)]
 		public IEnumerable<AxAssetTypeDefaultDef> AxAssetTypeDefaultDefs { get; set; } = null!;
 		/// <summary>
 		/// FK_axAssetTypeDefaultForm_axAssetType_BackReference
 		/// </summary>
-		[Association(ThisKey="AssetTypeID", OtherKey="AssetTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="AssetTypeID", OtherKey="AssetTypeID", CanBeNull=true)]
 		public IEnumerable<AxAssetTypeDefaultForm> AxAssetTypeDefaultForms { get; set; } = null!;
 
 		/// <summary>
 		/// FK__axAssetTy__Depot__1333A733
 		/// </summary>
-		[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName = "FK__axAssetTy__Depot__1333A733", BackReferenceName = "AxAssetTypes")]
+		[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
 		public AxDepot? AxDepot { get; set; }
 
 		/// <summary>
 		/// FK__axAssetTy__Media__151BEFA5
 		/// </summary>
-		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName = "FK__axAssetTy__Media__151BEFA5", BackReferenceName = "AxAssetTypes")]
+		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
 		public Media? Media { get; set; }
 
 		/// <summary>
 		/// FK__axAssetTy__Colou__1427CB6C
 		/// </summary>
-		[Association(ThisKey="ColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName = "FK__axAssetTy__Colou__1427CB6C", BackReferenceName = "AxAssetTypes")]
+		[Association(ThisKey="ColourID", OtherKey="ColourID", CanBeNull=true)]
 		public QxColour? QxColour { get; set; }
 	}
 }

@@ -47,25 +47,25 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_axAssetTypeDefaultDef_axAssetDefGroup
         /// </summary>
-        [Association(ThisKey="AssetDefGroupID", OtherKey="AssetDefGroupID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axAssetTypeDefaultDef_axAssetDefGroup", BackReferenceName="AxAssetTypeDefaultDefs")]
+        [Association(ThisKey="AssetDefGroupID", OtherKey="AssetDefGroupID", CanBeNull=true)]
         public AxAssetDefGroup? AxAssetDefGroup { get; set; }
 
         /// <summary>
         /// FK__axAssetTy__Asset__17F85C50
         /// </summary>
-        [Association(ThisKey="AssetTypeID", OtherKey="AssetTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__axAssetTy__Asset__17F85C50", BackReferenceName="AxAssetTypeDefaultDefs")]
+        [Association(ThisKey="AssetTypeID", OtherKey="AssetTypeID", CanBeNull=false)]
         public AxAssetType AxAssetType { get; set; } = default!;
 
         /// <summary>
         /// FK__axAssetTy__Media__19E0A4C2
         /// </summary>
-        [Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__axAssetTy__Media__19E0A4C2", BackReferenceName="AxAssetTypeDefaultDefs")]
+        [Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
         public Media? Media { get; set; }
 
         /// <summary>
         /// FK__axAssetTy__Quest__18EC8089
         /// </summary>
-        [Association(ThisKey="QuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__axAssetTy__Quest__18EC8089", BackReferenceName="AxAssetTypeDefaultDefs")]
+        [Association(ThisKey="QuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true)]
         public QxQuestionType? QxQuestionType { get; set; }
 
         #endregion

@@ -31,13 +31,13 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK__axAssetTy__Asset__1CBD116D
         /// </summary>
-        [Association(ThisKey="AssetTypeID", OtherKey="AssetTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__axAssetTy__Asset__1CBD116D", BackReferenceName="AxAssetTypeDefaultForms")]
+        [Association(ThisKey="AssetTypeID", OtherKey="AssetTypeID", CanBeNull=false)]
         public AxAssetType AxAssetType { get; set; } = default!;
 
         /// <summary>
         /// FK__axAssetTy__FormI__1DB135A6
         /// </summary>
-        [Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__axAssetTy__FormI__1DB135A6", BackReferenceName="AxAssetTypeDefaultForms")]
+        [Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=false)]
         public QxForm QxForm { get; set; } = default!;
 
         #endregion

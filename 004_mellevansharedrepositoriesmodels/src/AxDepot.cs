@@ -42,55 +42,55 @@ namespace mellevan.shared.repositories.models
         /// All collections in this region are back-references filled only when the query asks
         /// linq2db to load them, and stay null otherwise despite the non-null declaration.
         /// </summary>
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<AxAsset> AxAssets { get; set; } = default!;
 
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<AxAssetType> AxAssetTypes { get; set; } = default!;
 
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<AxDepotForm> AxDepotForms { get; set; } = default!;
 
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<AxDepotWebuser> AxDepotWebusers { get; set; } = default!;
 
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<CRMContact> CRMContacts { get; set; } = default!;
 
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<Customer> Customers { get; set; } = default!;
 
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<DocStore> DocStores { get; set; } = default!;
 
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<EmbeddableContentLink> EmbeddableContentLinks { get; set; } = default!;
 
         /// <summary>
         /// FK_axDepotMedia1
         /// </summary>
-        [Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axDepotMedia1", BackReferenceName="AxDepots")]
+        [Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
         public Media? Media { get; set; }
 
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<ScheduledProgram> ScheduledPrograms { get; set; } = default!;
 
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<ScheduledProgramType> ScheduledProgramTypes { get; set; } = default!;
 
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<ScheduledUnitType> ScheduledUnitTypes { get; set; } = default!;
 
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<Site> Sites { get; set; } = default!;
 
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<SSOClaimDefinition> SSOClaimDefinitions { get; set; } = default!;
 
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<SSOGroupClaimDefinition> SSOGroupClaimDefinitions { get; set; } = default!;
 
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
         public IEnumerable<VendorType> VendorTypes { get; set; } = default!;
 
         #endregion

@@ -25,13 +25,13 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_axDepotForm_axDepot
         /// </summary>
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_axDepotForm_axDepot", BackReferenceName="AxDepotForms")]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=false)]
         public AxDepot AxDepot { get; set; } = default!;
 
         /// <summary>
         /// FK_axDepotForm_qxForm
         /// </summary>
-        [Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_axDepotForm_qxForm", BackReferenceName="AxDepotForms")]
+        [Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=false)]
         public QxForm QxForm { get; set; } = default!;
 
         #endregion

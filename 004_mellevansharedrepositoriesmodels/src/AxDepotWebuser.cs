@@ -25,13 +25,13 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_axDepotWebuser_axDepot
         /// </summary>
-        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_axDepotWebuser_axDepot", BackReferenceName="AxDepotWebusers")]
+        [Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=false)]
         public AxDepot AxDepot { get; set; } = default!;
 
         /// <summary>
         /// FK_axDepotWebuser_WebUser
         /// </summary>
-        [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_axDepotWebuser_WebUser", BackReferenceName="AxDepotWebusers")]
+        [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=false)]
         public WebUser WebUser { get; set; } = default!;
 
         #endregion

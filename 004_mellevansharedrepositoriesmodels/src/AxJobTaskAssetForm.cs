@@ -36,19 +36,19 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_axJobTaskAssetForm_axJobTaskAsset
         /// </summary>
-        [Association(ThisKey="JobTaskAssetID", OtherKey="JobTaskAssetID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axJobTaskAssetForm_axJobTaskAsset", BackReferenceName="AxJobTaskAssetForms")]
+        [Association(ThisKey="JobTaskAssetID", OtherKey="JobTaskAssetID", CanBeNull=true)]
         public AxJobTaskAsset? AxJobTaskAsset { get; set; }
 
         /// <summary>
         /// FK_axJobTaskAssetForm_qxAudit
         /// </summary>
-        [Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axJobTaskAssetForm_qxAudit", BackReferenceName="AxJobTaskAssetForms")]
+        [Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true)]
         public QxAudit? QxAudit { get; set; }
 
         /// <summary>
         /// FK_axJobTaskAssetForm_qxForm
         /// </summary>
-        [Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axJobTaskAssetForm_qxForm", BackReferenceName="AxJobTaskAssetForms")]
+        [Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
         public QxForm? QxForm { get; set; }
 
         #endregion

@@ -42,25 +42,25 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_axAssetPart_axJobAsset
         /// </summary>
-        [Association(ThisKey="JobTaskAssetID", OtherKey="JobTaskAssetID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axAssetPart_axJobAsset", BackReferenceName="AxJobTaskAssetParts")]
+        [Association(ThisKey="JobTaskAssetID", OtherKey="JobTaskAssetID", CanBeNull=true)]
         public AxJobTaskAsset? AxJobTaskAsset { get; set; }
 
         /// <summary>
         /// FK_axJobAssetPart_axPart
         /// </summary>
-        [Association(ThisKey="PartID", OtherKey="PartID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axJobAssetPart_axPart", BackReferenceName="AxJobTaskAssetParts")]
+        [Association(ThisKey="PartID", OtherKey="PartID", CanBeNull=true)]
         public AxPart? AxPart { get; set; }
 
         /// <summary>
         /// FK_axJobTaskAssetPart_axPartAddReason
         /// </summary>
-        [Association(ThisKey="PartAddReasonID", OtherKey="PartAddReasonID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axJobTaskAssetPart_axPartAddReason", BackReferenceName="AxJobTaskAssetParts")]
+        [Association(ThisKey="PartAddReasonID", OtherKey="PartAddReasonID", CanBeNull=true)]
         public AxPartAddReason? AxPartAddReason { get; set; }
 
         /// <summary>
         /// FK_axJobTaskAssetPart_PartStatus
         /// </summary>
-        [Association(ThisKey="PartStatusID", OtherKey="PartStatusID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axJobTaskAssetPart_PartStatus", BackReferenceName="AxJobTaskAssetParts")]
+        [Association(ThisKey="PartStatusID", OtherKey="PartStatusID", CanBeNull=true)]
         public PartStatus? PartStatus { get; set; }
 
         #endregion

@@ -28,7 +28,7 @@ namespace mellevan.shared.repositories.models
         /// Loaded only when requested; each model has exactly one manufacturer because its
         /// ManufacturerID is not nullable.
         /// </summary>
-        [Association(ThisKey="ManufacturerID", OtherKey="ManufacturerID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ManufacturerID", OtherKey="ManufacturerID", CanBeNull=true)]
         public IEnumerable<AxModel> AxModels { get; set; } = default!;
 
         #endregion

@@ -29,22 +29,22 @@ namespace mellevan.shared.repositories.models
 
         #region Associations
 
-        [Association(ThisKey="ModelID", OtherKey="ModelID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ModelID", OtherKey="ModelID", CanBeNull=true)]
         public IEnumerable<AxAsset> AxAssets { get; set; } = default!;
 
         /// <summary>
         /// FK_axModel_axManufacturer
         /// </summary>
-        [Association(ThisKey="ManufacturerID", OtherKey="ManufacturerID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_axModel_axManufacturer", BackReferenceName="AxModels")]
+        [Association(ThisKey="ManufacturerID", OtherKey="ManufacturerID", CanBeNull=false)]
         public AxManufacturer AxManufacturer { get; set; } = default!;
 
-        [Association(ThisKey="ModelID", OtherKey="ModelID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ModelID", OtherKey="ModelID", CanBeNull=true)]
         public IEnumerable<AxPart> AxParts { get; set; } = default!;
 
         /// <summary>
         /// FK__axModel__Barcode__6FD49106
         /// </summary>
-        [Association(ThisKey="BarcodeRuleID", OtherKey="BarcodeRuleID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__axModel__Barcode__6FD49106", BackReferenceName="AxModels")]
+        [Association(ThisKey="BarcodeRuleID", OtherKey="BarcodeRuleID", CanBeNull=true)]
         public BarcodeRule? BarcodeRule { get; set; }
 
         #endregion

@@ -39,28 +39,28 @@ namespace mellevan.shared.repositories.models
 
         #region Associations
 
-        [Association(ThisKey="PartID", OtherKey="PartID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="PartID", OtherKey="PartID", CanBeNull=true)]
         public IEnumerable<AxAdHocAssetPart> AxAdHocAssetParts { get; set; } = default!;
 
-        [Association(ThisKey="PartID", OtherKey="PartID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="PartID", OtherKey="PartID", CanBeNull=true)]
         public IEnumerable<AxJobPart> AxJobParts { get; set; } = default!;
 
-        [Association(ThisKey="PartID", OtherKey="PartID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="PartID", OtherKey="PartID", CanBeNull=true)]
         public IEnumerable<AxJobTaskAssetPart> AxJobTaskAssetParts { get; set; } = default!;
 
         /// <summary>
         /// FK_axPart_axModel
         /// </summary>
-        [Association(ThisKey="ModelID", OtherKey="ModelID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axPart_axModel", BackReferenceName="AxParts")]
+        [Association(ThisKey="ModelID", OtherKey="ModelID", CanBeNull=true)]
         public AxModel? AxModel { get; set; }
 
-        [Association(ThisKey="PartID", OtherKey="PartID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="PartID", OtherKey="PartID", CanBeNull=true)]
         public IEnumerable<AxPartAddReason> AxPartAddReasons { get; set; } = default!;
 
         /// <summary>
         /// FK_axPart_axPartSubCategory
         /// </summary>
-        [Association(ThisKey="PartSubCategoryID", OtherKey="SubCategoryID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axPart_axPartSubCategory", BackReferenceName="AxParts")]
+        [Association(ThisKey="PartSubCategoryID", OtherKey="SubCategoryID", CanBeNull=true)]
         public AxPartSubCategory? AxPartSubCategory { get; set; }
 
         #endregion

@@ -7,7 +7,7 @@ namespace mellevan.shared.repositories.models;
 /// Maps dbo.CRMContact; each contact must have a type, and may be tied to a customer, site,
 /// location, sub-location or depot.
 /// </summary>
-[LinqToDB.Mapping.Table("dbo", "CRMContact")]
+[LinqToDB.Mapping.Table(Schema="dbo", Name="CRMContact")]
 public class CRMContact
 {
   [LinqToDB.Mapping.PrimaryKey, LinqToDB.Mapping.NotNull()]
@@ -102,84 +102,84 @@ public class CRMContact
   ////<summary>
   /// FK_CRMContact_axDepot
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_CRMContact_axDepot", BackReferenceName="CRMContacts")]
+  [LinqToDB.Mapping.Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
   public AxDepot? AxDepot { get; set; }
 
 
   ////<summary>
   /// FK_CRMContact_ContactType
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ContactTypeID", OtherKey="ContactTypeID", CanBeNull=false, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_CRMContact_ContactType", BackReferenceName="CRMContacts")]
+  [LinqToDB.Mapping.Association(ThisKey="ContactTypeID", OtherKey="ContactTypeID", CanBeNull=false)]
   public ContactType ContactType { get; set; } = null!;
 
 
   ////<summary>
   /// FK_CRMContact_Customer
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_CRMContact_Customer", BackReferenceName="CRMContacts")]
+  [LinqToDB.Mapping.Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true)]
   public Customer? Customer { get; set; }
 
 
   ////<summary>
   /// <see cref="InvoiceContact"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true)]
   public IEnumerable<InvoiceContact> InvoiceContacts { get; set; } = null!;
 
 
   ////<summary>
   /// <see cref="Invoice"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true)]
   public IEnumerable<Invoice> Invoices { get; set; } = null!;
 
 
   ////<summary>
   /// <see cref="JobContact"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true)]
   public IEnumerable<JobContact> JobContacts { get; set; } = null!;
 
 
   ////<summary>
   /// <see cref="Job"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true)]
   public IEnumerable<Job> Jobs { get; set; } = null!;
 
 
   ////<summary>
   /// FK_CRMContact_Location
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_CRMContact_Location", BackReferenceName="CRMContacts")]
+  [LinqToDB.Mapping.Association(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true)]
   public Location? Location { get; set; }
 
 
   ////<summary>
   /// <see cref="QuoteContact"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true)]
   public IEnumerable<QuoteContact> QuoteContacts { get; set; } = null!;
 
 
   ////<summary>
   /// <see cref="Quote"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true)]
   public IEnumerable<Quote> Quotes { get; set; } = null!;
 
 
   ////<summary>
   /// FK_CRMContact_Site
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_CRMContact_Site", BackReferenceName="CRMContacts")]
+  [LinqToDB.Mapping.Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true)]
   public Site? Site { get; set; }
 
 
   ////<summary>
   /// FK_CRMContact_SubLocation
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_CRMContact_SubLocation", BackReferenceName="CRMContacts")]
+  [LinqToDB.Mapping.Association(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true)]
   public SubLocation? SubLocation { get; set; }
 
 }

@@ -7,7 +7,7 @@ namespace mellevan.shared.repositories.models;
 /// Maps dbo.ClientPortalUser, one row per portal user, holding scope keys and module flags; each
 /// column name must match the table exactly or linq2db fails at query time.
 /// </summary>
-[LinqToDB.Mapping.Table("dbo", "ClientPortalUser")]
+[LinqToDB.Mapping.Table(Schema="dbo", Name="ClientPortalUser")]
 public class ClientPortalUser
 {
   /// <summary>
@@ -144,91 +144,91 @@ public class ClientPortalUser
   ////<summary>
   /// FK_ClientPortalUser_ClientPortal
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ClientPortalID", OtherKey="ClientPortalID", CanBeNull=false, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_ClientPortalUser_ClientPortal", BackReferenceName="ClientPortalUsers")]
+  [LinqToDB.Mapping.Association(ThisKey="ClientPortalID", OtherKey="ClientPortalID", CanBeNull=false)]
   public ClientPortal ClientPortal { get; set; } = null!;
 
 
   ////<summary>
   /// FK_ClientPortalUser_ClientPortalUser1
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CreatePortalUserID", OtherKey="ClientPortalUserID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_ClientPortalUser_ClientPortalUser1", BackReferenceName="ClientPortalUsers")]
+  [LinqToDB.Mapping.Association(ThisKey="CreatePortalUserID", OtherKey="ClientPortalUserID", CanBeNull=true)]
   public ClientPortalUser? ClientPortalUser_FK { get; set; }
 
 
   ////<summary>
   /// <see cref="ClientPortalUserRequestType"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ClientPortalUserID", OtherKey="ClientPortalUserID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="ClientPortalUserID", OtherKey="ClientPortalUserID", CanBeNull=true)]
   public IEnumerable<ClientPortalUserRequestType> ClientPortalUserRequestTypes { get; set; } = null!;
 
 
   ////<summary>
   /// <see cref="ClientPortalUser"/> rows created by this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ClientPortalUserID", OtherKey="CreatePortalUserID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="ClientPortalUserID", OtherKey="CreatePortalUserID", CanBeNull=true)]
   public IEnumerable<ClientPortalUser> ClientPortalUsers { get; set; } = null!;
 
 
   ////<summary>
   /// FK_ClientPortalUser_Customer
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_ClientPortalUser_Customer", BackReferenceName="ClientPortalUsers")]
+  [LinqToDB.Mapping.Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true)]
   public Customer? Customer { get; set; }
 
 
   ////<summary>
   /// <see cref="Request"/> rows last modified by this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ClientPortalUserID", OtherKey="ModifyClientPortalUserID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="ClientPortalUserID", OtherKey="ModifyClientPortalUserID", CanBeNull=true)]
   public IEnumerable<Request> FKRequests { get; set; } = null!;
 
 
   ////<summary>
   /// <see cref="Request"/> rows submitted by this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ClientPortalUserID", OtherKey="SubmitClientPortalUserID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="ClientPortalUserID", OtherKey="SubmitClientPortalUserID", CanBeNull=true)]
   public IEnumerable<Request> FKRequests1 { get; set; } = null!;
 
 
   ////<summary>
   /// FK_ClientPortalUser_WebUser
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CreateWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_ClientPortalUser_WebUser", BackReferenceName="FKClientPortalUsers")]
+  [LinqToDB.Mapping.Association(ThisKey="CreateWebUserID", OtherKey="WebUserID", CanBeNull=true)]
   public WebUser? FKWebUser { get; set; }
 
 
   ////<summary>
   /// FK_ClientPortalUser_qxParentRegion
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ParentRegionID", OtherKey="ParentRegionID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_ClientPortalUser_qxParentRegion", BackReferenceName="ClientPortalUsers")]
+  [LinqToDB.Mapping.Association(ThisKey="ParentRegionID", OtherKey="ParentRegionID", CanBeNull=true)]
   public QxParentRegion? QxParentRegion { get; set; }
 
 
   ////<summary>
   /// FK_ClientPortalUser_qxRegion
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="RegionID", OtherKey="RegionID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_ClientPortalUser_qxRegion", BackReferenceName="ClientPortalUsers")]
+  [LinqToDB.Mapping.Association(ThisKey="RegionID", OtherKey="RegionID", CanBeNull=true)]
   public QxRegion? QxRegion { get; set; }
 
 
   ////<summary>
   /// FK_ClientPortalUser_Site
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_ClientPortalUser_Site", BackReferenceName="ClientPortalUsers")]
+  [LinqToDB.Mapping.Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true)]
   public Site? Site { get; set; }
 
 
   ////<summary>
   /// FK_ClientPortalUser_WebUser1
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_ClientPortalUser_WebUser1", BackReferenceName="ClientPortalUsers")]
+  [LinqToDB.Mapping.Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true)]
   public WebUser? WebUser { get; set; }
 
 
   ////<summary>
   /// <see cref="WebUser"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ClientPortalUserID", OtherKey="ClientPortalUserID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="ClientPortalUserID", OtherKey="ClientPortalUserID", CanBeNull=true)]
   public IEnumerable<WebUser> WebUsers { get; set; } = null!;
 
 }

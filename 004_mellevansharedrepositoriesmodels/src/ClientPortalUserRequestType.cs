@@ -6,7 +6,7 @@ namespace mellevan.shared.repositories.models;
 /// Maps dbo.ClientPortalUserRequestType, a link table between portal users and request types; the
 /// composite key allows each pair at most once.
 /// </summary>
-[LinqToDB.Mapping.Table("dbo", "ClientPortalUserRequestType")]
+[LinqToDB.Mapping.Table(Schema="dbo", Name="ClientPortalUserRequestType")]
 public class ClientPortalUserRequestType
 {
   /// <summary>
@@ -21,14 +21,14 @@ public class ClientPortalUserRequestType
   ////<summary>
   /// FK_ClientPortalUserRequestType_ClientPortalUser
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ClientPortalUserID", OtherKey="ClientPortalUserID", CanBeNull=false, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_ClientPortalUserRequestType_ClientPortalUser", BackReferenceName="ClientPortalUserRequestTypes")]
+  [LinqToDB.Mapping.Association(ThisKey="ClientPortalUserID", OtherKey="ClientPortalUserID", CanBeNull=false)]
   public ClientPortalUser ClientPortalUser { get; set; } = null!;
 
 
   ////<summary>
   /// FK_ClientPortalUserRequestType_RequestType
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=false, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_ClientPortalUserRequestType_RequestType", BackReferenceName="ClientPortalUserRequestTypes")]
+  [LinqToDB.Mapping.Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=false)]
   public RequestType RequestType { get; set; } = null!;
 
 }

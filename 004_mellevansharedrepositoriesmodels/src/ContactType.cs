@@ -7,7 +7,7 @@ namespace mellevan.shared.repositories.models;
 /// Maps dbo.ContactType; the three Is* flags mark which purposes contacts of this type serve, and a
 /// type may serve several at once.
 /// </summary>
-[LinqToDB.Mapping.Table("dbo", "ContactType")]
+[LinqToDB.Mapping.Table(Schema="dbo", Name="ContactType")]
 public class ContactType
 {
   [LinqToDB.Mapping.PrimaryKey, LinqToDB.Mapping.NotNull()]
@@ -38,7 +38,7 @@ public class ContactType
   ////<summary>
   /// <see cref="CRMContact"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ContactTypeID", OtherKey="ContactTypeID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="ContactTypeID", OtherKey="ContactTypeID", CanBeNull=true)]
   public IEnumerable<CRMContact> CRMContacts { get; set; } = null!;
 
 }

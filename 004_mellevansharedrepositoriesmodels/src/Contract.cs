@@ -7,7 +7,7 @@ namespace mellevan.shared.repositories.models;
 /// Maps dbo.Contract; every contract belongs to exactly one customer, and jobs, invoices, patrols
 /// and SLAs may hang off it.
 /// </summary>
-[LinqToDB.Mapping.Table("dbo", "Contract")]
+[LinqToDB.Mapping.Table(Schema="dbo", Name="Contract")]
 public class Contract
 {
   [LinqToDB.Mapping.PrimaryKey, LinqToDB.Mapping.NotNull()]
@@ -98,42 +98,42 @@ public class Contract
   ////<summary>
   /// FK_CONTRACT_RELATIONS_CUSTOMER
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=false, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_CONTRACT_RELATIONS_CUSTOMER", BackReferenceName="Contracts")]
+  [LinqToDB.Mapping.Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=false)]
   public Customer Customer { get; set; } = null!;
 
 
   ////<summary>
   /// <see cref="Invoice"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=true)]
   public IEnumerable<Invoice> Invoices { get; set; } = null!;
 
 
   ////<summary>
   /// <see cref="Job"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=true)]
   public IEnumerable<Job> Jobs { get; set; } = null!;
 
 
   ////<summary>
   /// <see cref="Patrol"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=true)]
   public IEnumerable<Patrol> Patrols { get; set; } = null!;
 
 
   ////<summary>
   /// FK_Contract_RateCategory
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="RateCategoryID", OtherKey="RateCategoryID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Contract_RateCategory", BackReferenceName="Contracts")]
+  [LinqToDB.Mapping.Association(ThisKey="RateCategoryID", OtherKey="RateCategoryID", CanBeNull=true)]
   public RateCategory? RateCategory { get; set; }
 
 
   ////<summary>
   /// <see cref="SLA"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=true)]
   public IEnumerable<SLA> SLAs { get; set; } = null!;
 
 }

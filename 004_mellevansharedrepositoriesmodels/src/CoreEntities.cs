@@ -43,16 +43,16 @@ namespace mellevan.shared.repositories.models
         [Column, Nullable] public System.Guid? PartAddReasonID { get; set; } //uniqueidentifier
 
         // M2M_1N: Many to one via reference, based on FK:FK_axJobPart_axPart
-        [Association(ThisKey="PartID", OtherKey="PartID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axJobPart_axPart", BackReferenceName="AxJobParts")]
+        [Association(ThisKey="PartID", OtherKey="PartID", CanBeNull=true)]
         public AxPart AxPart { get; set; }
         // M2M_1N: Many to one via reference, based on FK:FK_axJobPart_axPartAddReason
-        [Association(ThisKey="PartAddReasonID", OtherKey="PartAddReasonID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axJobPart_axPartAddReason", BackReferenceName="AxJobParts")]
+        [Association(ThisKey="PartAddReasonID", OtherKey="PartAddReasonID", CanBeNull=true)]
         public AxPartAddReason AxPartAddReason { get; set; }
         // M2M_1N: Many to one via reference, based on FK:FK_axJobPart_Job
-        [Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axJobPart_Job", BackReferenceName="AxJobParts")]
+        [Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
         public Job Job { get; set; }
         // M2M_1N: Many to one via reference, based on FK:FK_axJobPart_PartStatus
-        [Association(ThisKey="PartStatusID", OtherKey="PartStatusID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axJobPart_PartStatus", BackReferenceName="AxJobParts")]
+        [Association(ThisKey="PartStatusID", OtherKey="PartStatusID", CanBeNull=true)]
         public PartStatus PartStatus { get; set; }
     }
 
@@ -60,7 +60,7 @@ namespace mellevan.shared.repositories.models
     public class AxJobTaskAsset
     {
         // M2M_1N: Many to one via reference, based on FK:FK_JobTaskAsset_AssetStatus
-        [Association(ThisKey="AssetStatusID", OtherKey="AssetStatusID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_JobTaskAsset_AssetStatus", BackReferenceName="AxJobTaskAssets")]
+        [Association(ThisKey="AssetStatusID", OtherKey="AssetStatusID", CanBeNull=false)]
         public AxAssetStatus AxAssetStatus { get; set; }
 
         [PrimaryKey, NotNull] public System.Guid JobTaskAssetID { get; set; } //uniqueidentifier
@@ -81,20 +81,20 @@ namespace mellevan.shared.repositories.models
         [Column, Nullable] public bool? Enabled { get; set; } //bit
 
         // M2M_1N: Many to one via reference, based on FK:FK_axJobTaskAsset_axAsset
-        [Association(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axJobTaskAsset_axAsset", BackReferenceName="AxJobTaskAssets")]
+        [Association(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true)]
         public AxAsset AxAsset { get; set; }
         /// <summary>
         /// This is a back reference with no KeyName. It is resolved purely by matching
         /// JobTaskAssetID, loads lazily only when included in a query, and yields an empty sequence
         /// when no forms exist.
         /// </summary>
-        [Association(ThisKey="JobTaskAssetID", OtherKey="JobTaskAssetID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="JobTaskAssetID", OtherKey="JobTaskAssetID", CanBeNull=true)]
         public IEnumerable<AxJobTaskAssetForm> AxJobTaskAssetForms { get; set; }
         // M2M_1N: One to many via axJobTaskAssetPart.JobTaskAssetID
-        [Association(ThisKey="JobTaskAssetID", OtherKey="JobTaskAssetID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="JobTaskAssetID", OtherKey="JobTaskAssetID", CanBeNull=true)]
         public IEnumerable<AxJobTaskAssetPart> AxJobTaskAssetParts { get; set; }
         // M2M_1N: Many to one via reference, based on FK:FK_axJobTaskAsset_JobTask
-        [Association(ThisKey="JobTaskID", OtherKey="JobTaskID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axJobTaskAsset_JobTask", BackReferenceName="AxJobTaskAssets")]
+        [Association(ThisKey="JobTaskID", OtherKey="JobTaskID", CanBeNull=true)]
         public JobTask JobTask { get; set; }
     }
 
@@ -127,10 +127,10 @@ namespace mellevan.shared.repositories.models
         [Column, Nullable] public string Comment { get; set; } //nvarchar(-1)
 
         // M2M_1N: Many to one via reference, based on FK:FK_Credit_Job
-        [Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Credit_Job", BackReferenceName="Credits")]
+        [Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
         public Job Job { get; set; }
         // M2M_1N: Many to one via reference, based on FK:FK_Credit_qxAudit
-        [Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Credit_qxAudit", BackReferenceName="Credits")]
+        [Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true)]
         public QxAudit QxAudit { get; set; }
     }
 
@@ -170,25 +170,25 @@ namespace mellevan.shared.repositories.models
         [Column, Nullable] public string VirtualPath { get; set; } //nvarchar(350)
 
         // M2M_1N: Many to one via reference, based on FK:FK_EntityDocStore_Customer
-        [Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_EntityDocStore_Customer", BackReferenceName="EntityDocStores")]
+        [Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true)]
         public Customer Customer { get; set; }
         // M2M_1N: Many to one via reference, based on FK:FK_EntityDocStore_FollowUpAction
-        [Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_EntityDocStore_FollowUpAction", BackReferenceName="EntityDocStores")]
+        [Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true)]
         public FollowUpAction FollowUpAction { get; set; }
         // M2M_1N: Many to one via reference, based on FK:FK_EntityDocStore_FUAState
-        [Association(ThisKey="FUAStateID", OtherKey="FUAStateID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_EntityDocStore_FUAState", BackReferenceName="EntityDocStores")]
+        [Association(ThisKey="FUAStateID", OtherKey="FUAStateID", CanBeNull=true)]
         public FUAState FUAState { get; set; }
         // M2M_1N: Many to one via reference, based on FK:FK_EntityDocStore_Job
-        [Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_EntityDocStore_Job", BackReferenceName="EntityDocStores")]
+        [Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
         public Job Job { get; set; }
         // M2M_1N: Many to one via reference, based on FK:FK_EntityDocStore_Media
-        [Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_EntityDocStore_Media", BackReferenceName="EntityDocStores")]
+        [Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
         public Media Media { get; set; }
         // M2M_1N: Many to one via reference, based on FK:FK_EntityDocStore_Quote
-        [Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_EntityDocStore_Quote", BackReferenceName="EntityDocStores")]
+        [Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true)]
         public Quote Quote { get; set; }
         // M2M_1N: Many to one via reference, based on FK:FK_EntityDocStore_Site
-        [Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_EntityDocStore_Site", BackReferenceName="EntityDocStores")]
+        [Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true)]
         public Site Site { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace mellevan.shared.repositories.models;
 /// Maps dbo.Country, holding a tax value and currency per country, referenced by customers, jobs,
 /// rates and sites.
 /// </summary>
-[LinqToDB.Mapping.Table("dbo", "Country")]
+[LinqToDB.Mapping.Table(Schema="dbo", Name="Country")]
 public class Country
 {
   [LinqToDB.Mapping.PrimaryKey, LinqToDB.Mapping.NotNull()]
@@ -36,35 +36,35 @@ public class Country
   ////<summary>
   /// FK_Country_Currency
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CurrencyID", OtherKey="CurrencyID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Country_Currency", BackReferenceName="Countrys")]
+  [LinqToDB.Mapping.Association(ThisKey="CurrencyID", OtherKey="CurrencyID", CanBeNull=true)]
   public Currency? Currency { get; set; }
 
 
   ////<summary>
   /// <see cref="Customer"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CountryID", OtherKey="CountryID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="CountryID", OtherKey="CountryID", CanBeNull=true)]
   public IEnumerable<Customer> Customers { get; set; } = null!;
 
 
   ////<summary>
   /// <see cref="Job"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CountryID", OtherKey="CountryID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="CountryID", OtherKey="CountryID", CanBeNull=true)]
   public IEnumerable<Job> Jobs { get; set; } = null!;
 
 
   ////<summary>
   /// <see cref="Rate"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CountryID", OtherKey="CountryID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="CountryID", OtherKey="CountryID", CanBeNull=true)]
   public IEnumerable<Rate> Rates { get; set; } = null!;
 
 
   ////<summary>
   /// <see cref="Site"/> rows referencing this row.
   ///</summary>
-  [LinqToDB.Mapping.Association(ThisKey="CountryID", OtherKey="CountryID", CanBeNull=true, Relationship=LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+  [LinqToDB.Mapping.Association(ThisKey="CountryID", OtherKey="CountryID", CanBeNull=true)]
   public IEnumerable<Site> Sites { get; set; } = null!;
 
 }

@@ -22,13 +22,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		///  FK_CustomerConfig_Culture
 		/// </summary>
-		[Association(ThisKey = nameof(CultureID), OtherKey = nameof(CustomerConfig.DefaultLanguage), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CultureID), OtherKey = nameof(CustomerConfig.DefaultLanguage), CanBeNull = true)]
 		public IEnumerable<CustomerConfig> CustomerConfigs { get; set; }
 
 		/// <summary>
 		///  FK_PDAUsers_Culture
 		/// </summary>
-		[Association(ThisKey = nameof(CultureID), OtherKey = nameof(PDAUser.DefaultLanguage), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CultureID), OtherKey = nameof(PDAUser.DefaultLanguage), CanBeNull = true)]
 		public IEnumerable<PDAUser> PDAUsers { get; set; }
 		#endregion
 	}

@@ -30,19 +30,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		///  FK_Country_Currency
 		/// </summary>
-		[Association(ThisKey = nameof(CurrencyID), OtherKey = nameof(Country.CurrencyID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CurrencyID), OtherKey = nameof(Country.CurrencyID), CanBeNull = true)]
 		public IEnumerable<Country> Countrys { get; set; }
 
 		/// <summary>
 		///  FK_CustomerPricesheetProduct_Currency
 		/// </summary>
-		[Association(ThisKey = nameof(CurrencyID), OtherKey = nameof(CustomerPricesheetProduct.CurrencyID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CurrencyID), OtherKey = nameof(CustomerPricesheetProduct.CurrencyID), CanBeNull = true)]
 		public IEnumerable<CustomerPricesheetProduct> CustomerPricesheetProducts { get; set; }
 
 		/// <summary>
 		///  FK_Product_Currency
 		/// </summary>
-		[Association(ThisKey = nameof(CurrencyID), OtherKey = nameof(Product.CurrencyID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CurrencyID), OtherKey = nameof(Product.CurrencyID), CanBeNull = true)]
 		public IEnumerable<Product> Products { get; set; }
 		#endregion
 	}

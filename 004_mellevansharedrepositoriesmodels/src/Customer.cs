@@ -80,157 +80,157 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		///  FK_AxAdHocAsset_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(AxAdHocAsset.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(AxAdHocAsset.CustomerID), CanBeNull = true)]
 		public IEnumerable<AxAdHocAsset> AxAdHocAssets { get; set; }
 
 		/// <summary>
 		///  FK_Customer_axDepot
 		/// </summary>
-		[Association(ThisKey = nameof(DepotID), OtherKey = nameof(AxDepot.DepotID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_Customer_axDepot", BackReferenceName = "Customers")]
+		[Association(ThisKey = nameof(DepotID), OtherKey = nameof(AxDepot.DepotID), CanBeNull = true)]
 		public AxDepot AxDepot { get; set; }
 
 		/// <summary>
 		///  FK_ClientPortalUser_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(ClientPortalUser.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(ClientPortalUser.CustomerID), CanBeNull = true)]
 		public IEnumerable<ClientPortalUser> ClientPortalUsers { get; set; }
 
 		/// <summary>
 		///  FK_Contract_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(Contract.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(Contract.CustomerID), CanBeNull = true)]
 		public IEnumerable<Contract> Contracts { get; set; }
 
 		/// <summary>
 		///  FK_Customer_Country
 		/// </summary>
-		[Association(ThisKey = nameof(CountryID), OtherKey = nameof(mellevan.shared.repositories.models.Country.CountryID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_Customer_Country", BackReferenceName = "Customers")]
+		[Association(ThisKey = nameof(CountryID), OtherKey = nameof(mellevan.shared.repositories.models.Country.CountryID), CanBeNull = true)]
 		public Country Country { get; set; }
 
 		/// <summary>
 		///  FK_CRMContact_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(mellevan.shared.repositories.models.CRMContact.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(mellevan.shared.repositories.models.CRMContact.CustomerID), CanBeNull = true)]
 		public IEnumerable<CRMContact> CRMContacts { get; set; }
 
 		/// <summary>
 		///  FK_CustomerMetaData_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(CustomerMetaData.CustomerID), CanBeNull = true, Relationship = Relationship.OneToOne, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(CustomerMetaData.CustomerID), CanBeNull = true)]
 		public CustomerMetaData? CustomerMetaData { get; set; }
 
 		/// <summary>
 		///  FK_CustomerPricesheet_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(mellevan.shared.repositories.models.CustomerPricesheet.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(mellevan.shared.repositories.models.CustomerPricesheet.CustomerID), CanBeNull = true)]
 		public IEnumerable<CustomerPricesheet> CustomerPricesheets { get; set; }
 
 		/// <summary>
 		///  FK_Customer_CustomerStatus
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerStatusID), OtherKey = nameof(mellevan.shared.repositories.models.CustomerStatus.CustomerStatusID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_Customer_CustomerStatus", BackReferenceName = "Customers")]
+		[Association(ThisKey = nameof(CustomerStatusID), OtherKey = nameof(mellevan.shared.repositories.models.CustomerStatus.CustomerStatusID), CanBeNull = true)]
 		public CustomerStatus CustomerStatus { get; set; }
 
 		/// <summary>
 		///  FK_EmbeddableContentLink_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(EmbeddableContentLink.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(EmbeddableContentLink.CustomerID), CanBeNull = true)]
 		public IEnumerable<EmbeddableContentLink> EmbeddableContentLinks { get; set; }
 
 		/// <summary>
 		///  FK_EntityDocStore_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(EntityDocStore.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(EntityDocStore.CustomerID), CanBeNull = true)]
 		public IEnumerable<EntityDocStore> EntityDocStores { get; set; }
 
 		/// <summary>
 		///  FK_Followup_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(FollowUpAction.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(FollowUpAction.CustomerID), CanBeNull = true)]
 		public IEnumerable<FollowUpAction> FollowUpActions { get; set; }
 
 		/// <summary>
 		///  FK_HubButton_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(mellevan.shared.repositories.models.HubButton.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(mellevan.shared.repositories.models.HubButton.CustomerID), CanBeNull = true)]
 		public IEnumerable<HubButton> HubButtons { get; set; }
 
 		/// <summary>
 		///  FK_Invoice_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(Invoice.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(Invoice.CustomerID), CanBeNull = true)]
 		public IEnumerable<Invoice> Invoices { get; set; }
 
 		/// <summary>
 		///  FK_IoTAlert_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(IoTAlert.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(IoTAlert.CustomerID), CanBeNull = true)]
 		public IEnumerable<IoTAlert> IoTAlerts { get; set; }
 
 		/// <summary>
 		///  FK_CustomerMedia1
 		/// </summary>
-		[Association(ThisKey = nameof(MediaID), OtherKey = nameof(mellevan.shared.repositories.models.Media.MediaID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_CustomerMedia1", BackReferenceName = "Customers")]
+		[Association(ThisKey = nameof(MediaID), OtherKey = nameof(mellevan.shared.repositories.models.Media.MediaID), CanBeNull = true)]
 		public Media Media { get; set; }
 
 		/// <summary>
 		///  FK_Patrol_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(Patrol.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(Patrol.CustomerID), CanBeNull = true)]
 		public IEnumerable<Patrol> Patrols { get; set; }
 
 		/// <summary>
 		///  FK_Customer_PaymentTerm
 		/// </summary>
-		[Association(ThisKey = nameof(PaymentTermID), OtherKey = nameof(PaymentTerm.PaymentTermID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_Customer_PaymentTerm", BackReferenceName = "Customers")]
+		[Association(ThisKey = nameof(PaymentTermID), OtherKey = nameof(PaymentTerm.PaymentTermID), CanBeNull = true)]
 		public PaymentTerm PaymentTerm { get; set; }
 
 		/// <summary>
 		///  FK_ProductHistoryCalculation_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(ProductHistoryCalculation.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(ProductHistoryCalculation.CustomerID), CanBeNull = true)]
 		public IEnumerable<ProductHistoryCalculation> ProductHistoryCalculations { get; set; }
 
 		/// <summary>
 		///  FK_Quote_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(Quote.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(Quote.CustomerID), CanBeNull = true)]
 		public IEnumerable<Quote> Quotes { get; set; }
 
 		/// <summary>
 		///  FK_QxAudit_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(QxAudit.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(QxAudit.CustomerID), CanBeNull = true)]
 		public IEnumerable<QxAudit> QxAudits { get; set; }
 
 		/// <summary>
 		///  FK_QxForm_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(QxForm.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(QxForm.CustomerID), CanBeNull = true)]
 		public IEnumerable<QxForm> QxForms { get; set; }
 
 		/// <summary>
 		///  FK_Site_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(Site.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(Site.CustomerID), CanBeNull = true)]
 		public IEnumerable<Site> Sites { get; set; }
 
 		/// <summary>
 		///  FK_TAClockEntry_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(TAClockEntry.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(TAClockEntry.CustomerID), CanBeNull = true)]
 		public IEnumerable<TAClockEntry> TAClockEntries { get; set; }
 
 		/// <summary>
 		///  FK_TAShiftPlan_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(TAShiftPlan.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(TAShiftPlan.CustomerID), CanBeNull = true)]
 		public IEnumerable<TAShiftPlan> TAShiftPlans { get; set; }
 
 		/// <summary>
 		///  FK_VendorProduct_Customer
 		/// </summary>
-		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(VendorProduct.CustomerID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(VendorProduct.CustomerID), CanBeNull = true)]
 		public IEnumerable<VendorProduct> VendorProducts { get; set; }
 		#endregion
 	}

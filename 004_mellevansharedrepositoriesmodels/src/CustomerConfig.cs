@@ -437,73 +437,73 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_CUSTOMERCONFIG_REFERENCES_CULTURE (zero-or-one association)
 		/// </summary>
-		[Association(ThisKey="DefaultLanguage", OtherKey="CultureID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CUSTOMERCONFIG_REFERENCES_CULTURE", BackReferenceName="CustomerConfigs")]
+		[Association(ThisKey="DefaultLanguage", OtherKey="CultureID", CanBeNull=true)]
 		public Culture? Culture { get; set; }
 
 		/// <summary>
 		/// FK_CustomerConfigMedia1 (zero-or-one association)
 		/// </summary>
-		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CustomerConfigMedia1", BackReferenceName="FKCustomerConfigs")]
+		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
 		public Media? FKMedia { get; set; }
 
 		/// <summary>
 		/// FK_CustomerConfigMedia2 (zero-or-one association)
 		/// </summary>
-		[Association(ThisKey="MediaID2", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CustomerConfigMedia2", BackReferenceName="FKCustomerConfigs1")]
+		[Association(ThisKey="MediaID2", OtherKey="MediaID", CanBeNull=true)]
 		public Media? FKMedia1 { get; set; }
 
 		/// <summary>
 		/// FK_CustomerConfigMedia3 (zero-or-one association)
 		/// </summary>
-		[Association(ThisKey="MediaID3", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CustomerConfigMedia3", BackReferenceName="FKCustomerConfigs2")]
+		[Association(ThisKey="MediaID3", OtherKey="MediaID", CanBeNull=true)]
 		public Media? FKMedia2 { get; set; }
 
 		/// <summary>
 		/// FK__CustomerC__Activ__3A02903A (zero-or-one association)
 		/// </summary>
-		[Association(ThisKey="ActiveJobStatusColour", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__CustomerC__Activ__3A02903A", BackReferenceName="FKCustomerConfigs")]
+		[Association(ThisKey="ActiveJobStatusColour", OtherKey="ColourID", CanBeNull=true)]
 		public QxColour? FKQxColour { get; set; }
 
 		/// <summary>
 		/// FK_CustomerConfigQxFormLogin (zero-or-one association)
 		/// </summary>
-		[Association(ThisKey="LoginFormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CustomerConfigQxFormLogin", BackReferenceName="FKCustomerConfigs")]
+		[Association(ThisKey="LoginFormID", OtherKey="FormID", CanBeNull=true)]
 		public QxForm? FKQxForm { get; set; }
 
 		/// <summary>
 		/// FK_CustomerConfigSiteLogin (zero-or-one association)
 		/// </summary>
-		[Association(ThisKey="LoginFormSiteID", OtherKey="SiteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CustomerConfigSiteLogin", BackReferenceName="FKCustomerConfigs")]
+		[Association(ThisKey="LoginFormSiteID", OtherKey="SiteID", CanBeNull=true)]
 		public Site? FKSite { get; set; }
 
 		/// <summary>
 		/// FK_CustomerConfigMedia4 (zero-or-one association)
 		/// </summary>
-		[Association(ThisKey="MediaID4", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CustomerConfigMedia4", BackReferenceName="CustomerConfigs")]
+		[Association(ThisKey="MediaID4", OtherKey="MediaID", CanBeNull=true)]
 		public Media? Media { get; set; }
 
 		/// <summary>
 		/// CustomerConfig_FK00 (one-to-many association)
 		/// </summary>
-		[Association(ThisKey="CustomerConfigID", OtherKey="CustomerConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="CustomerConfigID", OtherKey="CustomerConfigID", CanBeNull=true)]
 		public IEnumerable<MobileUserProfile> MobileUserProfiles { get; set; } = null!;
 
 		/// <summary>
 		/// FK_CustomerConfig_qxColour (zero-or-one association)
 		/// </summary>
-		[Association(ThisKey="PublicHolidayPlannerColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CustomerConfig_qxColour", BackReferenceName="CustomerConfigs")]
+		[Association(ThisKey="PublicHolidayPlannerColourID", OtherKey="ColourID", CanBeNull=true)]
 		public QxColour? QxColour { get; set; }
 
 		/// <summary>
 		/// FK_CustomerConfigQxFormLogout (zero-or-one association)
 		/// </summary>
-		[Association(ThisKey="LogoutFormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CustomerConfigQxFormLogout", BackReferenceName="CustomerConfigs")]
+		[Association(ThisKey="LogoutFormID", OtherKey="FormID", CanBeNull=true)]
 		public QxForm? QxForm { get; set; }
 
 		/// <summary>
 		/// FK_CustomerConfigSiteLogout (zero-or-one association)
 		/// </summary>
-		[Association(ThisKey="LogoutFormSiteID", OtherKey="SiteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CustomerConfigSiteLogout", BackReferenceName="CustomerConfigs")]
+		[Association(ThisKey="LogoutFormSiteID", OtherKey="SiteID", CanBeNull=true)]
 		public Site? Site { get; set; }
 
 		#endregion

@@ -22,7 +22,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__CustomerM__Custo__77017CD9
 		/// </summary>
-		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=false, Relationship=Relationship.OneToOne, KeyName="FK__CustomerM__Custo__77017CD9", BackReferenceName="CustomerMetaData")]
+		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=false)]
 		public Customer Customer { get; set; }
 
 		#endregion

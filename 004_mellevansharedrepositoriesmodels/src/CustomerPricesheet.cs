@@ -30,13 +30,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__CustomerP__Custo__09946309
 		/// </summary>
-		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__CustomerP__Custo__09946309", BackReferenceName="CustomerPricesheets")]
+		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=false)]
 		public Customer Customer { get; set; }
 
 		/// <summary>
 		/// CustomerPricesheetProduct.FK__CustomerP__Price__61BB7BD9
 		/// </summary>
-		[Association(ThisKey="PricesheetID", OtherKey="PricesheetID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PricesheetID", OtherKey="PricesheetID", CanBeNull=true)]
 		public IEnumerable<CustomerPricesheetProduct> CustomerPricesheetProducts { get; set; }
 
 		#endregion

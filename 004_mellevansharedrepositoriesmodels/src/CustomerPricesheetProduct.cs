@@ -43,19 +43,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_CustomerPricesheetProduct_Currency
 		/// </summary>
-		[Association(ThisKey="CurrencyID", OtherKey="CurrencyID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CustomerPricesheetProduct_Currency", BackReferenceName="CustomerPricesheetProducts")]
+		[Association(ThisKey="CurrencyID", OtherKey="CurrencyID", CanBeNull=true)]
 		public Currency Currency { get; set; }
 
 		/// <summary>
 		/// FK__CustomerP__Price__61BB7BD9
 		/// </summary>
-		[Association(ThisKey="PricesheetID", OtherKey="PricesheetID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__CustomerP__Price__61BB7BD9", BackReferenceName="CustomerPricesheetProducts")]
+		[Association(ThisKey="PricesheetID", OtherKey="PricesheetID", CanBeNull=false)]
 		public CustomerPricesheet CustomerPricesheet { get; set; }
 
 		/// <summary>
 		/// FK__CustomerP__Produ__5FD33367
 		/// </summary>
-		[Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__CustomerP__Produ__5FD33367", BackReferenceName="CustomerPricesheetProducts")]
+		[Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=false)]
 		public Product Product { get; set; }
 
 		#endregion

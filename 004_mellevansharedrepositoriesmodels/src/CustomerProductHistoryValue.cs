@@ -29,13 +29,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_CustomerProductHistoryValue_Product
 		/// </summary>
-		[Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_CustomerProductHistoryValue_Product", BackReferenceName="CustomerProductHistoryValues")]
+		[Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=false)]
 		public Product Product { get; set; }
 
 		/// <summary>
 		/// FK_CustomerProductHistoryValue_ProductHistoryCalculation
 		/// </summary>
-		[Association(ThisKey="CalculationID", OtherKey="CalculationID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_CustomerProductHistoryValue_ProductHistoryCalculation", BackReferenceName="CustomerProductHistoryValues")]
+		[Association(ThisKey="CalculationID", OtherKey="CalculationID", CanBeNull=false)]
 		public ProductHistoryCalculation ProductHistoryCalculation { get; set; }
 
 		#endregion

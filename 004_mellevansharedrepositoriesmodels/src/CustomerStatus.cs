@@ -25,7 +25,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// Customer.FK_Customer_CustomerStatusID
 		/// </summary>
-		[Association(ThisKey="CustomerStatusID", OtherKey="CustomerStatusID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="CustomerStatusID", OtherKey="CustomerStatusID", CanBeNull=true)]
 		public IEnumerable<Customer> Customers { get; set; }
 
 		#endregion

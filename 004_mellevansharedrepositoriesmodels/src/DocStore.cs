@@ -42,37 +42,37 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_DocStore_axDepot
 		/// </summary>
-		[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_DocStore_axDepot", BackReferenceName="DocStores")]
+		[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
 		public AxDepot AxDepot { get; set; }
 
 		/// <summary>
 		/// FK_DocStore_JobType
 		/// </summary>
-		[Association(ThisKey="JobTypeID", OtherKey="JobTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_DocStore_JobType", BackReferenceName="DocStores")]
+		[Association(ThisKey="JobTypeID", OtherKey="JobTypeID", CanBeNull=true)]
 		public JobType JobType { get; set; }
 
 		/// <summary>
 		/// FK_DocStoreMedia1
 		/// </summary>
-		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_DocStoreMedia1", BackReferenceName="DocStores")]
+		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
 		public Media Media { get; set; }
 
 		/// <summary>
 		/// FK_DocStore_Form
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_DocStore_Form", BackReferenceName="DocStores")]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public QxForm QxForm { get; set; }
 
 		/// <summary>
 		/// ScheduledWorkDocStore.FK_ScheduledWorkDocStore_DocStore
 		/// </summary>
-		[Association(ThisKey="DocStoreID", OtherKey="DocStoreID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="DocStoreID", OtherKey="DocStoreID", CanBeNull=true)]
 		public IEnumerable<ScheduledWorkDocStore> ScheduledWorkDocStores { get; set; }
 
 		/// <summary>
 		/// ScheduledWorkDocStoreTemplate.FK_ScheduledWorkDocStoreTemplate_DocStore
 		/// </summary>
-		[Association(ThisKey="DocStoreID", OtherKey="DocStoreID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="DocStoreID", OtherKey="DocStoreID", CanBeNull=true)]
 		public IEnumerable<ScheduledWorkDocStoreTemplate> ScheduledWorkDocStoreTemplates { get; set; }
 
 		#endregion

@@ -44,13 +44,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// EmbeddableContentLink.FK__Embeddabl__Conte__67001F3A
 		/// </summary>
-		[Association(ThisKey="ContentID", OtherKey="ContentID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="ContentID", OtherKey="ContentID", CanBeNull=true)]
 		public IEnumerable<EmbeddableContentLink> EmbeddableContentLinks { get; set; }
 
 		/// <summary>
 		/// FK__Embeddabl__Power__71889AA5
 		/// </summary>
-		[Association(ThisKey="PowerBIContentID", OtherKey="PowerBIContentID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__Embeddabl__Power__71889AA5", BackReferenceName="EmbeddableContents")]
+		[Association(ThisKey="PowerBIContentID", OtherKey="PowerBIContentID", CanBeNull=true)]
 		public PowerBIContent PowerBIContent { get; set; }
 
 		#endregion

@@ -36,61 +36,61 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__Embeddabl__Depot__6EA14102
 		/// </summary>
-		[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__Embeddabl__Depot__6EA14102", BackReferenceName="EmbeddableContentLinks")]
+		[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
 		public AxDepot AxDepot { get; set; }
 
 		/// <summary>
 		/// FK__Embeddabl__Clien__6BC4D457
 		/// </summary>
-		[Association(ThisKey="ClientPortalID", OtherKey="ClientPortalID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__Embeddabl__Clien__6BC4D457", BackReferenceName="EmbeddableContentLinks")]
+		[Association(ThisKey="ClientPortalID", OtherKey="ClientPortalID", CanBeNull=true)]
 		public ClientPortal ClientPortal { get; set; }
 
 		/// <summary>
 		/// FK__Embeddabl__Custo__67F44373
 		/// </summary>
-		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__Embeddabl__Custo__67F44373", BackReferenceName="EmbeddableContentLinks")]
+		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true)]
 		public Customer Customer { get; set; }
 
 		/// <summary>
 		/// FK__Embeddabl__Conte__67001F3A
 		/// </summary>
-		[Association(ThisKey="ContentID", OtherKey="ContentID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__Embeddabl__Conte__67001F3A", BackReferenceName="EmbeddableContentLinks")]
+		[Association(ThisKey="ContentID", OtherKey="ContentID", CanBeNull=false)]
 		public EmbeddableContent EmbeddableContent { get; set; }
 
 		/// <summary>
 		/// FK__Embeddabl__Locat__69DC8BE5
 		/// </summary>
-		[Association(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__Embeddabl__Locat__69DC8BE5", BackReferenceName="EmbeddableContentLinks")]
+		[Association(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true)]
 		public Location Location { get; set; }
 
 		/// <summary>
 		/// FK__Embeddabl__Paren__6CB8F890
 		/// </summary>
-		[Association(ThisKey="ParentRegionID", OtherKey="ParentRegionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__Embeddabl__Paren__6CB8F890", BackReferenceName="EmbeddableContentLinks")]
+		[Association(ThisKey="ParentRegionID", OtherKey="ParentRegionID", CanBeNull=true)]
 		public QxParentRegion QxParentRegion { get; set; }
 
 		/// <summary>
 		/// FK__Embeddabl__Regio__6DAD1CC9
 		/// </summary>
-		[Association(ThisKey="RegionID", OtherKey="RegionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__Embeddabl__Regio__6DAD1CC9", BackReferenceName="EmbeddableContentLinks")]
+		[Association(ThisKey="RegionID", OtherKey="RegionID", CanBeNull=true)]
 		public QxRegion QxRegion { get; set; }
 
 		/// <summary>
 		/// FK__Embeddabl__SiteI__68E867AC
 		/// </summary>
-		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__Embeddabl__SiteI__68E867AC", BackReferenceName="EmbeddableContentLinks")]
+		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true)]
 		public Site Site { get; set; }
 
 		/// <summary>
 		/// FK__Embeddabl__SubLo__6AD0B01E
 		/// </summary>
-		[Association(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__Embeddabl__SubLo__6AD0B01E", BackReferenceName="EmbeddableContentLinks")]
+		[Association(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true)]
 		public SubLocation SubLocation { get; set; }
 
 		/// <summary>
 		/// FK__Embeddabl__WebUs__6F95653B
 		/// </summary>
-		[Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__Embeddabl__WebUs__6F95653B", BackReferenceName="EmbeddableContentLinks")]
+		[Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser WebUser { get; set; }
 
 		#endregion

@@ -40,67 +40,67 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// EngineerLeave.FK_EngineerLeave_Engineer
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true)]
 		public IEnumerable<EngineerLeave> EngineerLeaves { get; set; }
 
 		/// <summary>
 		/// EngineerSkillSet.FK_EngineerSkillSet_Engineer
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true)]
 		public IEnumerable<EngineerSkillSet> EngineerSkillSets { get; set; }
 
 		/// <summary>
 		/// JobEngineer.FK_JobEngineer_Engineer
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true)]
 		public IEnumerable<JobEngineer> JobEngineers { get; set; }
 
 		/// <summary>
 		/// JobExpense.FK_JobExpense_Engineer
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true)]
 		public IEnumerable<JobExpense> JobExpenses { get; set; }
 
 		/// <summary>
 		/// Job.FK_Job_EngineerID_Engineer
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true)]
 		public IEnumerable<Job> Jobs { get; set; }
 
 		/// <summary>
 		/// JobTimeSheet.FK_JobTimeSheet_Engineer
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true)]
 		public IEnumerable<JobTimeSheet> JobTimeSheets { get; set; }
 
 		/// <summary>
 		/// PDAUser.FK__PDAUser__Enginee__758DD7FA
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true)]
 		public IEnumerable<PDAUser> PDAUsers { get; set; }
 
 		/// <summary>
 		/// FK_Engineer_RateCategory
 		/// </summary>
-		[Association(ThisKey="RateCategoryID", OtherKey="RateCategoryID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Engineer_RateCategory", BackReferenceName="Engineers")]
+		[Association(ThisKey="RateCategoryID", OtherKey="RateCategoryID", CanBeNull=true)]
 		public RateCategory RateCategory { get; set; }
 
 		/// <summary>
 		/// SiteOperative.FK_SiteOperative_Engineer
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true)]
 		public IEnumerable<SiteOperative> SiteOperatives { get; set; }
 
 		/// <summary>
 		/// TeamEngineer.FK_TeamEngineer_Engineer
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true)]
 		public IEnumerable<TeamEngineer> TeamEngineers { get; set; }
 
 		/// <summary>
 		/// UserNotification.FK_UserNotification_Engineer
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true)]
 		public IEnumerable<UserNotification> UserNotifications { get; set; }
 
 		#endregion

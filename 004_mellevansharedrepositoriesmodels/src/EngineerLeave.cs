@@ -27,13 +27,13 @@ namespace mellevan.shared.repositories.models {
 		/// <summary>
 		/// FK_ENGINEER_RELATIONS_ENGINEER
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ENGINEER_RELATIONS_ENGINEER", BackReferenceName="EngineerLeaves")]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=false)]
 		public Engineer Engineer { get; set; }
 
 		/// <summary>
 		/// FK_ENGINEER_RELATIONS_LEAVETYP
 		/// </summary>
-		[Association(ThisKey="LeaveTypeID", OtherKey="LeaveTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ENGINEER_RELATIONS_LEAVETYP", BackReferenceName="EngineerLeaves")]
+		[Association(ThisKey="LeaveTypeID", OtherKey="LeaveTypeID", CanBeNull=false)]
 		public LeaveType LeaveType { get; set; }
 
     #endregion

@@ -22,13 +22,13 @@ namespace mellevan.shared.repositories.models {
 		/// <summary>
 		/// FK_EngineerSkillSet_Engineer
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_EngineerSkillSet_Engineer", BackReferenceName="EngineerSkillSets")]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=false)]
 		public Engineer Engineer { get; set; }
 
 		/// <summary>
 		/// FK_EngineerSkillSet_Skill
 		/// </summary>
-		[Association(ThisKey="SkillID", OtherKey="SkillID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_EngineerSkillSet_Skill", BackReferenceName="EngineerSkillSets")]
+		[Association(ThisKey="SkillID", OtherKey="SkillID", CanBeNull=false)]
 		public Skill Skill { get; set; }
 
     #endregion

@@ -28,13 +28,13 @@ namespace mellevan.shared.repositories.models {
 		/// <summary>
 		/// FK_JOBEXPEN_RELATIONS_EXPENSET
 		/// </summary>
-		[Association(ThisKey="ExpenseTypeID", OtherKey="ExpenseTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="ExpenseTypeID", OtherKey="ExpenseTypeID", CanBeNull=true)]
 		public IEnumerable<JobExpense> JobExpenses { get; set; }
 
 		/// <summary>
 		/// FK_RATE_RELATIONS_EXPENSET
 		/// </summary>
-		[Association(ThisKey="ExpenseTypeID", OtherKey="ExpenseTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="ExpenseTypeID", OtherKey="ExpenseTypeID", CanBeNull=true)]
 		public IEnumerable<Rate> Rates { get; set; }
 
     #endregion

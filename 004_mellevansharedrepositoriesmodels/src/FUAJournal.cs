@@ -37,19 +37,19 @@ namespace mellevan.shared.repositories.models {
 		/// <summary>
 		/// FK_FUAJournal_FollowUpAction
 		/// </summary>
-		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_FUAJournal_FollowUpAction", BackReferenceName="FUAJournals")]
+		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=false)]
 		public FollowUpAction FollowUpAction { get; set; }
 
 		/// <summary>
 		/// FK_FUAJournal_PDAUser
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FUAJournal_PDAUser", BackReferenceName="FUAJournals")]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser PDAUser { get; set; }
 
 		/// <summary>
 		/// FK_FUAJournal_WebUser
 		/// </summary>
-		[Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FUAJournal_WebUser", BackReferenceName="FUAJournals")]
+		[Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser WebUser { get; set; }
 
     #endregion

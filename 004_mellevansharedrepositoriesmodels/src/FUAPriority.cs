@@ -35,19 +35,19 @@ namespace mellevan.shared.repositories.models {
 		/// <summary>
 		/// FK_FollowUpAction_FUAPriority_BackReferences
 		/// </summary>
-		[Association(ThisKey="FUAPriorityID", OtherKey="FUAPriorityID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FUAPriorityID", OtherKey="FUAPriorityID", CanBeNull=true)]
 		public IEnumerable<FollowUpAction> FollowUpActions { get; set; }
 
 		/// <summary>
 		/// FK_FUAPriority_Media
 		/// </summary>
-		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FUAPriority_Media", BackReferenceName="FUAPrioritys")]
+		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
 		public Media Media { get; set; }
 
 		/// <summary>
 		/// FK_FUAPriority_qxColour
 		/// </summary>
-		[Association(ThisKey="PriorityColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FUAPriority_qxColour", BackReferenceName="FUAPrioritys")]
+		[Association(ThisKey="PriorityColourID", OtherKey="ColourID", CanBeNull=true)]
 		public QxColour QxColour { get; set; }
 
     #endregion

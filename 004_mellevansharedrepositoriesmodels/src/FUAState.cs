@@ -34,31 +34,31 @@ namespace mellevan.shared.repositories.models {
 		/// <summary>
 		/// FK_EntityDocStore_FUAState_BackReferences
 		/// </summary>
-		[Association(ThisKey="FUAStateID", OtherKey="FUAStateID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FUAStateID", OtherKey="FUAStateID", CanBeNull=true)]
 		public IEnumerable<EntityDocStore> EntityDocStores { get; set; }
 
 		/// <summary>
 		/// FK_FUAState_FollowUpAction
 		/// </summary>
-		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_FUAState_FollowUpAction", BackReferenceName="FUAStates")]
+		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=false)]
 		public FollowUpAction FollowUpAction { get; set; }
 
 		/// <summary>
 		/// FK_FollowUpAction_FUAState_BackReferences
 		/// </summary>
-		[Association(ThisKey="FUAStateID", OtherKey="FUACurrentStateID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FUAStateID", OtherKey="FUACurrentStateID", CanBeNull=true)]
 		public IEnumerable<FollowUpAction> FollowUpActions { get; set; }
 
 		/// <summary>
 		/// FK_FUAStateEvents_FUAState_BackReferences
 		/// </summary>
-		[Association(ThisKey="FUAStateID", OtherKey="FUAStateID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FUAStateID", OtherKey="FUAStateID", CanBeNull=true)]
 		public IEnumerable<FUAStateEvent> FUAStateEvents { get; set; }
 
 		/// <summary>
 		/// FK_FUAState_FUAStatus
 		/// </summary>
-		[Association(ThisKey="FUAStatusID", OtherKey="FUAStatusID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_FUAState_FUAStatus", BackReferenceName="FUAStates")]
+		[Association(ThisKey="FUAStatusID", OtherKey="FUAStatusID", CanBeNull=false)]
 		public FUAStatus FUAStatus { get; set; }
 
     #endregion

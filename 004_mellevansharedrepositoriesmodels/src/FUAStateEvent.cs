@@ -46,23 +46,23 @@ namespace mellevan.shared.repositories.models
         [Column,         Nullable] public string?            BlobURI         { get; set; } // nvarchar(-1)
 
         // FK_FUAStateEvent_FUAState
-        [Association(ThisKey="FUAStateID", OtherKey="FUAStateID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_FUAStateEvent_FUAState", BackReferenceName="FUAStateEvents")]
+        [Association(ThisKey="FUAStateID", OtherKey="FUAStateID", CanBeNull=false)]
         public FUAState? FUAState { get; set; }
 
         // FK_FUAStateEvent_Job
-        [Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FUAStateEvent_Job", BackReferenceName="FUAStateEvents")]
+        [Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
         public Job? Job { get; set; }
 
         // FK_FUAStateEvent_PDAUser
-        [Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FUAStateEvent_PDAUser", BackReferenceName="FUAStateEvents")]
+        [Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
         public PDAUser? PDAUser { get; set; }
 
         // FK_FUAStateEvent_qxAudit
-        [Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FUAStateEvent_qxAudit", BackReferenceName="FUAStateEvents")]
+        [Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true)]
         public QxAudit? QxAudit { get; set; }
 
         // FK_FUAStateEvent_WebUser
-        [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FUAStateEvent_WebUser", BackReferenceName="FUAStateEvents")]
+        [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=true)]
         public WebUser? WebUser { get; set; }
     }
 }

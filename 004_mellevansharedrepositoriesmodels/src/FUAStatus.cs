@@ -49,15 +49,15 @@ namespace mellevan.shared.repositories.models
         [Column,         Nullable]   public Guid?  MediaID             { get; set; } // uniqueidentifier
 
         // FUAState_FUAStatus_FK
-        [Association(ThisKey="FUAStatusID", OtherKey="FUAStatusID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="FUAStatusID", OtherKey="FUAStatusID", CanBeNull=true)]
         public IEnumerable<FUAState> FUAStates { get; set; } = null!;
 
         // FK_FUAStatus_Media
-        [Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FUAStatus_Media", BackReferenceName="FUAStatuses")]
+        [Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
         public Media? Media { get; set; }
 
         // FK_FUAStatus_qxColour
-        [Association(ThisKey="StatusColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FUAStatus_qxColour", BackReferenceName="FUAStatuses")]
+        [Association(ThisKey="StatusColourID", OtherKey="ColourID", CanBeNull=true)]
         public QxColour? QxColour { get; set; }
     }
 }

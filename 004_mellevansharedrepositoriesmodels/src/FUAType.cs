@@ -37,15 +37,15 @@ namespace mellevan.shared.repositories.models
         [Column,         Nullable]   public Guid?  MediaID            { get; set; } // uniqueidentifier
 
         // FUA_FUAType_FK
-        [Association(ThisKey="FUATypeID", OtherKey="FUATypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="FUATypeID", OtherKey="FUATypeID", CanBeNull=true)]
         public IEnumerable<FollowUpAction> FollowUpActions { get; set; } = null!;
 
         // FK_FUAType_Media
-        [Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FUAType_Media", BackReferenceName="FUATypes")]
+        [Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
         public Media? Media { get; set; }
 
         // FK_FUAType_qxColour
-        [Association(ThisKey="TypeColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FUAType_qxColour", BackReferenceName="FUATypes")]
+        [Association(ThisKey="TypeColourID", OtherKey="ColourID", CanBeNull=true)]
         public QxColour? QxColour { get; set; }
     }
 }

@@ -82,157 +82,157 @@ namespace mellevan.shared.repositories.models {
 		/// <summary>
 		/// FK_CustomerID
 		/// </summary>
-		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CustomerID", BackReferenceName="FollowUpActions")]
+		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true)]
 		public Customer Customer { get; set; }
 
 		/// <summary>
 		/// FK_EntityDocStore_FollowUpAction_BackReferences
 		/// </summary>
-		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true)]
 		public IEnumerable<EntityDocStore> EntityDocStores { get; set; }
 
 		/// <summary>
 		/// FK_JobID
 		/// </summary>
-		[Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_JobID", BackReferenceName="FKFollowUpActions")]
+		[Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public Job FKJob { get; set; }
 
 		/// <summary>
 		/// FK_CreatePDAUserID
 		/// </summary>
-		[Association(ThisKey="CreatePDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CreatePDAUserID", BackReferenceName="FKFollowUpActions")]
+		[Association(ThisKey="CreatePDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser FKPDAUser { get; set; }
 
 		/// <summary>
 		/// FK_CompleteWebUser
 		/// </summary>
-		[Association(ThisKey="CompleteWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CompleteWebUser", BackReferenceName="FKFollowUpActions")]
+		[Association(ThisKey="CompleteWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser FKWebUser { get; set; }
 
 		/// <summary>
 		/// FK_CreateWebUser
 		/// </summary>
-		[Association(ThisKey="CreateWebuserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_CreateWebUser", BackReferenceName="FKFollowUpActions1")]
+		[Association(ThisKey="CreateWebuserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser FKWebUser1 { get; set; }
 
 		/// <summary>
 		/// FK_FollowUpAction_WebUser1
 		/// </summary>
-		[Association(ThisKey="StartWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FollowUpAction_WebUser1", BackReferenceName="FKFollowUpActions2")]
+		[Association(ThisKey="StartWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser FKWebUser2 { get; set; }
 
 		/// <summary>
 		/// FK_FollowUpAction_WebUser2
 		/// </summary>
-		[Association(ThisKey="CancelWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FollowUpAction_WebUser2", BackReferenceName="FKFollowUpActions3")]
+		[Association(ThisKey="CancelWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser FKWebUser3 { get; set; }
 
 		/// <summary>
 		/// FK_FollowUpAction_FollowUpAction
 		/// </summary>
-		[Association(ThisKey="PreviousFUAID", OtherKey="FollowUpActionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FollowUpAction_FollowUpAction", BackReferenceName="FollowUpActions")]
+		[Association(ThisKey="PreviousFUAID", OtherKey="FollowUpActionID", CanBeNull=true)]
 		public FollowUpAction FollowUpAction_FK { get; set; }
 
 		/// <summary>
 		/// FK_FollowUpAction_FollowUpAction_BackReferences
 		/// </summary>
-		[Association(ThisKey="FollowUpActionID", OtherKey="PreviousFUAID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FollowUpActionID", OtherKey="PreviousFUAID", CanBeNull=true)]
 		public IEnumerable<FollowUpAction> FollowUpActions { get; set; }
 
 		/// <summary>
 		/// FK_FUAJournal_FollowUpAction_BackReferences
 		/// </summary>
-		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true)]
 		public IEnumerable<FUAJournal> FUAJournals { get; set; }
 
 		/// <summary>
 		/// FK_FollowUpAction_FUAPriority
 		/// </summary>
-		[Association(ThisKey="FUAPriorityID", OtherKey="FUAPriorityID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FollowUpAction_FUAPriority", BackReferenceName="FollowUpActions")]
+		[Association(ThisKey="FUAPriorityID", OtherKey="FUAPriorityID", CanBeNull=true)]
 		public FUAPriority FUAPriority { get; set; }
 
 		/// <summary>
 		/// FK_FollowUpAction_FUAState
 		/// </summary>
-		[Association(ThisKey="FUACurrentStateID", OtherKey="FUAStateID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FollowUpAction_FUAState", BackReferenceName="FollowUpActions")]
+		[Association(ThisKey="FUACurrentStateID", OtherKey="FUAStateID", CanBeNull=true)]
 		public FUAState FUAState { get; set; }
 
 		/// <summary>
 		/// FK_FUAState_FollowUpAction_BackReferences
 		/// </summary>
-		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true)]
 		public IEnumerable<FUAState> FUAStates { get; set; }
 
 		/// <summary>
 		/// FK_FollowUpAction_FUAType
 		/// </summary>
-		[Association(ThisKey="FUATypeID", OtherKey="FUATypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FollowUpAction_FUAType", BackReferenceName="FollowUpActions")]
+		[Association(ThisKey="FUATypeID", OtherKey="FUATypeID", CanBeNull=true)]
 		public FUAType FUAType { get; set; }
 
 		/// <summary>
 		/// FK_RectifyJobID
 		/// </summary>
-		[Association(ThisKey="RectifyJobID", OtherKey="JobID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_RectifyJobID", BackReferenceName="FollowUpActions")]
+		[Association(ThisKey="RectifyJobID", OtherKey="JobID", CanBeNull=true)]
 		public Job Job { get; set; }
 
 		/// <summary>
 		/// FK_LocationID
 		/// </summary>
-		[Association(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_LocationID", BackReferenceName="FollowUpActions")]
+		[Association(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true)]
 		public Location Location { get; set; }
 
 		/// <summary>
 		/// FK_FollowUpAction_PDAUser
 		/// </summary>
-		[Association(ThisKey="AssignedPDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FollowUpAction_PDAUser", BackReferenceName="FollowUpActions")]
+		[Association(ThisKey="AssignedPDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser PDAUser { get; set; }
 
 		/// <summary>
 		/// FK_AuditID
 		/// </summary>
-		[Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_AuditID", BackReferenceName="FollowUpActions")]
+		[Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true)]
 		public QxAudit QxAudit { get; set; }
 
 		/// <summary>
 		/// FK_AuditQuestionID
 		/// </summary>
-		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_AuditQuestionID", BackReferenceName="FollowUpActions")]
+		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true)]
 		public QxAuditQuestion QxAuditQuestion { get; set; }
 
 		/// <summary>
 		/// FK_FormBoundaryID
 		/// </summary>
-		[Association(ThisKey="FormBoundaryID", OtherKey="FormBoundaryID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FormBoundaryID", BackReferenceName="FollowUpActions")]
+		[Association(ThisKey="FormBoundaryID", OtherKey="FormBoundaryID", CanBeNull=true)]
 		public QxFormBoundary QxFormBoundary { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkChild_FollowUpAction_BackReferences
 		/// </summary>
-		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true)]
 		public IEnumerable<ReferentialDataLinkChild> ReferentialDataLinkChilds { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkParent_FollowUpAction_BackReferences
 		/// </summary>
-		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true)]
 		public IEnumerable<ReferentialDataLinkParent> ReferentialDataLinkParents { get; set; }
 
 		/// <summary>
 		/// FK_SiteID
 		/// </summary>
-		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_SiteID", BackReferenceName="FollowUpActions")]
+		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true)]
 		public Site Site { get; set; }
 
 		/// <summary>
 		/// FK_SubLocationID
 		/// </summary>
-		[Association(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_SubLocationID", BackReferenceName="FollowUpActions")]
+		[Association(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true)]
 		public SubLocation SubLocation { get; set; }
 
 		/// <summary>
 		/// FK_FollowUpAction_WebUser
 		/// </summary>
-		[Association(ThisKey="AssignedWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_FollowUpAction_WebUser", BackReferenceName="FKFollowUpActions4")]
+		[Association(ThisKey="AssignedWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser WebUser { get; set; }
 
     #endregion

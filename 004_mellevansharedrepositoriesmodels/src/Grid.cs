@@ -54,19 +54,19 @@ namespace mellevan.shared.repositories.models
         [Column,         Nullable]   public string? DefaultTabletGridView          { get; set; } // nvarchar(-1)
 
         // FK_GridColumn_Grid
-        [Association(ThisKey="GridID", OtherKey="GridID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="GridID", OtherKey="GridID", CanBeNull=true)]
         public IEnumerable<GridColumn> GridColumns { get; set; } = null!;
 
         // FK_GridDefaultRow_Grid
-        [Association(ThisKey="GridID", OtherKey="GridID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="GridID", OtherKey="GridID", CanBeNull=true)]
         public IEnumerable<GridDefaultRow> GridDefaultRows { get; set; } = null!;
 
         // FK_QxAuditGrid_Grid
-        [Association(ThisKey="GridID", OtherKey="GridID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="GridID", OtherKey="GridID", CanBeNull=true)]
         public IEnumerable<QxAuditGrid> QxAuditGrids { get; set; } = null!;
 
         // FK_QxFormSection_Grid
-        [Association(ThisKey="GridID", OtherKey="GridID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="GridID", OtherKey="GridID", CanBeNull=true)]
         public IEnumerable<QxFormSection> QxFormSections { get; set; } = null!;
     }
 }

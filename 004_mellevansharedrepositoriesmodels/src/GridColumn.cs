@@ -65,39 +65,39 @@ namespace mellevan.shared.repositories.models
         [Column,         Nullable]       public int?     MinWidth                   { get; set; } // int
 
         // FK__GridColum__Opera__2630A1B7
-        [Association(ThisKey="OperatorPassColour", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__GridColum__Opera__2630A1B7", BackReferenceName="FKGridColumns")]
+        [Association(ThisKey="OperatorPassColour", OtherKey="ColourID", CanBeNull=true)]
         public QxColour? FKQxColour { get; set; }
 
         // FK_QxQuestionQuestions_GridColumn
-        [Association(ThisKey="GridColumnID", OtherKey="GridColumnID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="GridColumnID", OtherKey="GridColumnID", CanBeNull=true)]
         public IEnumerable<QxQuestionQuestions> FKQxQuestionQuestions { get; set; } = null!;
 
         // fk_Grid
-        [Association(ThisKey="GridID", OtherKey="GridID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="fk_Grid", BackReferenceName="GridColumns")]
+        [Association(ThisKey="GridID", OtherKey="GridID", CanBeNull=false)]
         public Grid Grid { get; set; } = null!;
 
         // fk_GridDefaultRow_GridColumn
-        [Association(ThisKey="GridColumnID", OtherKey="GridColumnID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="GridColumnID", OtherKey="GridColumnID", CanBeNull=true)]
         public IEnumerable<GridDefaultRow> GridDefaultRows { get; set; } = null!;
 
         // fk_QxAuditGridColumn_GridColumn
-        [Association(ThisKey="GridColumnID", OtherKey="GridColumnID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="GridColumnID", OtherKey="GridColumnID", CanBeNull=true)]
         public IEnumerable<QxAuditGridColumn> QxAuditGridColumns { get; set; } = null!;
 
         // FK__GridColum__Opera__2724C5F0
-        [Association(ThisKey="OperatorFailColour", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__GridColum__Opera__2724C5F0", BackReferenceName="GridColumns")]
+        [Association(ThisKey="OperatorFailColour", OtherKey="ColourID", CanBeNull=true)]
         public QxColour? QxColour { get; set; }
 
         // FK_GridColumn_qxLookupInfo
-        [Association(ThisKey="LookupID", OtherKey="LookupID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_GridColumn_qxLookupInfo", BackReferenceName="GridColumns")]
+        [Association(ThisKey="LookupID", OtherKey="LookupID", CanBeNull=true)]
         public QxLookupInfo? QxLookupInfo { get; set; }
 
         // FK_QxQuestionQuestions_GridColumnChild
-        [Association(ThisKey="GridColumnID", OtherKey="ChildColumnID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="GridColumnID", OtherKey="ChildColumnID", CanBeNull=true)]
         public IEnumerable<QxQuestionQuestions> QxQuestionQuestions { get; set; } = null!;
 
         // fk_QuestionType
-        [Association(ThisKey="QuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="fk_QuestionType", BackReferenceName="GridColumns")]
+        [Association(ThisKey="QuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=false)]
         public QxQuestionType QxQuestionType { get; set; } = null!;
     }
 }

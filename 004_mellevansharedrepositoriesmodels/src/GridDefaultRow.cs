@@ -42,11 +42,11 @@ namespace mellevan.shared.repositories.models
         [Column,         Nullable] public string? Custom3 { get; set; } // nvarchar(-1)
 
         // fk_GridDefaultRow_Grid
-        [Association(ThisKey="GridID", OtherKey="GridID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="fk_GridDefaultRow_Grid", BackReferenceName="GridDefaultRows")]
+        [Association(ThisKey="GridID", OtherKey="GridID", CanBeNull=false)]
         public Grid Grid { get; set; } = null!;
 
         // fk_GridDefaultRow_GridColumn
-        [Association(ThisKey="GridColumnID", OtherKey="GridColumnID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="fk_GridDefaultRow_GridColumn", BackReferenceName="GridDefaultRows")]
+        [Association(ThisKey="GridColumnID", OtherKey="GridColumnID", CanBeNull=false)]
         public GridColumn GridColumn { get; set; } = null!;
     }
 }

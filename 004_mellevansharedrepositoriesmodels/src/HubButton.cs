@@ -72,39 +72,39 @@ namespace mellevan.shared.repositories.models
         [Column,         Nullable]   public Guid?  TimeAttendanceConfigID   { get; set; } // uniqueidentifier
 
         // FK_HubButton_References_Customer
-        [Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_HubButton_References_Customer", BackReferenceName="HubButtons")]
+        [Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true)]
         public Customer? Customer { get; set; }
 
         // FK_HubButton_References_Location
-        [Association(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_HubButton_References_Location", BackReferenceName="HubButtons")]
+        [Association(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true)]
         public Location? FKLocation { get; set; }
 
         // FK_HubButton_References_HubConfig
-        [Association(ThisKey="HubConfigID", OtherKey="HubConfigID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_HubButton_References_HubConfig", BackReferenceName="HubButtons")]
+        [Association(ThisKey="HubConfigID", OtherKey="HubConfigID", CanBeNull=false)]
         public HubConfig HubConfig { get; set; } = null!;
 
         // FK_HubButton_References_OnlineQuery
-        [Association(ThisKey="OnlineQueryID", OtherKey="QueryID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_HubButton_References_OnlineQuery", BackReferenceName="HubButtons")]
+        [Association(ThisKey="OnlineQueryID", OtherKey="QueryID", CanBeNull=true)]
         public OnlineQuery? OnlineQuery { get; set; }
 
         // FK_HubButton_References_Form
-        [Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_HubButton_References_Form", BackReferenceName="HubButtons")]
+        [Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
         public QxForm? QxForm { get; set; }
 
         // FK_HubButton_References_ScanConfig
-        [Association(ThisKey="ScanConfigID", OtherKey="ScanConfigID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_HubButton_References_ScanConfig", BackReferenceName="HubButtons")]
+        [Association(ThisKey="ScanConfigID", OtherKey="ScanConfigID", CanBeNull=true)]
         public ScanConfig? ScanConfig { get; set; }
 
         // FK_HubButton_References_Site
-        [Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_HubButton_References_Site", BackReferenceName="HubButtons")]
+        [Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true)]
         public Site? Site { get; set; }
 
         // FK_HubButton_SubLocation
-        [Association(ThisKey="SublocationID", OtherKey="SubLocationID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_HubButton_SubLocation", BackReferenceName="HubButtons")]
+        [Association(ThisKey="SublocationID", OtherKey="SubLocationID", CanBeNull=true)]
         public SubLocation? SubLocation { get; set; }
 
         // FK_HubButton_TAConfig
-        [Association(ThisKey="TimeAttendanceConfigID", OtherKey="TimeAttendanceConfigID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_HubButton_TAConfig", BackReferenceName="HubButtons")]
+        [Association(ThisKey="TimeAttendanceConfigID", OtherKey="TimeAttendanceConfigID", CanBeNull=true)]
         public TAConfig? TAConfig { get; set; }
     }
 }

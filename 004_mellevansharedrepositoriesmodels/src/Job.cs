@@ -111,349 +111,349 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Job_JobEngineer
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, KeyName="FK_Job_JobEngineer", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<JobEngineer> JobEngineers { get; set; }
 
 		/// <summary>
 		/// FK_Job_CreatedByPDAUser
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CreatedByPDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_CreatedByPDAUser", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CreatedByPDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser CreatedByPDAUser { get; set; }
 
 		/// <summary>
 		/// FK_Job_CompletePDAUser
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CompleteUser", OtherKey="PDAUserID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_CompletePDAUser", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CompleteUser", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser CompletePDAUser { get; set; }
 
 		/// <summary>
 		/// FK_Job_ArrivalPDAUser
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="ArrivalUser", OtherKey="PDAUserID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_ArrivalPDAUser", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="ArrivalUser", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser ArrivalPDAUser { get; set; }
 
 		/// <summary>
 		/// FK_Job_RejectPDAUser
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="RejectUser", OtherKey="PDAUserID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_RejectPDAUser", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="RejectUser", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser RejectPDAUser { get; set; }
 
 		/// <summary>
 		/// FK_Job_AcceptPDAUser
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AcceptUser", OtherKey="PDAUserID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_AcceptPDAUser", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AcceptUser", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser AcceptPDAUser { get; set; }
 
 		/// <summary>
 		/// FK_Job_OldTeam
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="OldTeamID", OtherKey="TeamID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_OldTeam", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="OldTeamID", OtherKey="TeamID", CanBeNull=true)]
 		public Team OldTeam { get; set; }
 
 		/// <summary>
 		/// Job_AxJobParts_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<AxJobPart> AxJobParts { get; set; }
 
 		/// <summary>
 		/// FK_JOB_REFERENCE_CONTRACT
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=false, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_JOB_REFERENCE_CONTRACT", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=false)]
 		public Contract Contract { get; set; }
 
 		/// <summary>
 		/// FK_Job_Country
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CountryID", OtherKey="CountryID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_Country", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CountryID", OtherKey="CountryID", CanBeNull=true)]
 		public Country Country { get; set; }
 
 		/// <summary>
 		/// Job_Credits_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<Credit> Credits { get; set; }
 
 		/// <summary>
 		/// FK__Job__CRMContactI__4BE214AA
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__Job__CRMContactI__4BE214AA", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true)]
 		public CRMContact CRMContact { get; set; }
 
 		/// <summary>
 		/// FK_JOB_REFERENCE_ENGINEER
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_JOB_REFERENCE_ENGINEER", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true)]
 		public Engineer Engineer { get; set; }
 
 		/// <summary>
 		/// Job_EntityDocStores_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<EntityDocStore> EntityDocStores { get; set; }
 
 		/// <summary>
 		/// Job_FKFollowUpActions_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<FollowUpAction> FKFollowUpActions { get; set; }
 
 		/// <summary>
 		/// FK_JOB_RELATIONS_PDAUSER3
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CompleteUser", OtherKey="PDAUserID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_JOB_RELATIONS_PDAUSER3", BackReferenceName="FKJobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CompleteUser", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser FKPDAUser { get; set; }
 
 		/// <summary>
 		/// FK_JOB_RELATIONS_PDAUSER
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="RejectUser", OtherKey="PDAUserID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_JOB_RELATIONS_PDAUSER", BackReferenceName="FKJobs1")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="RejectUser", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser FKPDAUser1 { get; set; }
 
 		/// <summary>
 		/// FK_Job_SiteOperative
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_SiteOperative", BackReferenceName="FKJobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public SiteOperative FKSiteOperative { get; set; }
 
 		/// <summary>
 		/// FK_Job_CompleteSiteOperative
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CompleteSiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_CompleteSiteOperative", BackReferenceName="FKJobs1")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CompleteSiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public SiteOperative FKSiteOperative1 { get; set; }
 
 		/// <summary>
 		/// FK_Job_RejectSiteOperative
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="RejectSiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_RejectSiteOperative", BackReferenceName="FKJobs2")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="RejectSiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public SiteOperative FKSiteOperative2 { get; set; }
 
 		/// <summary>
 		/// FK_Job_ArrivalSiteOperative
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="ArrivalSiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_ArrivalSiteOperative", BackReferenceName="FKJobs3")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="ArrivalSiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public SiteOperative FKSiteOperative3 { get; set; }
 
 		/// <summary>
 		/// FK_Job_AcceptSiteOperative
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AcceptSiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_AcceptSiteOperative", BackReferenceName="FKJobs4")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="AcceptSiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public SiteOperative FKSiteOperative4 { get; set; }
 
 		/// <summary>
 		/// FK_Job_OldTeam
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="OldTeamID", OtherKey="TeamID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_OldTeam", BackReferenceName="FKJobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="OldTeamID", OtherKey="TeamID", CanBeNull=true)]
 		public Team FKTeam { get; set; }
 
 		/// <summary>
 		/// Job_FollowUpActions_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="RectifyJobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="RectifyJobID", CanBeNull=true)]
 		public IEnumerable<FollowUpAction> FollowUpActions { get; set; }
 
 		/// <summary>
 		/// Job_FUAStateEvents_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<FUAStateEvent> FUAStateEvents { get; set; }
 
 		/// <summary>
 		/// Job_Invoices_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<Invoice> Invoices { get; set; }
 
 		/// <summary>
 		/// Job_IoTAlerts_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<IoTAlert> IoTAlerts { get; set; }
 
 		/// <summary>
 		/// FK_Job_JobArea
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobAreaID", OtherKey="JobAreaID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_JobArea", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobAreaID", OtherKey="JobAreaID", CanBeNull=true)]
 		public JobArea JobArea { get; set; }
 
 		/// <summary>
 		/// FK_Job_JobCategory
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobCategoryID", OtherKey="JobCategoryID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_JobCategory", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobCategoryID", OtherKey="JobCategoryID", CanBeNull=true)]
 		public JobCategory JobCategory { get; set; }
 
 		/// <summary>
 		/// Job_JobContacts_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<JobContact> JobContacts { get; set; }
 
 		/// <summary>
 		/// Job_JobInvoiceLines_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<JobInvoiceLine> JobInvoiceLines { get; set; }
 
 		/// <summary>
 		/// FK_Job_JobIssue
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobIssueID", OtherKey="JobIssueID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_JobIssue", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobIssueID", OtherKey="JobIssueID", CanBeNull=true)]
 		public JobIssue JobIssue { get; set; }
 
 		/// <summary>
 		/// Job_JobJournals_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<JobJournal> JobJournals { get; set; }
 
 		/// <summary>
 		/// Job_JobMetaData_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToOne, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public JobMetaData JobMetaData { get; set; }
 
 		/// <summary>
 		/// Job_JobNotes_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<JobNote> JobNotes { get; set; }
 
 		/// <summary>
 		/// Job_JobOrderLines_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<JobOrderLine> JobOrderLines { get; set; }
 
 		/// <summary>
 		/// Job_JobPhotos_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<JobPhoto> JobPhotos { get; set; }
 
 		/// <summary>
 		/// FK_JOB_RELATIONS_JOBREJEC
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobRejectReasonID", OtherKey="JobRejectReasonID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_JOB_RELATIONS_JOBREJEC", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobRejectReasonID", OtherKey="JobRejectReasonID", CanBeNull=true)]
 		public JobRejectReason JobRejectReason { get; set; }
 
 		/// <summary>
 		/// Job_JobReturnLines_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<JobReturnLine> JobReturnLines { get; set; }
 
 		/// <summary>
 		/// FK_JOB_RELATIONS_JOBSTATU
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobStatusID", OtherKey="JobStatusID", CanBeNull=false, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_JOB_RELATIONS_JOBSTATU", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobStatusID", OtherKey="JobStatusID", CanBeNull=false)]
 		public JobStatus JobStatus { get; set; }
 
 		/// <summary>
 		/// Job_JobTasks_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<JobTask> JobTasks { get; set; }
 
 		/// <summary>
 		/// FK_Job_JobTimeSheets
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, KeyName="FK_Job_JobTimeSheets", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<JobTimeSheet> JobTimeSheets { get; set; } = new List<JobTimeSheet>();
 
 		/// <summary>
 		/// FK_Job_JobExpenses
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, KeyName="FK_Job_JobExpenses", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<JobExpense> JobExpenses { get; set; } = new List<JobExpense>();
 
 		/// <summary>
 		/// FK_JOB_REFERENCE_JOBTYPE
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobTypeID", OtherKey="JobTypeID", CanBeNull=false, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_JOB_REFERENCE_JOBTYPE", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobTypeID", OtherKey="JobTypeID", CanBeNull=false)]
 		public JobType JobType { get; set; }
 
 		/// <summary>
 		/// FK_Job_Location
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_Location", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true)]
 		public Location Location { get; set; }
 
 		/// <summary>
 		/// Job_SelrerioDefDatas_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<SelrerioDefData> SelrerioDefDatas { get; set; }
 
 		/// <summary>
 		/// Job_Payments_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<Payment> Payments { get; set; }
 
 		/// <summary>
 		/// FK_JOB_RELATIONS_PDAUSER2
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="ArrivalUser", OtherKey="PDAUserID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_JOB_RELATIONS_PDAUSER2", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="ArrivalUser", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser PDAUser { get; set; }
 
 		/// <summary>
 		/// FK_Job_Quote
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_Quote", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true)]
 		public Quote Quote { get; set; }
 
 		/// <summary>
 		/// Job_QxJobForms_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<QxJobForm> QxJobForms { get; set; }
 
 		/// <summary>
 		/// Job_ReferentialDataLinkChilds_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<ReferentialDataLinkChild> ReferentialDataLinkChilds { get; set; }
 
 		/// <summary>
 		/// Job_ReferentialDataLinkParents_BackReference
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public IEnumerable<ReferentialDataLinkParent> ReferentialDataLinkParents { get; set; }
 
 		/// <summary>
 		/// FK_JOB_REFERENCE_SITE
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=false, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_JOB_REFERENCE_SITE", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=false)]
 		public Site Site { get; set; }
 
 		/// <summary>
 		/// FK_Job_CreatedBySiteOperative
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CreatedBySiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_CreatedBySiteOperative", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="CreatedBySiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public SiteOperative SiteOperative { get; set; }
 
 		/// <summary>
 		/// FK_JOB_REFERENCE_SLA
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SLAID", OtherKey="SLAID", CanBeNull=false, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_JOB_REFERENCE_SLA", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SLAID", OtherKey="SLAID", CanBeNull=false)]
 		public SLA SLA { get; set; }
 
 		/// <summary>
 		/// FK_Job_SubLocation
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_SubLocation", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true)]
 		public SubLocation SubLocation { get; set; }
 
 		/// <summary>
 		/// FK_Job_Team
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_Job_Team", BackReferenceName="Jobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true)]
 		public Team Team { get; set; }
 
 		/// <summary>
 		/// FK_JOB_RELATIONS_WEBUSER
 		/// </summary>
-		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_JOB_RELATIONS_WEBUSER", BackReferenceName="FKJobs")]
+		[global::LinqToDB.Mapping.AssociationAttribute(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser WebUser { get; set; }
 
 		#endregion

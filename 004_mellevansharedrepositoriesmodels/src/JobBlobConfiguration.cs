@@ -27,7 +27,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_WebUserPermission_JobBlobConfiguration backreference
 		/// </summary>
-		[Association(ThisKey="JobBlobConfigurationID", OtherKey="JobBlobConfigurationID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="JobBlobConfigurationID", OtherKey="JobBlobConfigurationID", CanBeNull=true)]
 		public System.Collections.Generic.IEnumerable<mellevan.shared.repositories.models.WebUserPermission> WebUserPermissions { get; set; } // FK_WebUserPermission_JobBlobConfiguration
 
 		#endregion

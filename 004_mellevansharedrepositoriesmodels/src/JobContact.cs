@@ -19,13 +19,13 @@ public class JobContact : mellevan.shared.repositories.models.interfaces.IJobReq
     /// <summary>
     /// FK__JobContac__CRMCo__62C57A02
     /// </summary>
-    [Association(ThisKey = nameof(CRMContactID), OtherKey = nameof(mellevan.shared.repositories.models.CRMContact.CRMContactID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK__JobContac__CRMCo__62C57A02", BackReferenceName = "JobContacts")]
+    [Association(ThisKey = nameof(CRMContactID), OtherKey = nameof(mellevan.shared.repositories.models.CRMContact.CRMContactID), CanBeNull = false)]
     public CRMContact? CRMContact { get; set; }
     
     /// <summary>
     /// fk_JobContact_Job
     /// </summary>
-    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "fk_JobContact_Job", BackReferenceName = "JobContacts")]
+    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = false)]
     public Job? Job { get; set; }
     
     #endregion

@@ -24,12 +24,12 @@ public class JobEngineer : mellevan.shared.repositories.models.interfaces.IJobRe
     /// <summary>
     /// FK_JOBENGIN_RELATIONS_ENGINEER
     /// </summary>
-    [Association(ThisKey = nameof(EngineerID), OtherKey = nameof(mellevan.shared.repositories.models.Engineer.EngineerID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JOBENGIN_RELATIONS_ENGINEER", BackReferenceName = "JobEngineers")]
+    [Association(ThisKey = nameof(EngineerID), OtherKey = nameof(mellevan.shared.repositories.models.Engineer.EngineerID), CanBeNull = false)]
     public Engineer? Engineer { get; set; }
     /// <summary>
     /// FK_JOBENGIN_RELATIONS_JOBENGIN
     /// </summary>
-    [Association(ThisKey = nameof(JobEngineerRoleID), OtherKey = nameof(mellevan.shared.repositories.models.JobEngineerRole.JobEngineerRoleID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JOBENGIN_RELATIONS_JOBENGIN", BackReferenceName = "JobEngineers")]
+    [Association(ThisKey = nameof(JobEngineerRoleID), OtherKey = nameof(mellevan.shared.repositories.models.JobEngineerRole.JobEngineerRoleID), CanBeNull = false)]
     public JobEngineerRole? JobEngineerRole { get; set; }
 
     #endregion

@@ -39,19 +39,19 @@ public class JobExpense : mellevan.shared.repositories.models.interfaces.IJobOpt
     /// <summary>
     /// FK_JobExpense_Engineer
     /// </summary>
-    [Association(ThisKey = nameof(EngineerID), OtherKey = nameof(mellevan.shared.repositories.models.Engineer.EngineerID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobExpense_Engineer", BackReferenceName = "JobExpenses")]
+    [Association(ThisKey = nameof(EngineerID), OtherKey = nameof(mellevan.shared.repositories.models.Engineer.EngineerID), CanBeNull = true)]
     public Engineer? Engineer { get; set; }
     
     /// <summary>
     /// FK_JobExpense_ExpenseType
     /// </summary>
-    [Association(ThisKey = nameof(ExpenseTypeID), OtherKey = nameof(mellevan.shared.repositories.models.ExpenseType.ExpenseTypeID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobExpense_ExpenseType", BackReferenceName = "JobExpenses")]
+    [Association(ThisKey = nameof(ExpenseTypeID), OtherKey = nameof(mellevan.shared.repositories.models.ExpenseType.ExpenseTypeID), CanBeNull = true)]
     public ExpenseType? ExpenseType { get; set; }
     
     /// <summary>
     /// FK_JobExpense_SiteOperative
     /// </summary>
-    [Association(ThisKey = nameof(SiteOperativeID), OtherKey = nameof(mellevan.shared.repositories.models.SiteOperative.SiteOperativeID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobExpense_SiteOperative", BackReferenceName = "JobExpenses")]
+    [Association(ThisKey = nameof(SiteOperativeID), OtherKey = nameof(mellevan.shared.repositories.models.SiteOperative.SiteOperativeID), CanBeNull = true)]
     public SiteOperative? SiteOperative { get; set; }
     #endregion
 }

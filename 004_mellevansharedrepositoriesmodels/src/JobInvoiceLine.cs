@@ -30,25 +30,25 @@ public class JobInvoiceLine : mellevan.shared.repositories.models.interfaces.IJo
     /// <summary>
     /// FK_JobInvoiceLine_InvoiceLineType1
     /// </summary>
-    [Association(ThisKey = nameof(InvoiceLineTypeID), OtherKey = nameof(mellevan.shared.repositories.models.InvoiceLineType.InvoiceLineTypeID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobInvoiceLine_InvoiceLineType1", BackReferenceName = "JobInvoiceLines")]
+    [Association(ThisKey = nameof(InvoiceLineTypeID), OtherKey = nameof(mellevan.shared.repositories.models.InvoiceLineType.InvoiceLineTypeID), CanBeNull = false)]
     public InvoiceLineType? InvoiceLineType { get; set; }
 
     /// <summary>
     /// FK_JobInvoiceLine_Job
     /// </summary>
-    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobInvoiceLine_Job", BackReferenceName = "JobInvoiceLines")]
+    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = false)]
     public Job? Job { get; set; }
     
     /// <summary>
     /// FK_JobInvoiceLine_ProductID
     /// </summary>
-    [Association(ThisKey = nameof(ProductID), OtherKey = nameof(mellevan.shared.repositories.models.Product.ProductID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobInvoiceLine_ProductID", BackReferenceName = "JobInvoiceLines")]
+    [Association(ThisKey = nameof(ProductID), OtherKey = nameof(mellevan.shared.repositories.models.Product.ProductID), CanBeNull = true)]
     public Product? Product { get; set; }
     
     /// <summary>
     /// FK_JobInvoiceLine_VendorID
     /// </summary>
-    [Association(ThisKey = nameof(VendorID), OtherKey = nameof(mellevan.shared.repositories.models.Vendor.VendorID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobInvoiceLine_VendorID", BackReferenceName = "JobInvoiceLines")]
+    [Association(ThisKey = nameof(VendorID), OtherKey = nameof(mellevan.shared.repositories.models.Vendor.VendorID), CanBeNull = true)]
     public Vendor? Vendor { get; set; }
     #endregion
 }

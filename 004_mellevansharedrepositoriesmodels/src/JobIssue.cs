@@ -31,13 +31,13 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// One to Many, FK_JobIssue_JobCategory, BackReferenceName: JobIssues
         /// </summary>
-        [Association(ThisKey = nameof(JobCategoryID), OtherKey = nameof(repositories.models.JobCategory.JobCategoryID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobIssue_JobCategory", BackReferenceName = "JobIssues")]
+        [Association(ThisKey = nameof(JobCategoryID), OtherKey = nameof(repositories.models.JobCategory.JobCategoryID), CanBeNull = false)]
         public JobCategory? JobCategory { get; set; }
 
         /// <summary>
         /// Many to One, List&lt;Job&gt; FK JobIssueID -> dbo.JobIssue.JobIssueID
         /// </summary>
-        [Association(ThisKey = nameof(JobIssueID), OtherKey = nameof(repositories.models.Job.JobIssueID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(JobIssueID), OtherKey = nameof(repositories.models.Job.JobIssueID), CanBeNull = true)]
         public IEnumerable<repositories.models.Job>? Jobs { get; set; }
 
         #endregion

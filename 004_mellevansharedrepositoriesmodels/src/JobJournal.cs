@@ -28,13 +28,13 @@ public class JobJournal : mellevan.shared.repositories.models.interfaces.IJobOpt
     /// <summary>
     /// FK_JobJournal_Job
     /// </summary>
-    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobJournal_Job", BackReferenceName = "JobJournals")]
+    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = true)]
     public Job? Job { get; set; }
     
     /// <summary>
     /// FK_JobJournal_SiteOperative
     /// </summary>
-    [Association(ThisKey = nameof(SiteOperativeID), OtherKey = nameof(mellevan.shared.repositories.models.SiteOperative.SiteOperativeID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobJournal_SiteOperative", BackReferenceName = "JobJournals")]
+    [Association(ThisKey = nameof(SiteOperativeID), OtherKey = nameof(mellevan.shared.repositories.models.SiteOperative.SiteOperativeID), CanBeNull = true)]
     public SiteOperative? SiteOperative { get; set; }
     #endregion
 }

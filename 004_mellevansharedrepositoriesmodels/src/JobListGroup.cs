@@ -53,7 +53,7 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// One(parent) to Many(children), FK_JOBLISTGROUP_RELATIONS_JOBLISTVIEW, BackReferenceName: JobListGroups
         /// </summary>
-        [Association(ThisKey = nameof(ListViewID), OtherKey = nameof(repositories.models.JobListView.ListViewID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JOBLISTGROUP_RELATIONS_JOBLISTVIEW", BackReferenceName = nameof(repositories.models.JobListView.JobListGroups))]
+        [Association(ThisKey = nameof(ListViewID), OtherKey = nameof(repositories.models.JobListView.ListViewID), CanBeNull = false)]
         public JobListView? JobListView { get; set; }
 
         #endregion

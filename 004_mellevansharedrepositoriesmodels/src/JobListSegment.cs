@@ -34,7 +34,7 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// One(parent) to Many(children), FK_JobListSegment_JobListSegmentGroup, BackReferenceName: JobListSegments
         /// </summary>
-        [Association(ThisKey = nameof(JobListSegmentGroupID), OtherKey = nameof(repositories.models.JobListSegmentGroup.JobListSegmentGroupID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobListSegment_JobListSegmentGroup", BackReferenceName = nameof(repositories.models.JobListSegmentGroup.JobListSegments))]
+        [Association(ThisKey = nameof(JobListSegmentGroupID), OtherKey = nameof(repositories.models.JobListSegmentGroup.JobListSegmentGroupID), CanBeNull = false)]
         public JobListSegmentGroup? JobListSegmentGroup { get; set; }
 
         #endregion

@@ -26,13 +26,13 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// Many to One, List&lt;JobListSegment&gt; FK JobListSegmentGroupID -> dbo.JobListSegmentGroup.JobListSegmentGroupID
         /// </summary>
-        [Association(ThisKey = nameof(JobListSegmentGroupID), OtherKey = nameof(repositories.models.JobListSegment.JobListSegmentGroupID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(JobListSegmentGroupID), OtherKey = nameof(repositories.models.JobListSegment.JobListSegmentGroupID), CanBeNull = true)]
         public IEnumerable<repositories.models.JobListSegment>? JobListSegments { get; set; }
 
         /// <summary>
         /// Many to One, List&lt;JobListView&gt; FK DefaultJobListSegmentGroupID -> dbo.JobListSegmentGroup.JobListSegmentGroupID
         /// </summary>
-        [Association(ThisKey = nameof(JobListSegmentGroupID), OtherKey = nameof(repositories.models.JobListView.DefaultJobListSegmentGroupID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(JobListSegmentGroupID), OtherKey = nameof(repositories.models.JobListView.DefaultJobListSegmentGroupID), CanBeNull = true)]
         public IEnumerable<repositories.models.JobListView>? JobListViews { get; set; }
 
         #endregion

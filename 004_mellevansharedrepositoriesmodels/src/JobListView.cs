@@ -45,19 +45,19 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// Many to One, List&lt;JobListGroup&gt; FK ListViewID -> dbo.JobListView.ListViewID
         /// </summary>
-        [Association(ThisKey = nameof(ListViewID), OtherKey = nameof(repositories.models.JobListGroup.ListViewID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(ListViewID), OtherKey = nameof(repositories.models.JobListGroup.ListViewID), CanBeNull = true)]
         public IEnumerable<repositories.models.JobListGroup>? JobListGroups { get; set; }
 
         /// <summary>
         /// One(parent) to Many(children), FK_JobListView_JobListSegmentGroup, BackReferenceName: JobListViews
         /// </summary>
-        [Association(ThisKey = nameof(DefaultJobListSegmentGroupID), OtherKey = nameof(repositories.models.JobListSegmentGroup.JobListSegmentGroupID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobListView_JobListSegmentGroup", BackReferenceName = nameof(repositories.models.JobListSegmentGroup.JobListViews))]
+        [Association(ThisKey = nameof(DefaultJobListSegmentGroupID), OtherKey = nameof(repositories.models.JobListSegmentGroup.JobListSegmentGroupID), CanBeNull = true)]
         public JobListSegmentGroup? JobListSegmentGroup { get; set; }
 
         /// <summary>
         /// Many to One, List&lt;MobileUserProfile&gt; FK JobListViewID -> dbo.JobListView.ListViewID
         /// </summary>
-        [Association(ThisKey = nameof(ListViewID), OtherKey = nameof(repositories.models.MobileUserProfile.JobListViewID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(ListViewID), OtherKey = nameof(repositories.models.MobileUserProfile.JobListViewID), CanBeNull = true)]
         public IEnumerable<repositories.models.MobileUserProfile>? MobileUserProfiles { get; set; }
 
         #endregion

@@ -18,7 +18,7 @@ public class JobMetaData : mellevan.shared.repositories.models.interfaces.IJobRe
     /// <summary>
     /// FK__JobMetaDa__JobID__0643C069
     /// </summary>
-    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = false, Relationship = Relationship.OneToOne, KeyName = "FK__JobMetaDa__JobID__0643C069", BackReferenceName = "JobMetaData")]
+    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = false)]
     public Job? Job { get; set; }
     #endregion
 }

@@ -29,25 +29,25 @@ public class JobNote : mellevan.shared.repositories.models.interfaces.IJobRequir
     /// <summary>
     /// FK_JobNote_CreateWebUser
     /// </summary>
-    [Association(ThisKey = nameof(CreateWebUserID), OtherKey = nameof(mellevan.shared.repositories.models.WebUser.WebUserID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobNote_CreateWebUser", BackReferenceName = "FKJobNotes")]
+    [Association(ThisKey = nameof(CreateWebUserID), OtherKey = nameof(mellevan.shared.repositories.models.WebUser.WebUserID), CanBeNull = false)]
     public WebUser? FKWebUser { get; set; }
 
     /// <summary>
     /// FK_JobNote_Job
     /// </summary>
-    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobNote_Job", BackReferenceName = "JobNotes")]
+    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = false)]
     public Job? Job { get; set; }
     
     /// <summary>
     /// FK_JobNote_JobNoteType
     /// </summary>
-    [Association(ThisKey = nameof(JobNoteTypeID), OtherKey = nameof(mellevan.shared.repositories.models.JobNoteType.JobNoteTypeID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobNote_JobNoteType", BackReferenceName = "JobNotes")]
+    [Association(ThisKey = nameof(JobNoteTypeID), OtherKey = nameof(mellevan.shared.repositories.models.JobNoteType.JobNoteTypeID), CanBeNull = true)]
     public JobNoteType? JobNoteType { get; set; }
 
     /// <summary>
     /// FK_JobNote_ModifyWebUser
     /// </summary>
-    [Association(ThisKey = nameof(ModifyWebUserID), OtherKey = nameof(mellevan.shared.repositories.models.WebUser.WebUserID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobNote_ModifyWebUser", BackReferenceName = "JobNotes")]
+    [Association(ThisKey = nameof(ModifyWebUserID), OtherKey = nameof(mellevan.shared.repositories.models.WebUser.WebUserID), CanBeNull = true)]
     public WebUser? WebUser { get; set; }
     #endregion
 }

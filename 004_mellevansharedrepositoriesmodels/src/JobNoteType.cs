@@ -29,7 +29,7 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// Many to One, List&lt;JobNote&gt; FK JobNoteTypeID -> dbo.JobNoteType.JobNoteTypeID
         /// </summary>
-        [Association(ThisKey = nameof(JobNoteTypeID), OtherKey = nameof(repositories.models.JobNote.JobNoteTypeID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(JobNoteTypeID), OtherKey = nameof(repositories.models.JobNote.JobNoteTypeID), CanBeNull = true)]
         public IEnumerable<repositories.models.JobNote>? JobNotes { get; set; }
 
         #endregion

@@ -26,13 +26,13 @@ public class JobOrderLine : mellevan.shared.repositories.models.interfaces.IJobR
     /// <summary>
     /// FK_JobOrderLine_Job
     /// </summary>
-    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobOrderLine_Job", BackReferenceName = "JobOrderLines")]
+    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = false)]
     public Job? Job { get; set; }
     
     /// <summary>
     /// FK_JobOrderLine_Product
     /// </summary>
-    [Association(ThisKey = nameof(ProductID), OtherKey = nameof(mellevan.shared.repositories.models.Product.ProductID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobOrderLine_Product", BackReferenceName = "JobOrderLines")]
+    [Association(ThisKey = nameof(ProductID), OtherKey = nameof(mellevan.shared.repositories.models.Product.ProductID), CanBeNull = false)]
     public Product? Product { get; set; }
     #endregion
 }

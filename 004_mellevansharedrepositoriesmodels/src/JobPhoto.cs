@@ -22,7 +22,7 @@ public class JobPhoto : mellevan.shared.repositories.models.interfaces.IJobRequi
     /// <summary>
     /// FK_JobPhoto_Job
     /// </summary>
-    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobPhoto_Job", BackReferenceName = "JobPhotos")]
+    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = false)]
     public Job? Job { get; set; }
     #endregion
 }

@@ -33,7 +33,7 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// Many to One, List&lt;Job&gt; FK JobRejectReasonID -> dbo.JobRejectReason.JobRejectReasonID
         /// </summary>
-        [Association(ThisKey = nameof(JobRejectReasonID), OtherKey = nameof(repositories.models.Job.JobRejectReasonID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(JobRejectReasonID), OtherKey = nameof(repositories.models.Job.JobRejectReasonID), CanBeNull = true)]
         public IEnumerable<repositories.models.Job>? Jobs { get; set; }
 
         #endregion

@@ -22,13 +22,13 @@ public class JobReturnLine : mellevan.shared.repositories.models.interfaces.IJob
     /// <summary>
     /// FK_JobReturnLine_Job
     /// </summary>
-    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobReturnLine_Job", BackReferenceName = "JobReturnLines")]
+    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = false)]
     public Job? Job { get; set; }
     
     /// <summary>
     /// FK_JobReturnLine_Product
     /// </summary>
-    [Association(ThisKey = nameof(ProductID), OtherKey = nameof(mellevan.shared.repositories.models.Product.ProductID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobReturnLine_Product", BackReferenceName = "JobReturnLines")]
+    [Association(ThisKey = nameof(ProductID), OtherKey = nameof(mellevan.shared.repositories.models.Product.ProductID), CanBeNull = false)]
     public Product? Product { get; set; }
     #endregion
 }

@@ -54,13 +54,13 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// Many to One, List&lt;Job&gt; FK JobStatusID -> dbo.JobStatus.JobStatusID
         /// </summary>
-        [Association(ThisKey = nameof(JobStatusID), OtherKey = nameof(repositories.models.Job.JobStatusID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(JobStatusID), OtherKey = nameof(repositories.models.Job.JobStatusID), CanBeNull = true)]
         public IEnumerable<repositories.models.Job>? Jobs { get; set; }
 
         /// <summary>
         /// Many to One, List&lt;JobStatusColor&gt; FK JobStatusID -> dbo.JobStatus.JobStatusID
         /// </summary>
-        [Association(ThisKey = nameof(JobStatusID), OtherKey = nameof(repositories.models.JobStatusColor.JobStatusID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(JobStatusID), OtherKey = nameof(repositories.models.JobStatusColor.JobStatusID), CanBeNull = true)]
         public IEnumerable<repositories.models.JobStatusColor>? JobStatusColors { get; set; }
 
         #endregion

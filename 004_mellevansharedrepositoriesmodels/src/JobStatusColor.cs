@@ -42,19 +42,19 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// One(parent) to Many(children), FK_JobStatusColor_JobStatus, BackReferenceName: JobStatusColors
         /// </summary>
-        [Association(ThisKey = nameof(JobStatusID), OtherKey = nameof(repositories.models.JobStatus.JobStatusID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobStatusColor_JobStatus", BackReferenceName = "JobStatusColors")]
+        [Association(ThisKey = nameof(JobStatusID), OtherKey = nameof(repositories.models.JobStatus.JobStatusID), CanBeNull = false)]
         public JobStatus? JobStatus { get; set; }
 
         /// <summary>
         /// One(parent) to Many(children), FK_JobStatusColor_qxColour, BackReferenceName: JobStatusColors
         /// </summary>
-        [Association(ThisKey = nameof(QxColourID), OtherKey = nameof(repositories.models.QxColour.ColourID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobStatusColor_qxColour", BackReferenceName = "JobStatusColors")]
+        [Association(ThisKey = nameof(QxColourID), OtherKey = nameof(repositories.models.QxColour.ColourID), CanBeNull = true)]
         public QxColour? QxColour { get; set; }
 
         /// <summary>
         /// One(parent) to Many(children), FK_JobStatusColor_RadSchedulerColor, BackReferenceName: JobStatusColors
         /// </summary>
-        [Association(ThisKey = nameof(RadSchedulerColorID), OtherKey = nameof(repositories.models.RadSchedulerColor.RadSchedulerColorID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobStatusColor_RadSchedulerColor", BackReferenceName = "JobStatusColors")]
+        [Association(ThisKey = nameof(RadSchedulerColorID), OtherKey = nameof(repositories.models.RadSchedulerColor.RadSchedulerColorID), CanBeNull = false)]
         public RadSchedulerColor? RadSchedulerColor { get; set; }
 
         #endregion

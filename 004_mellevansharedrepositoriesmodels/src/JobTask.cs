@@ -42,25 +42,25 @@ public class JobTask : mellevan.shared.repositories.models.interfaces.IJobOption
     /// <summary>
     /// FK_AxJobTaskAsset_JobTask_BackReference
     /// </summary>
-    [LinqToDB.Mapping.Association(ThisKey = nameof(JobTaskID), OtherKey = nameof(mellevan.shared.repositories.models.AxJobTaskAsset.JobTaskID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+    [LinqToDB.Mapping.Association(ThisKey = nameof(JobTaskID), OtherKey = nameof(mellevan.shared.repositories.models.AxJobTaskAsset.JobTaskID), CanBeNull = true)]
     public IEnumerable<AxJobTaskAsset>? AxJobTaskAssets { get; set; }  
 
     /// <summary>
     /// FK_JobTask_Job
     /// </summary>
-    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobTask_Job", BackReferenceName = "JobTasks")]
+    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = true)]
     public Job? Job { get; set; }
 
     /// <summary>
     /// FK_JobTask_qxQuestionType
     /// </summary>
-    [Association(ThisKey = nameof(QuestionTypeID), OtherKey = nameof(mellevan.shared.repositories.models.QxQuestionType.QuestionTypeID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobTask_qxQuestionType", BackReferenceName = "JobTasks")]
+    [Association(ThisKey = nameof(QuestionTypeID), OtherKey = nameof(mellevan.shared.repositories.models.QxQuestionType.QuestionTypeID), CanBeNull = true)]
     public QxQuestionType? QxQuestionType { get; set; }
     
     /// <summary>
     /// FK_JobTask_TaskCategory
     /// </summary>
-    [Association(ThisKey = nameof(TaskCategoryID), OtherKey = nameof(mellevan.shared.repositories.models.TaskCategory.TaskCategoryID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobTask_TaskCategory", BackReferenceName = "JobTasks")]
+    [Association(ThisKey = nameof(TaskCategoryID), OtherKey = nameof(mellevan.shared.repositories.models.TaskCategory.TaskCategoryID), CanBeNull = true)]
     public TaskCategory? TaskCategory { get; set; } = new();
     #endregion
 }

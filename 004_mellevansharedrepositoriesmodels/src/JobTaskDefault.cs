@@ -39,19 +39,19 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// One(parent) to Many(children), FK_JobTask_Default_JobType, BackReferenceName: JobTaskDefaults
         /// </summary>
-        [Association(ThisKey = nameof(JobTypeID), OtherKey = nameof(repositories.models.JobType.JobTypeID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobTask_Default_JobType", BackReferenceName = "JobTaskDefaults")]
+        [Association(ThisKey = nameof(JobTypeID), OtherKey = nameof(repositories.models.JobType.JobTypeID), CanBeNull = false)]
         public JobType? JobType { get; set; }
 
         /// <summary>
         /// One(parent) to Many(children), FK_JobTask_Default_qxQuestionType, BackReferenceName: JobTaskDefaults
         /// </summary>
-        [Association(ThisKey = nameof(QuestionTypeID), OtherKey = nameof(repositories.models.QxQuestionType.QuestionTypeID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobTask_Default_qxQuestionType", BackReferenceName = "JobTaskDefaults")]
+        [Association(ThisKey = nameof(QuestionTypeID), OtherKey = nameof(repositories.models.QxQuestionType.QuestionTypeID), CanBeNull = false)]
         public QxQuestionType? QxQuestionType { get; set; }
 
         /// <summary>
         /// One(parent) to Many(children), FK_JobTask_Default_TaskCategory, BackReferenceName: JobTaskDefaults
         /// </summary>
-        [Association(ThisKey = nameof(TaskCategoryID), OtherKey = nameof(repositories.models.TaskCategory.TaskCategoryID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_JobTask_Default_TaskCategory", BackReferenceName = "JobTaskDefaults")]
+        [Association(ThisKey = nameof(TaskCategoryID), OtherKey = nameof(repositories.models.TaskCategory.TaskCategoryID), CanBeNull = false)]
         public TaskCategory? TaskCategory { get; set; }
 
         #endregion

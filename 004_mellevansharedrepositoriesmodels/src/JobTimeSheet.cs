@@ -36,19 +36,19 @@ public class JobTimeSheet : mellevan.shared.repositories.models.interfaces.IJobO
     /// <summary>
     /// FK_JobTimeSheet_Engineer
     /// </summary>
-    [Association(ThisKey = nameof(EngineerID), OtherKey = nameof(mellevan.shared.repositories.models.Engineer.EngineerID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobTimeSheet_Engineer", BackReferenceName = "JobTimeSheets")]
+    [Association(ThisKey = nameof(EngineerID), OtherKey = nameof(mellevan.shared.repositories.models.Engineer.EngineerID), CanBeNull = true)]
     public Engineer? Engineer { get; set; }
         
     /// <summary>
     /// FK_JobTimesheet_SiteOperative
     /// </summary>
-    [Association(ThisKey = nameof(SiteOperativeID), OtherKey = nameof(mellevan.shared.repositories.models.SiteOperative.SiteOperativeID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobTimesheet_SiteOperative", BackReferenceName = "JobTimeSheets")]
+    [Association(ThisKey = nameof(SiteOperativeID), OtherKey = nameof(mellevan.shared.repositories.models.SiteOperative.SiteOperativeID), CanBeNull = true)]
     public SiteOperative? SiteOperative { get; set; }
     
     /// <summary>
     /// FK_JobTimeSheet_TimeSheetType
     /// </summary>
-    [Association(ThisKey = nameof(TimesheetTypeID), OtherKey = nameof(mellevan.shared.repositories.models.TimeSheetType.TimesheetTypeID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_JobTimeSheet_TimeSheetType", BackReferenceName = "JobTimeSheets")]
+    [Association(ThisKey = nameof(TimesheetTypeID), OtherKey = nameof(mellevan.shared.repositories.models.TimeSheetType.TimesheetTypeID), CanBeNull = true)]
     public TimeSheetType? TimeSheetType { get; set; }
     #endregion
 }

@@ -58,19 +58,19 @@ namespace mellevan.shared.repositories.models
 		/// The back-reference collections stay null unless they are loaded explicitly with
 		/// LoadWith; null does not mean there are no rows.
 		/// </summary>
-		[Association(ThisKey=nameof(JobTypeID), OtherKey=nameof(DocStore.JobTypeID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(JobTypeID), OtherKey=nameof(DocStore.JobTypeID), CanBeNull=true)]
 		public IEnumerable<DocStore>? DocStores { get; set; }
 
-		[Association(ThisKey=nameof(JobTypeID), OtherKey=nameof(Job.JobTypeID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(JobTypeID), OtherKey=nameof(Job.JobTypeID), CanBeNull=true)]
 		public IEnumerable<Job>? Jobs { get; set; }
 
-		[Association(ThisKey=nameof(JobTypeID), OtherKey=nameof(JobTaskDefault.JobTypeID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(JobTypeID), OtherKey=nameof(JobTaskDefault.JobTypeID), CanBeNull=true)]
 		public IEnumerable<JobTaskDefault>? JobTaskDefaults { get; set; }
 
-		[Association(ThisKey=nameof(JobTypeID), OtherKey=nameof(QxJobFormDefault.JobTypeID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(JobTypeID), OtherKey=nameof(QxJobFormDefault.JobTypeID), CanBeNull=true)]
 		public IEnumerable<QxJobFormDefault>? QxJobFormDefaults { get; set; }
 
-		[Association(ThisKey=nameof(JobTypeID), OtherKey=nameof(PatrolHourlyPoint.JobTypeID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(JobTypeID), OtherKey=nameof(PatrolHourlyPoint.JobTypeID), CanBeNull=true)]
 		public IEnumerable<PatrolHourlyPoint>? PatrolHourlyPoints { get; set; }
 
 		#region Associations
@@ -78,13 +78,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_JobTypeMedia1
 		/// </summary>
-		[Association(ThisKey=nameof(MediaID), OtherKey=nameof(Media.MediaID), CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_JobTypeMedia1", BackReferenceName=nameof(Media.JobTypes))]
+		[Association(ThisKey=nameof(MediaID), OtherKey=nameof(Media.MediaID), CanBeNull=true)]
 		public Media? Media { get; set; }
 
 		/// <summary>
 		/// FK_JobType_Colour
 		/// </summary>
-		[Association(ThisKey=nameof(ColourID), OtherKey=nameof(QxColour.ColourID), CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_JobType_Colour", BackReferenceName=nameof(QxColour.JobTypes))]
+		[Association(ThisKey=nameof(ColourID), OtherKey=nameof(QxColour.ColourID), CanBeNull=true)]
 		public QxColour? QxColour { get; set; }
 
 		#endregion

@@ -25,14 +25,14 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_LanguagePackResource_LanguagePackID__LanguagePack_LanguagePackID
 		/// </summary>
-		[Association(ThisKey=nameof(LanguagePackID), OtherKey=nameof(LanguagePackResource.LanguagePackID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LanguagePackID), OtherKey=nameof(LanguagePackResource.LanguagePackID), CanBeNull=true)]
 		public IEnumerable<LanguagePackResource> LanguagePackResources { get; set; } = null!;
 
 		/// <summary>
 		/// Declared nullable but initialised to null!, so both null and an empty collection must be
 		/// expected when nothing is loaded.
 		/// </summary>
-		[Association(ThisKey=nameof(LanguagePackID), OtherKey=nameof(WebUser.LanguagePackID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LanguagePackID), OtherKey=nameof(WebUser.LanguagePackID), CanBeNull=true)]
 		public IEnumerable<WebUser>? WebUsers { get; set; } = null!;
 	}
 }

@@ -29,7 +29,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_LanguagePackResource_LanguagePackID__LanguagePack_LanguagePackID
 		/// </summary>
-		[Association(ThisKey=nameof(LanguagePackID), OtherKey=nameof(LanguagePack.LanguagePackID), CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_LanguagePackResource_LanguagePackID__LanguagePack_LanguagePackID", BackReferenceName=nameof(LanguagePack.LanguagePackResources))]
+		[Association(ThisKey=nameof(LanguagePackID), OtherKey=nameof(LanguagePack.LanguagePackID), CanBeNull=false)]
 		public LanguagePack LanguagePack { get; set; } = null!;
 
 		#endregion

@@ -25,10 +25,10 @@ namespace mellevan.shared.repositories.models
 		/// The property is not nullable but starts as null! and stays null unless loaded, so check
 		/// it before enumerating.
 		/// </summary>
-		[Association(ThisKey=nameof(LeaveTypeID), OtherKey=nameof(EngineerLeave.LeaveTypeID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LeaveTypeID), OtherKey=nameof(EngineerLeave.LeaveTypeID), CanBeNull=true)]
 		public IEnumerable<EngineerLeave> EngineerLeaves { get; set; } = null!;
 
-		[Association(ThisKey=nameof(LeaveTypeID), OtherKey=nameof(TAShiftUserHoliday.LeaveTypeID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LeaveTypeID), OtherKey=nameof(TAShiftUserHoliday.LeaveTypeID), CanBeNull=true)]
 		public IEnumerable<TAShiftUserHoliday>? TAShiftUserHolidays { get; set; }
 
 
@@ -37,13 +37,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_LeaveType_qxColour
 		/// </summary>
-		[Association(ThisKey=nameof(ColourID), OtherKey=nameof(QxColour.ColourID), CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_LeaveType_qxColour", BackReferenceName=nameof(QxColour.LeaveTypes))]
+		[Association(ThisKey=nameof(ColourID), OtherKey=nameof(QxColour.ColourID), CanBeNull=true)]
 		public QxColour? QxColour { get; set; }
 
 		/// <summary>
 		/// FK_LEAVETYP_REFERENCE_RADSCHED
 		/// </summary>
-		[Association(ThisKey=nameof(RadSchedulerColorID), OtherKey=nameof(RadSchedulerColor.RadSchedulerColorID), CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_LEAVETYP_REFERENCE_RADSCHED", BackReferenceName=nameof(RadSchedulerColor.LeaveTypes))]
+		[Association(ThisKey=nameof(RadSchedulerColorID), OtherKey=nameof(RadSchedulerColor.RadSchedulerColorID), CanBeNull=true)]
 		public RadSchedulerColor? RadSchedulerColor { get; set; }
 
 		#endregion

@@ -36,91 +36,91 @@ namespace mellevan.shared.repositories.models
 		[Column,     Nullable] public Guid?               MediaID                   { get; set; } // uniqueidentifier
 		[Column,     Nullable] public Guid?               LocationCategoryID        { get; set; } // uniqueidentifier
 
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(AxAdHocAsset.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(AxAdHocAsset.LocationID), CanBeNull=true)]
 		public IEnumerable<AxAdHocAsset>? AxAdHocAssets { get; set; }
 
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(AxAsset.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(AxAsset.LocationID), CanBeNull=true)]
 		public IEnumerable<AxAsset>? AxAssets { get; set; }
 
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(CRMContact.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(CRMContact.LocationID), CanBeNull=true)]
 		public IEnumerable<CRMContact>? CRMContacts { get; set; }
 
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(EmbeddableContentLink.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(EmbeddableContentLink.LocationID), CanBeNull=true)]
 		public IEnumerable<EmbeddableContentLink>? EmbeddableContentLinks { get; set; }
 
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(FollowUpAction.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(FollowUpAction.LocationID), CanBeNull=true)]
 		public IEnumerable<FollowUpAction>? FollowUpActions { get; set; }
 
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(HubButton.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(HubButton.LocationID), CanBeNull=true)]
 		public IEnumerable<HubButton>? HubButtons { get; set; }
 
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(Invoice.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(Invoice.LocationID), CanBeNull=true)]
 		public IEnumerable<Invoice>? Invoices { get; set; }
 
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(IoTAlert.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(IoTAlert.LocationID), CanBeNull=true)]
 		public IEnumerable<IoTAlert>? IoTAlerts { get; set; }
 
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(Job.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(Job.LocationID), CanBeNull=true)]
 		public IEnumerable<Job>? Jobs { get; set; }
 
 		/// <summary>
 		/// FK_LocationFormAuditSchedule_Location
 		/// </summary>
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(LocationFormAuditSchedule.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(LocationFormAuditSchedule.LocationID), CanBeNull=true)]
 		public IEnumerable<LocationFormAuditSchedule>? LocationFormAuditSchedules { get; set; }
 
 		/// <summary>
 		/// One-To-One association with <see cref="LocationMetaData"/> associated
 		/// with <see cref="LocationID"/>. MSSQL:FK__LocationM__Locat__7EA29EA1
 		/// </summary>
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(LocationMetaData.LocationID), CanBeNull=true, Relationship=Relationship.OneToOne, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(LocationMetaData.LocationID), CanBeNull=true)]
 		public LocationMetaData? LocationMetaData { get; set; }
 
 		/// <summary>
 		/// FK_Location_LocationCategory
 		/// </summary>
-		[Association(ThisKey=nameof(LocationCategoryID), OtherKey=nameof(LocationCategory.LocationCategoryID), CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Location_LocationCategory", BackReferenceName=nameof(LocationCategory.Locations))]
+		[Association(ThisKey=nameof(LocationCategoryID), OtherKey=nameof(LocationCategory.LocationCategoryID), CanBeNull=true)]
 		public LocationCategory? LocationCategory { get; set; }
 
 		/// <summary>
 		/// FK_Location_LocationType
 		/// </summary>
-		[Association(ThisKey=nameof(LocationTypeID), OtherKey=nameof(LocationType.LocationTypeID), CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Location_LocationType", BackReferenceName=nameof(LocationType.Locations))]
+		[Association(ThisKey=nameof(LocationTypeID), OtherKey=nameof(LocationType.LocationTypeID), CanBeNull=true)]
 		public LocationType? LocationType { get; set; }
 
 		/// <summary>
 		/// FK_Location_Relations_Media
 		/// </summary>
-		[Association(ThisKey=nameof(MediaID), OtherKey=nameof(Media.MediaID), CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Location_Relations_Media", BackReferenceName=nameof(Media.Locations))]
+		[Association(ThisKey=nameof(MediaID), OtherKey=nameof(Media.MediaID), CanBeNull=true)]
 		public Media? Media { get; set; }
 
 		/// <summary>
 		/// This collection and the ones after it are only filled when requested with LoadWith.
 		/// Otherwise they stay null.
 		/// </summary>
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(PatrolHourlyPoint.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(PatrolHourlyPoint.LocationID), CanBeNull=true)]
 		public IEnumerable<PatrolHourlyPoint>? PatrolHourlyPoints { get; set; }
 
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(QxAudit.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(QxAudit.LocationID), CanBeNull=true)]
 		public IEnumerable<QxAudit>? QxAudits { get; set; }
 
 		/// <summary>
 		/// FK_Location_Site
 		/// </summary>
-		[Association(ThisKey=nameof(SiteID), OtherKey=nameof(Site.SiteID), CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Location_Site", BackReferenceName=nameof(Site.Locations))]
+		[Association(ThisKey=nameof(SiteID), OtherKey=nameof(Site.SiteID), CanBeNull=false)]
 		public Site Site { get; set; } = null!;
 
 		/// <summary>
 		/// Sub-locations reference this location by LocationID. This class has no column pointing
 		/// back to them.
 		/// </summary>
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(SubLocation.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(SubLocation.LocationID), CanBeNull=true)]
 		public IEnumerable<SubLocation>? SubLocations { get; set; }
 
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(TAClockEntry.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(TAClockEntry.LocationID), CanBeNull=true)]
 		public IEnumerable<TAClockEntry>? TAClockEntries { get; set; }
 
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(TAShiftPlan.LocationID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(TAShiftPlan.LocationID), CanBeNull=true)]
 		public IEnumerable<TAShiftPlan>? TAShiftPlans { get; set; }
 
 		#endregion

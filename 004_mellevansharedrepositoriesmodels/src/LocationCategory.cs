@@ -22,7 +22,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Location_LocationCategory
 		/// </summary>
-		[Association(ThisKey=nameof(LocationCategoryID), OtherKey=nameof(Location.LocationCategoryID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationCategoryID), OtherKey=nameof(Location.LocationCategoryID), CanBeNull=true)]
 		public IEnumerable<Location>? Locations { get; set; }
 	}
 }

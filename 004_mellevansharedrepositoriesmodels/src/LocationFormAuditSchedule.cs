@@ -33,19 +33,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_LocationFormAuditSchedule_Location
 		/// </summary>
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(Location.LocationID), CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_LocationFormAuditSchedule_Location", BackReferenceName=nameof(Location.LocationFormAuditSchedules))]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(Location.LocationID), CanBeNull=false)]
 		public Location Location { get; set; } = null!;
 
 		/// <summary>
 		/// FK_LocationFormAuditSchedule_PeriodIntervalGroup
 		/// </summary>
-		[Association(ThisKey=nameof(PeriodIntervalGroupID), OtherKey=nameof(PeriodIntervalGroup.PeriodGroupID), CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_LocationFormAuditSchedule_PeriodIntervalGroup", BackReferenceName=nameof(PeriodIntervalGroup.LocationFormAuditSchedules))]
+		[Association(ThisKey=nameof(PeriodIntervalGroupID), OtherKey=nameof(PeriodIntervalGroup.PeriodGroupID), CanBeNull=false)]
 		public PeriodIntervalGroup PeriodIntervalGroup { get; set; } = null!;
 
 		/// <summary>
 		/// FK_LocationFormAuditSchedule_qxForm
 		/// </summary>
-		[Association(ThisKey=nameof(FormID), OtherKey=nameof(QxForm.FormID), CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_LocationFormAuditSchedule_qxForm", BackReferenceName=nameof(QxForm.LocationFormAuditSchedules))]
+		[Association(ThisKey=nameof(FormID), OtherKey=nameof(QxForm.FormID), CanBeNull=false)]
 		public QxForm QxForm { get; set; } = null!;
 
 		#endregion

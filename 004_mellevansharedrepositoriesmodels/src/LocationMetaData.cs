@@ -21,7 +21,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__LocationM__Locat__7EA29EA1
 		/// </summary>
-		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(Location.LocationID), CanBeNull=false, Relationship=Relationship.OneToOne, KeyName="FK__LocationM__Locat__7EA29EA1", BackReferenceName=nameof(Location.LocationMetaData))]
+		[Association(ThisKey=nameof(LocationID), OtherKey=nameof(Location.LocationID), CanBeNull=false)]
 		public Location Location { get; set; } = null!;
 
 		#endregion

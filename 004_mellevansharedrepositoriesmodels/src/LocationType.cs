@@ -19,14 +19,14 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Location_LocationType
 		/// </summary>
-		[Association(ThisKey=nameof(LocationTypeID), OtherKey=nameof(Location.LocationTypeID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationTypeID), OtherKey=nameof(Location.LocationTypeID), CanBeNull=true)]
 		public IEnumerable<Location>? Locations { get; set; }
 
 		/// <summary>
 		/// This collection stays null unless loaded explicitly. Patrol points may name a location
 		/// type without naming a location.
 		/// </summary>
-		[Association(ThisKey=nameof(LocationTypeID), OtherKey=nameof(PatrolHourlyPoint.LocationTypeID), CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey=nameof(LocationTypeID), OtherKey=nameof(PatrolHourlyPoint.LocationTypeID), CanBeNull=true)]
 		public IEnumerable<PatrolHourlyPoint>? PatrolHourlyPoints { get; set; }
 	}
 }

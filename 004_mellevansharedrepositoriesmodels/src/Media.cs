@@ -47,169 +47,169 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_AXAssetDef_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<AxAssetDef> AxAssetDefs { get; set; }
 
 		/// <summary>
 		/// FK_AxAssetTypeDefault_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<AxAssetTypeDefaultDef> AxAssetTypeDefaultDefs { get; set; }
 
 		/// <summary>
 		/// FK_AXAssetType_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<AxAssetType> AxAssetTypes { get; set; }
 
 		/// <summary>
 		/// FK_AXDepot_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<AxDepot> AxDepots { get; set; }
 
 		/// <summary>
 		/// FK_CustomerConfig_Media3_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID4", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID4", CanBeNull = true)]
 		public IEnumerable<CustomerConfig> CustomerConfigs { get; set; }
 
 		/// <summary>
 		/// FK_Customer_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<Customer> Customers { get; set; }
 
 		/// <summary>
 		/// FK_DocStore_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<DocStore> DocStores { get; set; }
 
 		/// <summary>
 		/// FK_EntityDocStore_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<EntityDocStore> EntityDocStores { get; set; }
 
 		/// <summary>
 		/// FK_CustomerConfig_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<CustomerConfig> FKCustomerConfigs { get; set; }
 
 		/// <summary>
 		/// FK_CustomerConfig_Media2_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID2", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID2", CanBeNull = true)]
 		public IEnumerable<CustomerConfig> FKCustomerConfigs1 { get; set; }
 
 		/// <summary>
 		/// FK_CustomerConfig_Media3_BackReference_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID3", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID3", CanBeNull = true)]
 		public IEnumerable<CustomerConfig> FKCustomerConfigs2 { get; set; }
 
 		/// <summary>
 		/// FK_FUAPriority_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<FUAPriority> FUAPrioritys { get; set; }
 
 		/// <summary>
 		/// FK_FUAStatus_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<FUAStatus> FUAStatuses { get; set; }
 
 		/// <summary>
 		/// FK_FUAType_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<FUAType> FUATypes { get; set; }
 
 		/// <summary>
 		/// FK_JobType_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<JobType> JobTypes { get; set; }
 
 		/// <summary>
 		/// FK_Location_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<Location> Locations { get; set; }
 
 		/// <summary>
 		/// FK_QxAnswerTypeGroup_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<QxAnswerTypeGroup> QxAnswerTypeGroups { get; set; }
 
 		/// <summary>
 		/// FK_QxAnswerType_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<QxAnswerType> QxAnswerTypes { get; set; }
 
 		/// <summary>
 		/// FK_QxAuditGridCellAnswer_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<QxAuditGridCellAnswer> QxAuditGridCellAnswers { get; set; }
 
 		/// <summary>
 		/// FK_QxAuditGridCell_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<QxAuditGridCell> QxAuditGridCells { get; set; }
 
 		/// <summary>
 		/// FK_QxAuditQuestionAnswer_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<QxAuditQuestionAnswer> QxAuditQuestionAnswers { get; set; }
 
 		/// <summary>
 		/// FK_QxAuditQuestion_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<QxAuditQuestion> QxAuditQuestions { get; set; }
 
 		/// <summary>
 		/// FK_QxForm_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<QxForm> QxForms { get; set; }
 
 		/// <summary>
 		/// FK_QxFormSection_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<QxFormSection> QxFormSections { get; set; }
 
 		/// <summary>
 		/// FK_QxQuestion_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<QxQuestion> QxQuestions { get; set; }
 
 		/// <summary>
 		/// FK_RequestType_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<RequestType> RequestTypes { get; set; }
 
 		/// <summary>
 		/// FK_Site_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<Site> Sites { get; set; }
 
 		/// <summary>
 		/// FK_SubLocation_Media_BackReference
 		/// </summary>
-		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
 		public IEnumerable<SubLocation> SubLocations { get; set; }
 
 		#endregion

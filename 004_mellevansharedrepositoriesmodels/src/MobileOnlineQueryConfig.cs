@@ -32,37 +32,37 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_MobileOnlineQueryConfig_CustomerOnlineQuery
 		/// </summary>
-		[Association(ThisKey = "CRMCustomerQueryID", OtherKey = "QueryID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_MobileOnlineQueryConfig_CustomerOnlineQuery", BackReferenceName = "FKMobileOnlineQueryConfigs")]
+		[Association(ThisKey = "CRMCustomerQueryID", OtherKey = "QueryID", CanBeNull = true)]
 		public OnlineQuery FKOnlineQuery { get; set; }
 
 		/// <summary>
 		/// FK_MobileOnlineQueryConfig_SiteOnlineQuery
 		/// </summary>
-		[Association(ThisKey = "CRMSiteQueryID", OtherKey = "QueryID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_MobileOnlineQueryConfig_SiteOnlineQuery", BackReferenceName = "FKMobileOnlineQueryConfigs1")]
+		[Association(ThisKey = "CRMSiteQueryID", OtherKey = "QueryID", CanBeNull = true)]
 		public OnlineQuery FKOnlineQuery1 { get; set; }
 
 		/// <summary>
 		/// FK_MobileOnlineQueryConfig_LocationOnlineQuery
 		/// </summary>
-		[Association(ThisKey = "CRMLocationQueryID", OtherKey = "QueryID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_MobileOnlineQueryConfig_LocationOnlineQuery", BackReferenceName = "FKMobileOnlineQueryConfigs2")]
+		[Association(ThisKey = "CRMLocationQueryID", OtherKey = "QueryID", CanBeNull = true)]
 		public OnlineQuery FKOnlineQuery2 { get; set; }
 
 		/// <summary>
 		/// FK_MobileOnlineQueryConfig_SubLocationOnlineQuery
 		/// </summary>
-		[Association(ThisKey = "CRMSubLocationQueryID", OtherKey = "QueryID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_MobileOnlineQueryConfig_SubLocationOnlineQuery", BackReferenceName = "FKMobileOnlineQueryConfigs3")]
+		[Association(ThisKey = "CRMSubLocationQueryID", OtherKey = "QueryID", CanBeNull = true)]
 		public OnlineQuery FKOnlineQuery3 { get; set; }
 
 		/// <summary>
 		/// FK_MobileUserProfile_MobileOnlineQueryConfig_BackReference
 		/// </summary>
-		[Association(ThisKey = "MobileOnlineQueryConfigID", OtherKey = "OnlineQueryConfigID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MobileOnlineQueryConfigID", OtherKey = "OnlineQueryConfigID", CanBeNull = true)]
 		public IEnumerable<MobileUserProfile> MobileUserProfiles { get; set; }
 
 		/// <summary>
 		/// FK_MobileOnlineQueryConfig_FormOnlineQuery
 		/// </summary>
-		[Association(ThisKey = "CRMFormQueryID", OtherKey = "QueryID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_MobileOnlineQueryConfig_FormOnlineQuery", BackReferenceName = "MobileOnlineQueryConfigs")]
+		[Association(ThisKey = "CRMFormQueryID", OtherKey = "QueryID", CanBeNull = true)]
 		public OnlineQuery OnlineQuery { get; set; }
 
 		#endregion

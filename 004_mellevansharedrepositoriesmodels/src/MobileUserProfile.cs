@@ -43,49 +43,49 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_MobileUserProfile_AssetConfig
 		/// </summary>
-		[Association(ThisKey = "AssetConfigID", OtherKey = "AssetConfigID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_MobileUserProfile_AssetConfig", BackReferenceName = "MobileUserProfiles")]
+		[Association(ThisKey = "AssetConfigID", OtherKey = "AssetConfigID", CanBeNull = true)]
 		public AssetConfig AssetConfig { get; set; }
 
 		/// <summary>
 		/// FK_MobileUserProfile_CustomerConfig
 		/// </summary>
-		[Association(ThisKey = "CustomerConfigID", OtherKey = "CustomerConfigID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_MobileUserProfile_CustomerConfig", BackReferenceName = "MobileUserProfiles")]
+		[Association(ThisKey = "CustomerConfigID", OtherKey = "CustomerConfigID", CanBeNull = true)]
 		public CustomerConfig CustomerConfig { get; set; }
 
 		/// <summary>
 		/// FK_MobileUserProfile_HubConfig
 		/// </summary>
-		[Association(ThisKey = "HubConfigID", OtherKey = "HubConfigID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_MobileUserProfile_HubConfig", BackReferenceName = "MobileUserProfiles")]
+		[Association(ThisKey = "HubConfigID", OtherKey = "HubConfigID", CanBeNull = true)]
 		public HubConfig HubConfig { get; set; }
 
 		/// <summary>
 		/// FK_MobileUserProfile_JobListView
 		/// </summary>
-		[Association(ThisKey = "JobListViewID", OtherKey = "ListViewID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_MobileUserProfile_JobListView", BackReferenceName = "MobileUserProfiles")]
+		[Association(ThisKey = "JobListViewID", OtherKey = "ListViewID", CanBeNull = true)]
 		public JobListView JobListView { get; set; }
 
 		/// <summary>
 		/// FK_MobileUserProfile_MobileOnlineQueryConfig
 		/// </summary>
-		[Association(ThisKey = "OnlineQueryConfigID", OtherKey = "MobileOnlineQueryConfigID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_MobileUserProfile_MobileOnlineQueryConfig", BackReferenceName = "MobileUserProfiles")]
+		[Association(ThisKey = "OnlineQueryConfigID", OtherKey = "MobileOnlineQueryConfigID", CanBeNull = true)]
 		public MobileOnlineQueryConfig MobileOnlineQueryConfig { get; set; }
 
 		/// <summary>
 		/// FK_MobileUserProfile_PaymentConfig
 		/// </summary>
-		[Association(ThisKey = "PaymentConfigID", OtherKey = "PaymentConfigID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_MobileUserProfile_PaymentConfig", BackReferenceName = "MobileUserProfiles")]
+		[Association(ThisKey = "PaymentConfigID", OtherKey = "PaymentConfigID", CanBeNull = true)]
 		public PaymentConfig PaymentConfig { get; set; }
 
 		/// <summary>
 		/// FK_PDAUserProfile_MobileUserProfile_BackReference
 		/// </summary>
-		[Association(ThisKey = "MobileUserProfileID", OtherKey = "MobileUserProfileID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "MobileUserProfileID", OtherKey = "MobileUserProfileID", CanBeNull = true)]
 		public IEnumerable<PDAUserProfile> PDAUserProfiles { get; set; }
 
 		/// <summary>
 		/// FK_MobileUserProfile_TAConfig
 		/// </summary>
-		[Association(ThisKey = "TimeAttendanceConfigID", OtherKey = "TimeAttendanceConfigID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_MobileUserProfile_TAConfig", BackReferenceName = "MobileUserProfiles")]
+		[Association(ThisKey = "TimeAttendanceConfigID", OtherKey = "TimeAttendanceConfigID", CanBeNull = true)]
 		public TAConfig TAConfig { get; set; }
 
 		#endregion

@@ -41,109 +41,109 @@ public class SubLocation
 	/// <summary>
 	/// FK_AxAdHocAsset_Relationship_SubLocation_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(AxAdHocAsset.SublocationID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(AxAdHocAsset.SublocationID), CanBeNull = true)]
 	public IEnumerable<AxAdHocAsset> AxAdHocAssets { get; set; }
 
 	/// <summary>
 	/// FK_AxAsset_Relationship_SubLocation_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(AxAsset.SubLocationID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(AxAsset.SubLocationID), CanBeNull = true)]
 	public IEnumerable<AxAsset> AxAssets { get; set; }
 
 	/// <summary>
 	/// FK_CRMContact_Relationship_SubLocation_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(CRMContact.SubLocationID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(CRMContact.SubLocationID), CanBeNull = true)]
 	public IEnumerable<CRMContact> CRMContacts { get; set; }
 
 	/// <summary>
 	/// FK_EmbeddableContentLink_Relationship_SubLocation_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(EmbeddableContentLink.SubLocationID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(EmbeddableContentLink.SubLocationID), CanBeNull = true)]
 	public IEnumerable<EmbeddableContentLink> EmbeddableContentLinks { get; set; }
 
 	/// <summary>
 	/// FK_FollowUpAction_Relationship_SubLocation_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(mellevan.shared.repositories.models.FollowUpAction.SubLocationID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(mellevan.shared.repositories.models.FollowUpAction.SubLocationID), CanBeNull = true)]
 	public IEnumerable<FollowUpAction> FollowUpActions { get; set; }
 
 	/// <summary>
 	/// FK_HubButton_Relationship_Sublocation_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(HubButton.SublocationID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(HubButton.SublocationID), CanBeNull = true)]
 	public IEnumerable<HubButton> HubButtons { get; set; }
 
 	/// <summary>
 	/// FK_Invoice_Relationship_SubLocation_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(Invoice.SubLocationID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(Invoice.SubLocationID), CanBeNull = true)]
 	public IEnumerable<Invoice> Invoices { get; set; }
 
 	/// <summary>
 	/// FK_IoTAlert_Relationship_SubLocation_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(IoTAlert.SubLocationID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(IoTAlert.SubLocationID), CanBeNull = true)]
 	public IEnumerable<IoTAlert> IoTAlerts { get; set; }
 
 	/// <summary>
 	/// FK_Job_Relationship_SubLocation_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(Job.SubLocationID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(Job.SubLocationID), CanBeNull = true)]
 	public IEnumerable<Job> Jobs { get; set; }
 
 	/// <summary>
 	/// FK_SubLocation_References_Location
 	/// </summary>
-	[Association(ThisKey = nameof(LocationID), OtherKey = nameof(mellevan.shared.repositories.models.Location.LocationID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_SubLocation_References_Location", BackReferenceName = "SubLocations")]
+	[Association(ThisKey = nameof(LocationID), OtherKey = nameof(mellevan.shared.repositories.models.Location.LocationID), CanBeNull = false)]
 	public mellevan.shared.repositories.models.Location Location { get; set; }
 
 	/// <summary>
 	/// FK_SubLocation_Relations_Media
 	/// </summary>
-	[Association(ThisKey = nameof(MediaID), OtherKey = nameof(Media.MediaID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_SubLocation_Relations_Media", BackReferenceName = "SubLocations")]
+	[Association(ThisKey = nameof(MediaID), OtherKey = nameof(Media.MediaID), CanBeNull = true)]
 	public Media Media { get; set; }
 
 	/// <summary>
 	/// FK_QxAudit_Relationship_SubLocation_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(QxAudit.SubLocationID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(QxAudit.SubLocationID), CanBeNull = true)]
 	public IEnumerable<QxAudit> QxAudits { get; set; }
 
 	/// <summary>
 	/// FK_SubLocation_SubLocationCategory
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationCategoryID), OtherKey = nameof(mellevan.shared.repositories.models.SubLocationCategory.SubLocationCategoryID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_SubLocation_SubLocationCategory", BackReferenceName = "SubLocations")]
+	[Association(ThisKey = nameof(SubLocationCategoryID), OtherKey = nameof(mellevan.shared.repositories.models.SubLocationCategory.SubLocationCategoryID), CanBeNull = true)]
 	public SubLocationCategory SubLocationCategory { get; set; }
 
 	/// <summary>
 	/// FK_SubLocationFormAuditSchedule_SubLocation_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(SubLocationFormAuditSchedule.SubLocationID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(SubLocationFormAuditSchedule.SubLocationID), CanBeNull = true)]
 	public IEnumerable<SubLocationFormAuditSchedule> SubLocationFormAuditSchedules { get; set; }
 
 	/// <summary>
 	/// FK__SubLocati__SubLo__02732F85_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(SubLocationMetaData.SubLocationID), CanBeNull = true, Relationship = Relationship.OneToOne, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(SubLocationMetaData.SubLocationID), CanBeNull = true)]
 	public SubLocationMetaData SubLocationMetaData { get; set; }
 
 	/// <summary>
 	/// FK_SubLocation_SublocationType
 	/// </summary>
-	[Association(ThisKey = nameof(SublocationTypeID), OtherKey = nameof(mellevan.shared.repositories.models.SubLocationType.SubLocationTypeID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_SubLocation_SublocationType", BackReferenceName = "SubLocations")]
+	[Association(ThisKey = nameof(SublocationTypeID), OtherKey = nameof(mellevan.shared.repositories.models.SubLocationType.SubLocationTypeID), CanBeNull = true)]
 	public SubLocationType SubLocationType { get; set; }
 
 	/// <summary>
 	/// FK_TAClockEntry_Relationship_SubLocation_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(TAClockEntry.SublocationID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(TAClockEntry.SublocationID), CanBeNull = true)]
 	public IEnumerable<TAClockEntry> TAClockEntries { get; set; }
 
 	/// <summary>
 	/// FK_TAShiftPlan_Relation_SubLocation_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(TAShiftPlan.SubLocationID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(TAShiftPlan.SubLocationID), CanBeNull = true)]
 	public IEnumerable<TAShiftPlan> TAShiftPlans { get; set; }
 }
 
@@ -165,7 +165,7 @@ public class SubLocationCategory
 	/// <summary>
 	/// FK_SubLocation_SubLocationCategory_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationCategoryID), OtherKey = nameof(SubLocation.SubLocationCategoryID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationCategoryID), OtherKey = nameof(SubLocation.SubLocationCategoryID), CanBeNull = true)]
 	public IEnumerable<SubLocation> SubLocations { get; set; }
 }
 
@@ -197,19 +197,19 @@ public class SubLocationFormAuditSchedule
 	/// <summary>
 	/// FK_SubLocationFormAuditSchedule_PeriodIntervalGroup
 	/// </summary>
-	[Association(ThisKey = nameof(PeriodIntervalGroupID), OtherKey = nameof(PeriodIntervalGroup.PeriodGroupID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_SubLocationFormAuditSchedule_PeriodIntervalGroup", BackReferenceName = "SubLocationFormAuditSchedules")]
+	[Association(ThisKey = nameof(PeriodIntervalGroupID), OtherKey = nameof(PeriodIntervalGroup.PeriodGroupID), CanBeNull = false)]
 	public PeriodIntervalGroup PeriodIntervalGroup { get; set; }
 
 	/// <summary>
 	/// FK_SubLocationFormAuditSchedule_qxForm
 	/// </summary>
-	[Association(ThisKey = nameof(FormID), OtherKey = nameof(QxForm.FormID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_SubLocationFormAuditSchedule_qxForm", BackReferenceName = "SubLocationFormAuditSchedules")]
+	[Association(ThisKey = nameof(FormID), OtherKey = nameof(QxForm.FormID), CanBeNull = false)]
 	public QxForm QxForm { get; set; }
 
 	/// <summary>
 	/// FK_SubLocationFormAuditSchedule_SubLocation
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(mellevan.shared.repositories.models.SubLocation.SubLocationID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_SubLocationFormAuditSchedule_SubLocation", BackReferenceName = "SubLocationFormAuditSchedules")]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(mellevan.shared.repositories.models.SubLocation.SubLocationID), CanBeNull = false)]
 	public SubLocation SubLocation { get; set; }
 }
 
@@ -234,7 +234,7 @@ public class SubLocationMetaData
 	/// <summary>
 	/// FK__SubLocati__SubLo__02732F85
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(mellevan.shared.repositories.models.SubLocation.SubLocationID), CanBeNull = false, Relationship = Relationship.OneToOne, KeyName = "FK__SubLocati__SubLo__02732F85", BackReferenceName = "SubLocationMetaData")]
+	[Association(ThisKey = nameof(SubLocationID), OtherKey = nameof(mellevan.shared.repositories.models.SubLocation.SubLocationID), CanBeNull = false)]
 	public SubLocation SubLocation { get; set; }
 }
 
@@ -256,7 +256,7 @@ public class SubLocationType
 	/// <summary>
 	/// FK_SubLocation_SublocationType_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(SubLocationTypeID), OtherKey = nameof(SubLocation.SublocationTypeID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(SubLocationTypeID), OtherKey = nameof(SubLocation.SublocationTypeID), CanBeNull = true)]
 	public IEnumerable<SubLocation> SubLocations { get; set; }
 }
 
@@ -328,19 +328,19 @@ public class TABand
 	/// <summary>
 	/// FK_TAClockEntry_Relationship_TABand_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(BandID), OtherKey = nameof(TAClockEntry.BandID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(BandID), OtherKey = nameof(TAClockEntry.BandID), CanBeNull = true)]
 	public IEnumerable<TAClockEntry> TAClockEntries { get; set; }
 
 	/// <summary>
 	/// FK_TAShiftUserBand_Relationship_TABand_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(BandID), OtherKey = nameof(TAShiftUserBand.BandID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(BandID), OtherKey = nameof(TAShiftUserBand.BandID), CanBeNull = true)]
 	public IEnumerable<TAShiftUserBand> TAShiftUserBands { get; set; }
 
 	/// <summary>
 	/// FK_TAShiftUserToShiftPlan_Relationship_Band_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(BandID), OtherKey = nameof(TAShiftUserToShiftPlan.BandID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(BandID), OtherKey = nameof(TAShiftUserToShiftPlan.BandID), CanBeNull = true)]
 	public IEnumerable<TAShiftUserToShiftPlan> TAShiftUserToShiftPlans { get; set; }
 }
 
@@ -398,55 +398,55 @@ public class TAClockEntry
 	/// <summary>
 	/// FK_TAClockEntry_Customer
 	/// </summary>
-	[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(mellevan.shared.repositories.models.Customer.CustomerID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_TAClockEntry_Customer", BackReferenceName = "TAClockEntries")]
+	[Association(ThisKey = nameof(CustomerID), OtherKey = nameof(mellevan.shared.repositories.models.Customer.CustomerID), CanBeNull = true)]
 	public Customer Customer { get; set; }
 
 	/// <summary>
 	/// FK_TAClockEntry_Location
 	/// </summary>
-	[Association(ThisKey = nameof(LocationID), OtherKey = nameof(mellevan.shared.repositories.models.Location.LocationID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_TAClockEntry_Location", BackReferenceName = "TAClockEntries")]
+	[Association(ThisKey = nameof(LocationID), OtherKey = nameof(mellevan.shared.repositories.models.Location.LocationID), CanBeNull = true)]
 	public mellevan.shared.repositories.models.Location Location { get; set; }
 
 	/// <summary>
 	/// FK_TAClockEntry_Site
 	/// </summary>
-	[Association(ThisKey = nameof(SiteID), OtherKey = nameof(mellevan.shared.repositories.models.Site.SiteID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_TAClockEntry_Site", BackReferenceName = "TAClockEntries")]
+	[Association(ThisKey = nameof(SiteID), OtherKey = nameof(mellevan.shared.repositories.models.Site.SiteID), CanBeNull = true)]
 	public Site Site { get; set; }
 
 	/// <summary>
 	/// FK_TAClockEntry_SubLocation
 	/// </summary>
-	[Association(ThisKey = nameof(SublocationID), OtherKey = nameof(mellevan.shared.repositories.models.SubLocation.SubLocationID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_TAClockEntry_SubLocation", BackReferenceName = "TAClockEntries")]
+	[Association(ThisKey = nameof(SublocationID), OtherKey = nameof(mellevan.shared.repositories.models.SubLocation.SubLocationID), CanBeNull = true)]
 	public SubLocation SubLocation { get; set; }
 
 	/// <summary>
 	/// FK_TAClockEntry_TABand
 	/// </summary>
-	[Association(ThisKey = nameof(BandID), OtherKey = nameof(mellevan.shared.repositories.models.TABand.BandID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_TAClockEntry_TABand", BackReferenceName = "TAClockEntries")]
+	[Association(ThisKey = nameof(BandID), OtherKey = nameof(mellevan.shared.repositories.models.TABand.BandID), CanBeNull = true)]
 	public TABand TABand { get; set; }
 
 	/// <summary>
 	/// FK_TAClockEntryJournal_Relationship_TAClockEntry_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(ClockEntryID), OtherKey = nameof(TAClockEntryJournal.ClockEntryID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(ClockEntryID), OtherKey = nameof(TAClockEntryJournal.ClockEntryID), CanBeNull = true)]
 	public IEnumerable<TAClockEntryJournal> TAClockEntryJournals { get; set; }
 
 	/// <summary>
 	/// FK_TAClockEntry_TAShiftPlan
 	/// </summary>
-	[Association(ThisKey = nameof(ShiftPlanID), OtherKey = nameof(TAShiftPlan.ShiftPlanID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_TAClockEntry_TAShiftPlan", BackReferenceName = "TAClockEntries")]
+	[Association(ThisKey = nameof(ShiftPlanID), OtherKey = nameof(TAShiftPlan.ShiftPlanID), CanBeNull = true)]
 	public TAShiftPlan TAShiftPlan { get; set; }
 
 	/// <summary>
 	/// FK_TAClockEntry_TAShiftUser
 	/// </summary>
-	[Association(ThisKey = nameof(ShiftUserID), OtherKey = nameof(TAShiftUser.ShiftUserID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_TAClockEntry_TAShiftUser", BackReferenceName = "TAClockEntries")]
+	[Association(ThisKey = nameof(ShiftUserID), OtherKey = nameof(TAShiftUser.ShiftUserID), CanBeNull = true)]
 	public TAShiftUser TAShiftUser { get; set; }
 
 	/// <summary>
 	/// FK_TAClockEntry_TAShiftUserHolidayCover
 	/// </summary>
-	[Association(ThisKey = nameof(ShiftUserHolidayCoverID), OtherKey = nameof(TAShiftUserHolidayCover.ShiftUserHolidayCoverID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_TAClockEntry_TAShiftUserHolidayCover", BackReferenceName = "TAClockEntries")]
+	[Association(ThisKey = nameof(ShiftUserHolidayCoverID), OtherKey = nameof(TAShiftUserHolidayCover.ShiftUserHolidayCoverID), CanBeNull = true)]
 	public TAShiftUserHolidayCover TAShiftUserHolidayCover { get; set; }
 }
 
@@ -485,13 +485,13 @@ public class TAClockEntryJournal
 	/// <summary>
 	/// FK_TAClockEntryJournal_TAClockEntry
 	/// </summary>
-	[Association(ThisKey = nameof(ClockEntryID), OtherKey = nameof(TAClockEntry.ClockEntryID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_TAClockEntryJournal_TAClockEntry", BackReferenceName = "TAClockEntryJournals")]
+	[Association(ThisKey = nameof(ClockEntryID), OtherKey = nameof(TAClockEntry.ClockEntryID), CanBeNull = false)]
 	public TAClockEntry TAClockEntry { get; set; }
 
 	/// <summary>
 	/// FK_TAClockEntryJournal_TAClockEntryJournalType
 	/// </summary>
-	[Association(ThisKey = nameof(ClockEntryJournalTypeID), OtherKey = nameof(TAClockEntryJournalType.ClockEntryJournalTypeID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_TAClockEntryJournal_TAClockEntryJournalType", BackReferenceName = "TAClockEntryJournals")]
+	[Association(ThisKey = nameof(ClockEntryJournalTypeID), OtherKey = nameof(TAClockEntryJournalType.ClockEntryJournalTypeID), CanBeNull = false)]
 	public TAClockEntryJournalType TAClockEntryJournalType { get; set; }
 }
 
@@ -508,6 +508,6 @@ public class TAClockEntryJournalType
 	/// <summary>
 	/// FK_TAClockEntryJournal_TAClockEntryJournalType_BackReference
 	/// </summary>
-	[Association(ThisKey = nameof(ClockEntryJournalTypeID), OtherKey = nameof(TAClockEntryJournal.ClockEntryJournalTypeID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+	[Association(ThisKey = nameof(ClockEntryJournalTypeID), OtherKey = nameof(TAClockEntryJournal.ClockEntryJournalTypeID), CanBeNull = true)]
 	public IEnumerable<TAClockEntryJournal> TAClockEntryJournals { get; set; }
 }

@@ -33,13 +33,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_HubButton_HubConfig_BackReference
 		/// </summary>
-		[Association(ThisKey="HubConfigID", OtherKey="HubConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="HubConfigID", OtherKey="HubConfigID", CanBeNull=true)]
 		public IEnumerable<HubButton> HubButtons { get; set; }
 
 		/// <summary>
 		/// FK_MobileUserProfile_HubConfig_BackReference
 		/// </summary>
-		[Association(ThisKey="HubConfigID", OtherKey="HubConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="HubConfigID", OtherKey="HubConfigID", CanBeNull=true)]
 		public IEnumerable<MobileUserProfile> MobileUserProfiles { get; set; }
 
 		#endregion
@@ -125,7 +125,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Intervals_Zones
 		/// </summary>
-		[Association(ThisKey="ZoneId", OtherKey="Id", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Intervals_Zones", BackReferenceName="Intervals")]
+		[Association(ThisKey="ZoneId", OtherKey="Id", CanBeNull=false)]
 		public Tzdb_Zones Zones { get; set; }
 
 		#endregion
@@ -228,103 +228,103 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Invoice_Contract
 		/// </summary>
-		[Association(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Invoice_Contract", BackReferenceName="Invoices")]
+		[Association(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=true)]
 		public Contract Contract { get; set; }
 
 		/// <summary>
 		/// FK__Invoice__CRMCont__4DCA5D1C
 		/// </summary>
-		[Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__Invoice__CRMCont__4DCA5D1C", BackReferenceName="Invoices")]
+		[Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true)]
 		public CRMContact CRMContact { get; set; }
 
 		/// <summary>
 		/// FK_Invoice_Customer
 		/// </summary>
-		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Invoice_Customer", BackReferenceName="Invoices")]
+		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true)]
 		public Customer Customer { get; set; }
 
 		/// <summary>
 		/// FK_Invoice_WebUser
 		/// </summary>
-		[Association(ThisKey="CreateUser", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Invoice_WebUser", BackReferenceName="FKInvoices")]
+		[Association(ThisKey="CreateUser", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser FKWebUser { get; set; }
 
 		/// <summary>
 		/// FK__InvoiceCo__Invoi__481183C6_BackReference
 		/// </summary>
-		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true)]
 		public IEnumerable<InvoiceContact> InvoiceContacts { get; set; }
 
 		/// <summary>
 		/// FK_Invoice_DetailsSage_Invoice_BackReference
 		/// </summary>
-		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true)]
 		public IEnumerable<InvoiceDetailsSage> InvoiceDetailsSages { get; set; }
 
 		/// <summary>
 		/// FK_InvoiceLine_Invoice_BackReference
 		/// </summary>
-		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true)]
 		public IEnumerable<InvoiceLine> InvoiceLines { get; set; }
 
 		/// <summary>
 		/// FK_Invoice_InvoiceStatus
 		/// </summary>
-		[Association(ThisKey="StatusID", OtherKey="InvoiceStatusID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Invoice_InvoiceStatus", BackReferenceName="Invoices")]
+		[Association(ThisKey="StatusID", OtherKey="InvoiceStatusID", CanBeNull=false)]
 		public InvoiceStatus InvoiceStatus { get; set; }
 
 		/// <summary>
 		/// FK_Invoice_Job
 		/// </summary>
-		[Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Invoice_Job", BackReferenceName="Invoices")]
+		[Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public Job Job { get; set; }
 
 		/// <summary>
 		/// FK_Invoice_Location
 		/// </summary>
-		[Association(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Invoice_Location", BackReferenceName="Invoices")]
+		[Association(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true)]
 		public Location Location { get; set; }
 
 		/// <summary>
 		/// FK_Invoice_Quote
 		/// </summary>
-		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Invoice_Quote", BackReferenceName="Invoices")]
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true)]
 		public Quote Quote { get; set; }
 
 		/// <summary>
 		/// FK_Invoice_qxAudit
 		/// </summary>
-		[Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Invoice_qxAudit", BackReferenceName="Invoices")]
+		[Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true)]
 		public QxAudit QxAudit { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLink_Child_Invoice_BackReference
 		/// </summary>
-		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true)]
 		public IEnumerable<ReferentialDataLinkChild> ReferentialDataLinkChilds { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLink_Parent_Invoice_BackReference
 		/// </summary>
-		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true)]
 		public IEnumerable<ReferentialDataLinkParent> ReferentialDataLinkParents { get; set; }
 
 		/// <summary>
 		/// FK_Invoice_Site
 		/// </summary>
-		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Invoice_Site", BackReferenceName="Invoices")]
+		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true)]
 		public Site Site { get; set; }
 
 		/// <summary>
 		/// FK_Invoice_SubLocation
 		/// </summary>
-		[Association(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Invoice_SubLocation", BackReferenceName="Invoices")]
+		[Association(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true)]
 		public SubLocation SubLocation { get; set; }
 
 		/// <summary>
 		/// FK_Invoice_WebUser1
 		/// </summary>
-		[Association(ThisKey="ModifyUser", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Invoice_WebUser1", BackReferenceName="Invoices")]
+		[Association(ThisKey="ModifyUser", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser WebUser { get; set; }
 
 		#endregion
@@ -348,13 +348,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__InvoiceCo__CRMCo__471D5F8D
 		/// </summary>
-		[Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__InvoiceCo__CRMCo__471D5F8D", BackReferenceName="InvoiceContacts")]
+		[Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=false)]
 		public CRMContact CRMContact { get; set; }
 
 		/// <summary>
 		/// FK__InvoiceCo__Invoi__481183C6
 		/// </summary>
-		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__InvoiceCo__Invoi__481183C6", BackReferenceName="InvoiceContacts")]
+		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=false)]
 		public Invoice Invoice { get; set; }
 
 		#endregion
@@ -418,7 +418,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Invoice_DetailsSage_Invoice1
 		/// </summary>
-		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Invoice_DetailsSage_Invoice1", BackReferenceName="InvoiceDetailsSages")]
+		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=false)]
 		public Invoice Invoice { get; set; }
 
 		#endregion
@@ -472,31 +472,31 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_InvoiceLine_Invoice
 		/// </summary>
-		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_InvoiceLine_Invoice", BackReferenceName="InvoiceLines")]
+		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=false)]
 		public Invoice Invoice { get; set; }
 
 		/// <summary>
 		/// FK_InvoiceLine_DetailsSage_InvoiceLine_BackReference
 		/// </summary>
-		[Association(ThisKey="InvoiceLineID", OtherKey="InvoiceLineID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="InvoiceLineID", OtherKey="InvoiceLineID", CanBeNull=true)]
 		public IEnumerable<InvoiceLineDetailsSage> InvoiceLineDetailsSages { get; set; }
 
 		/// <summary>
 		/// FK_InvoiceLine_InvoiceLineType
 		/// </summary>
-		[Association(ThisKey="InvoiceLineTypeID", OtherKey="InvoiceLineTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_InvoiceLine_InvoiceLineType", BackReferenceName="InvoiceLines")]
+		[Association(ThisKey="InvoiceLineTypeID", OtherKey="InvoiceLineTypeID", CanBeNull=false)]
 		public InvoiceLineType InvoiceLineType { get; set; }
 
 		/// <summary>
 		/// FK_InvoiceLine_ProductID
 		/// </summary>
-		[Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_InvoiceLine_ProductID", BackReferenceName="InvoiceLines")]
+		[Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true)]
 		public Product Product { get; set; }
 
 		/// <summary>
 		/// FK_InvoiceLine_VendorID
 		/// </summary>
-		[Association(ThisKey="VendorID", OtherKey="VendorID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_InvoiceLine_VendorID", BackReferenceName="InvoiceLines")]
+		[Association(ThisKey="VendorID", OtherKey="VendorID", CanBeNull=true)]
 		public Vendor Vendor { get; set; }
 
 		#endregion
@@ -561,7 +561,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_InvoiceLine_DetailsSage_InvoiceLine
 		/// </summary>
-		[Association(ThisKey="InvoiceLineID", OtherKey="InvoiceLineID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_InvoiceLine_DetailsSage_InvoiceLine", BackReferenceName="InvoiceLineDetailsSages")]
+		[Association(ThisKey="InvoiceLineID", OtherKey="InvoiceLineID", CanBeNull=false)]
 		public InvoiceLine InvoiceLine { get; set; }
 
 		#endregion

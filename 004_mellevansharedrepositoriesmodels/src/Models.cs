@@ -54,43 +54,43 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_NotesNextStepsConfig_qxQuestionType_Priority (Priority)
 		/// </summary>
-		[Association(ThisKey="PriorityQuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_NotesNextStepsConfig_qxQuestionType_Priority", BackReferenceName="FKNotesNextStepsConfigs")]
+		[Association(ThisKey="PriorityQuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true)]
 		public QxQuestionType? FKQxQuestionType { get; set; }
 
 		/// <summary>
 		/// FK_NotesNextStepsConfig_qxQuestionType_Comments (Comments)
 		/// </summary>
-		[Association(ThisKey="CommentsQuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_NotesNextStepsConfig_qxQuestionType_Comments", BackReferenceName="FKNotesNextStepsConfigs1")]
+		[Association(ThisKey="CommentsQuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true)]
 		public QxQuestionType? FKQxQuestionType1 { get; set; }
 
 		/// <summary>
 		/// FK_NotesNextStepsConfig_qxQuestionType_NextSteps (NextSteps)
 		/// </summary>
-		[Association(ThisKey="NextStepsQuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_NotesNextStepsConfig_qxQuestionType_NextSteps", BackReferenceName="FKNotesNextStepsConfigs2")]
+		[Association(ThisKey="NextStepsQuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true)]
 		public QxQuestionType? FKQxQuestionType2 { get; set; }
 
 		/// <summary>
 		/// FK_NotesNextStepsConfig_qxQuestionType_Notes (Notes)
 		/// </summary>
-		[Association(ThisKey="NotesQuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_NotesNextStepsConfig_qxQuestionType_Notes", BackReferenceName="FKNotesNextStepsConfigs3")]
+		[Association(ThisKey="NotesQuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true)]
 		public QxQuestionType? FKQxQuestionType3 { get; set; }
 
 		/// <summary>
 		/// FK_NotesNextStepsConfig_qxQuestionType_Photo (Photo)
 		/// </summary>
-		[Association(ThisKey="PhotoQuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_NotesNextStepsConfig_qxQuestionType_Photo", BackReferenceName="FKNotesNextStepsConfigs4")]
+		[Association(ThisKey="PhotoQuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true)]
 		public QxQuestionType? FKQxQuestionType4 { get; set; }
 
 		/// <summary>
 		/// FK_qxQuestion_NotesNextStepsConfig (qxQuestion)
 		/// </summary>
-		[Association(ThisKey="NotesNextStepsConfigID", OtherKey="NotesNextStepsConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="NotesNextStepsConfigID", OtherKey="NotesNextStepsConfigID", CanBeNull=true)]
 		public IEnumerable<QxQuestion> QxQuestions { get; set; }
 
 		/// <summary>
 		/// FK_NotesNextStepsConfig_qxQuestionType_Reason (Reason)
 		/// </summary>
-		[Association(ThisKey="ReasonQuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_NotesNextStepsConfig_qxQuestionType_Reason", BackReferenceName="NotesNextStepsConfigs")]
+		[Association(ThisKey="ReasonQuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true)]
 		public QxQuestionType? QxQuestionType { get; set; }
 
 		#endregion
@@ -125,19 +125,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_NXMOREOP_REFERENCE_NXQUESTI (nxQuestionExceptionButton)
 		/// </summary>
-		[Association(ThisKey="QuestionExceptionButtonID", OtherKey="QuestionExceptionButtonID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_NXMOREOP_REFERENCE_NXQUESTI", BackReferenceName="NxMoreOptions")]
+		[Association(ThisKey="QuestionExceptionButtonID", OtherKey="QuestionExceptionButtonID", CanBeNull=true)]
 		public NxQuestionExceptionButton? NxQuestionExceptionButton { get; set; }
 
 		/// <summary>
 		/// FK_NXMOREOP_REFERENCE_NXSECTIO (nxSectionButton)
 		/// </summary>
-		[Association(ThisKey="SectionButtonID", OtherKey="SectionButtonID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_NXMOREOP_REFERENCE_NXSECTIO", BackReferenceName="NxMoreOptions")]
+		[Association(ThisKey="SectionButtonID", OtherKey="SectionButtonID", CanBeNull=true)]
 		public NxSectionButton? NxSectionButton { get; set; }
 
 		/// <summary>
 		/// FK_NXMOREOP_REFERENCE_QXFORM (qxForm)
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_NXMOREOP_REFERENCE_QXFORM", BackReferenceName="NxMoreOptions")]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public QxForm? QxForm { get; set; }
 
 		#endregion
@@ -159,13 +159,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_nxQuestionExceptionButton_nxPopup_BACK (nxQuestionExceptionButton)
 		/// </summary>
-		[Association(ThisKey="PopupID", OtherKey="PopupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PopupID", OtherKey="PopupID", CanBeNull=true)]
 		public IEnumerable<NxQuestionExceptionButton>? NxQuestionExceptionButtons { get; set; }
 
 		/// <summary>
 		/// FK_nxSectionButton_nxPopup_BACK (nxSectionButton)
 		/// </summary>
-		[Association(ThisKey="PopupID", OtherKey="PopupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PopupID", OtherKey="PopupID", CanBeNull=true)]
 		public IEnumerable<NxSectionButton>? NxSectionButtons { get; set; }
 
 		#endregion
@@ -190,19 +190,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_NXMOREOP_REFERENCE_NXQUESTI (nxMoreOptions)
 		/// </summary>
-		[Association(ThisKey="QuestionExceptionButtonID", OtherKey="QuestionExceptionButtonID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuestionExceptionButtonID", OtherKey="QuestionExceptionButtonID", CanBeNull=true)]
 		public IEnumerable<NxMoreOptions>? NxMoreOptions { get; set; }
 
 		/// <summary>
 		/// FK_nxQuestionExceptionButton_nxPopup (nxPopup)
 		/// </summary>
-		[Association(ThisKey="PopupID", OtherKey="PopupID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_nxQuestionExceptionButton_nxPopup", BackReferenceName="NxQuestionExceptionButtons")]
+		[Association(ThisKey="PopupID", OtherKey="PopupID", CanBeNull=true)]
 		public NxPopup? NxPopup { get; set; }
 
 		/// <summary>
 		/// FK_nxQuestionExceptionButton_qxQuestion (qxQuestion)
 		/// </summary>
-		[Association(ThisKey="QuestionID", OtherKey="QuestionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_nxQuestionExceptionButton_qxQuestion", BackReferenceName="NxQuestionExceptionButtons")]
+		[Association(ThisKey="QuestionID", OtherKey="QuestionID", CanBeNull=true)]
 		public QxQuestion? QxQuestion { get; set; }
 
 		#endregion
@@ -253,37 +253,37 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_nxQuestionFlowValidation_qxFormSection (qxFormSection)
 		/// </summary>
-		[Association(ThisKey="SuccessNextSection", OtherKey="FormSectionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_nxQuestionFlowValidation_qxFormSection", BackReferenceName="FKNxQuestionFlowValidations")]
+		[Association(ThisKey="SuccessNextSection", OtherKey="FormSectionID", CanBeNull=true)]
 		public QxFormSection? FKQxFormSection { get; set; }
 
 		/// <summary>
 		/// FK_nxQuestionFlowValidation_qxQuestion (qxQuestion)
 		/// </summary>
-		[Association(ThisKey="QuestionID", OtherKey="QuestionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_nxQuestionFlowValidation_qxQuestion", BackReferenceName="FKNxQuestionFlowValidations")]
+		[Association(ThisKey="QuestionID", OtherKey="QuestionID", CanBeNull=true)]
 		public QxQuestion? FKQxQuestion { get; set; }
 
 		/// <summary>
 		/// FK_nxQuestionFlowValidation_qxQuestion1 (qxQuestion)
 		/// </summary>
-		[Association(ThisKey="SuccessNextQuestionID", OtherKey="QuestionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_nxQuestionFlowValidation_qxQuestion1", BackReferenceName="FKNxQuestionFlowValidations1")]
+		[Association(ThisKey="SuccessNextQuestionID", OtherKey="QuestionID", CanBeNull=true)]
 		public QxQuestion? FKQxQuestion1 { get; set; }
 
 		/// <summary>
 		/// FK_nxQuestionFlowValue_nxQuestionFlowValidation_BACK (nxQuestionFlowValue)
 		/// </summary>
-		[Association(ThisKey="QuestionFlowValidationID", OtherKey="QuestionFlowValidationID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuestionFlowValidationID", OtherKey="QuestionFlowValidationID", CanBeNull=true)]
 		public IEnumerable<NxQuestionFlowValue>? NxQuestionFlowValues { get; set; }
 
 		/// <summary>
 		/// FK_nxQuestionFlowValidation_qxFormSection1 (qxFormSection)
 		/// </summary>
-		[Association(ThisKey="ErrorNextSection", OtherKey="FormSectionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_nxQuestionFlowValidation_qxFormSection1", BackReferenceName="NxQuestionFlowValidations")]
+		[Association(ThisKey="ErrorNextSection", OtherKey="FormSectionID", CanBeNull=true)]
 		public QxFormSection? QxFormSection { get; set; }
 
 		/// <summary>
 		/// FK_nxQuestionFlowValidation_qxQuestion2 (qxQuestion)
 		/// </summary>
-		[Association(ThisKey="ErrorNextQuestionID", OtherKey="QuestionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_nxQuestionFlowValidation_qxQuestion2", BackReferenceName="NxQuestionFlowValidations")]
+		[Association(ThisKey="ErrorNextQuestionID", OtherKey="QuestionID", CanBeNull=true)]
 		public QxQuestion? QxQuestion { get; set; }
 
 		#endregion
@@ -311,13 +311,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_nxQuestionFlowValue_nxQuestionFlowValidation (nxQuestionFlowValidation)
 		/// </summary>
-		[Association(ThisKey="QuestionFlowValidationID", OtherKey="QuestionFlowValidationID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_nxQuestionFlowValue_nxQuestionFlowValidation", BackReferenceName="NxQuestionFlowValues")]
+		[Association(ThisKey="QuestionFlowValidationID", OtherKey="QuestionFlowValidationID", CanBeNull=false)]
 		public NxQuestionFlowValidation? NxQuestionFlowValidation { get; set; }
 
 		/// <summary>
 		/// fk_Question (qxQuestion)
 		/// </summary>
-		[Association(ThisKey="QuestionID", OtherKey="QuestionID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="fk_Question", BackReferenceName="NxQuestionFlowValues")]
+		[Association(ThisKey="QuestionID", OtherKey="QuestionID", CanBeNull=false)]
 		public QxQuestion? QxQuestion { get; set; }
 
 		#endregion
@@ -342,19 +342,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_NXMOREOP_REFERENCE_NXSECTIO (nxMoreOptions)
 		/// </summary>
-		[Association(ThisKey="SectionButtonID", OtherKey="SectionButtonID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SectionButtonID", OtherKey="SectionButtonID", CanBeNull=true)]
 		public IEnumerable<NxMoreOptions>? NxMoreOptions { get; set; }
 
 		/// <summary>
 		/// FK_nxSectionButton_nxPopup (nxPopup)
 		/// </summary>
-		[Association(ThisKey="PopupID", OtherKey="PopupID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_nxSectionButton_nxPopup", BackReferenceName="NxSectionButtons")]
+		[Association(ThisKey="PopupID", OtherKey="PopupID", CanBeNull=true)]
 		public NxPopup? NxPopup { get; set; }
 
 		/// <summary>
 		/// FK_nxSectionButton_qxFormSection (qxFormSection)
 		/// </summary>
-		[Association(ThisKey="SectionID", OtherKey="FormSectionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_nxSectionButton_qxFormSection", BackReferenceName="NxSectionButtons")]
+		[Association(ThisKey="SectionID", OtherKey="FormSectionID", CanBeNull=true)]
 		public QxFormSection? QxFormSection { get; set; }
 
 		#endregion
@@ -397,43 +397,43 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_MobileOnlineQueryConfig_OnlineQuery (MobileOnlineQueryConfig)
 		/// </summary>
-		[Association(ThisKey="QueryID", OtherKey="CRMCustomerQueryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QueryID", OtherKey="CRMCustomerQueryID", CanBeNull=true)]
 		public IEnumerable<MobileOnlineQueryConfig>? FKMobileOnlineQueryConfigs { get; set; }
 
 		/// <summary>
 		/// FK_MobileOnlineQueryConfig_OnlineQuery1 (MobileOnlineQueryConfig)
 		/// </summary>
-		[Association(ThisKey="QueryID", OtherKey="CRMSiteQueryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QueryID", OtherKey="CRMSiteQueryID", CanBeNull=true)]
 		public IEnumerable<MobileOnlineQueryConfig>? FKMobileOnlineQueryConfigs1 { get; set; }
 
 		/// <summary>
 		/// FK_MobileOnlineQueryConfig_OnlineQuery2 (MobileOnlineQueryConfig)
 		/// </summary>
-		[Association(ThisKey="QueryID", OtherKey="CRMLocationQueryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QueryID", OtherKey="CRMLocationQueryID", CanBeNull=true)]
 		public IEnumerable<MobileOnlineQueryConfig>? FKMobileOnlineQueryConfigs2 { get; set; }
 
 		/// <summary>
 		/// FK_MobileOnlineQueryConfig_OnlineQuery3 (MobileOnlineQueryConfig)
 		/// </summary>
-		[Association(ThisKey="QueryID", OtherKey="CRMSubLocationQueryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QueryID", OtherKey="CRMSubLocationQueryID", CanBeNull=true)]
 		public IEnumerable<MobileOnlineQueryConfig>? FKMobileOnlineQueryConfigs3 { get; set; }
 
 		/// <summary>
 		/// FK_HubButton_OnlineQuery (HubButton)
 		/// </summary>
-		[Association(ThisKey="QueryID", OtherKey="OnlineQueryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QueryID", OtherKey="OnlineQueryID", CanBeNull=true)]
 		public IEnumerable<HubButton>? HubButtons { get; set; }
 
 		/// <summary>
 		/// FK_MobileOnlineQueryConfig_OnlineQuery (MobileOnlineQueryConfig)
 		/// </summary>
-		[Association(ThisKey="QueryID", OtherKey="CRMFormQueryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QueryID", OtherKey="CRMFormQueryID", CanBeNull=true)]
 		public IEnumerable<MobileOnlineQueryConfig>? MobileOnlineQueryConfigs { get; set; }
 
 		/// <summary>
 		/// FK_qxQuestion_OnlineQuery (qxQuestion)
 		/// </summary>
-		[Association(ThisKey="QueryID", OtherKey="OnlineQueryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QueryID", OtherKey="OnlineQueryID", CanBeNull=true)]
 		public IEnumerable<QxQuestion>? QxQuestions { get; set; }
 
 		#endregion
@@ -471,7 +471,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_qxQuestion_OnlineRequestConfig (qxQuestion)
 		/// </summary>
-		[Association(ThisKey="OnlineRequestConfigID", OtherKey="OnlineRequestConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="OnlineRequestConfigID", OtherKey="OnlineRequestConfigID", CanBeNull=true)]
 		public IEnumerable<QxQuestion>? QxQuestions { get; set; }
 
 		#endregion

@@ -36,19 +36,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_OrderLine_Order_BackReference
 		/// </summary>
-		[Association(ThisKey="OrderID", OtherKey="OrderID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="OrderID", OtherKey="OrderID", CanBeNull=true)]
 		public IEnumerable<OrderLine> OrderLines { get; set; }
 
 		/// <summary>
 		/// FK_Order_AuditID
 		/// </summary>
-		[Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Order_AuditID", BackReferenceName="Orders")]
+		[Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true)]
 		public QxAudit QxAudit { get; set; }
 
 		/// <summary>
 		/// FK_ReturnLine_Order_BackReference
 		/// </summary>
-		[Association(ThisKey="OrderID", OtherKey="OrderID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="OrderID", OtherKey="OrderID", CanBeNull=true)]
 		public IEnumerable<ReturnLine> ReturnLines { get; set; }
 
 		#endregion

@@ -100,7 +100,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__OrderForm__FormI__7CF981FA
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__OrderForm__FormI__7CF981FA", BackReferenceName="OrderForms")]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=false)]
 		public QxForm QxForm { get; set; }
 
 		#endregion

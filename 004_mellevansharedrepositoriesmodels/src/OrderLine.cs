@@ -37,13 +37,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_OrderLine_Order
 		/// </summary>
-		[Association(ThisKey="OrderID", OtherKey="OrderID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_OrderLine_Order", BackReferenceName="OrderLines")]
+		[Association(ThisKey="OrderID", OtherKey="OrderID", CanBeNull=false)]
 		public Order Order { get; set; }
 
 		/// <summary>
 		/// FK_OrderLine_Product
 		/// </summary>
-		[Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_OrderLine_Product", BackReferenceName="OrderLines")]
+		[Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=false)]
 		public Product Product { get; set; }
 
 		#endregion

@@ -135,128 +135,128 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// CultureDefinition-PDAUser-fkey
 		/// </summary>
-		[Association(ThisKey="DefaultLanguage", OtherKey="CultureID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_PDAUSER_REFERENCES_CULTURE", BackReferenceName="PDAUsers")]
+		[Association(ThisKey="DefaultLanguage", OtherKey="CultureID", CanBeNull=true)]
 		public Culture? Culture { get; set; }
 
 		/// <summary>
 		/// This is mandatory and is to use incase a user needs a serial-number for masterdata downloads - like
 		/// User in Silvio but has no Workorders (not Engineer)
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PDAUSER_RELATIONS_ENGINEER", BackReferenceName="PDAUsers")]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=false)]
 		public Engineer? Engineer { get; set; }
 
 		/// <summary>
 		/// AxAdHocAsset-PDAUser-lnkFK
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public IEnumerable<AxAdHocAsset>? AxAdHocAssets { get; set; }
 
 		/// <summary>
 		/// AxAssetDef-PDAUser-lnkFK
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="ModifyPDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="ModifyPDAUserID", CanBeNull=true)]
 		public IEnumerable<AxAssetDef>? AxAssetDefs { get; set; }
 
 		/// <summary>
 		/// AxAsset-PDAUser-lnkFK
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="ModifyPDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="ModifyPDAUserID", CanBeNull=true)]
 		public IEnumerable<AxAsset>? AxAssets { get; set; }
 
 		/// <summary>
 		/// FollowUpAction-PDAUser-lnkFK
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="CreatePDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="CreatePDAUserID", CanBeNull=true)]
 		public IEnumerable<FollowUpAction>? FKFollowUpActions { get; set; }
 
 		/// <summary>
 		/// Job-PDAUser_Complete-fkey
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="CompleteUser", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="CompleteUser", CanBeNull=true)]
 		public IEnumerable<Job>? FKJobs { get; set; }
 
 		/// <summary>
 		/// Job-PDAUser_Reject-fkey
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="RejectUser", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="RejectUser", CanBeNull=true)]
 		public IEnumerable<Job>? FKJobs1 { get; set; }
 
 		/// <summary>
 		/// FollowUpAction-PDAUser-fkey
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="AssignedPDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="AssignedPDAUserID", CanBeNull=true)]
 		public IEnumerable<FollowUpAction>? FollowUpActions { get; set; }
 
 		/// <summary>
 		/// FUAJournal-PDAUser-lnkFK
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public IEnumerable<FUAJournal>? FUAJournals { get; set; }
 
 		/// <summary>
 		/// FUAStateEvent-PDAUser-lnkFK
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public IEnumerable<FUAStateEvent>? FUAStateEvents { get; set; }
 
 		/// <summary>
 		/// Job-PDAUser-fkey
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="ArrivalUser", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="ArrivalUser", CanBeNull=true)]
 		public IEnumerable<Job>? Jobs { get; set; }
 
 		/// <summary>
 		/// PasswordHistory-PDAUser-lnkFK
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public IEnumerable<PasswordHistory>? PasswordHistories { get; set; }
 
 		/// <summary>
 		/// Patrol-PDAUser-lnkFK
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public IEnumerable<Patrol>? Patrols { get; set; }
 
 		/// <summary>
 		/// PDAUserProfile-PDAUser-lnkFK
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public IEnumerable<PDAUserProfile>? PDAUserProfiles { get; set; }
 
 		/// <summary>
 		/// QxAudit-PDAUser-lnkFK
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public IEnumerable<QxAudit>? QxAudits { get; set; }
 
 		/// <summary>
 		/// ScheduledTemplateAssigned-PDAUser-lnkFK
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public IEnumerable<ScheduledTemplateAssigned>? ScheduledTemplateAssigneds { get; set; }
 
 		/// <summary>
 		/// ScheduledUnit-PDAUser-fkey
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public IEnumerable<ScheduledUnit>? ScheduledUnits { get; set; }
 
 		/// <summary>
 		/// SilvioEventLog-PDAUser-lnkFK
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public IEnumerable<SilvioEventLog>? SilvioEventLogs { get; set; }
 
 		/// <summary>
 		/// SilvioGPSLocation-PDAUser-lnkFK
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public IEnumerable<SilvioGPSLocation>? SilvioGPSLocations { get; set; }
 
 		/// <summary>
 		/// SiteRecode-PDAUser-fkey
 		/// </summary>
-		[Association(ThisKey="RecodeID", OtherKey="SiteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_PDAUser_References_SiteRecode", BackReferenceName="PDAUsers")]
+		[Association(ThisKey="RecodeID", OtherKey="SiteID", CanBeNull=true)]
 		public SiteRecode? SiteRecode { get; set; }
 	}
 }

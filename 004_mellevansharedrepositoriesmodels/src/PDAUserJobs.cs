@@ -26,13 +26,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// PDAUser_Jobs-PDAUser_Jobs-fkey
 		/// </summary>
-		[Association(ThisKey="JobID, PDAUserID", OtherKey="JobID, PDAUserID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PDAUser_Jobs_PDAUser_Jobs", BackReferenceName="PDAUserJobs_FK")]
+		[Association(ThisKey="JobID, PDAUserID", OtherKey="JobID, PDAUserID", CanBeNull=false)]
 		public PDAUserJobs? FKPDAUserJobs_FK { get; set; }
 
 		/// <summary>
 		/// PDAUser_Jobs-PDAUser_Jobs-fkey
 		/// </summary>
-		[Association(ThisKey="JobID, PDAUserID", OtherKey="JobID, PDAUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="JobID, PDAUserID", OtherKey="JobID, PDAUserID", CanBeNull=true)]
 		public IEnumerable<PDAUserJobs>? PDAUserJobs_FK { get; set; }
 	}
 }

@@ -22,13 +22,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// PDAUserProfile-MobileUserProfile-fkey
 		/// </summary>
-		[Association(ThisKey="MobileUserProfileID", OtherKey="MobileUserProfileID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PDAUserProfile_MobileUserProfile", BackReferenceName="PDAUserProfiles")]
+		[Association(ThisKey="MobileUserProfileID", OtherKey="MobileUserProfileID", CanBeNull=false)]
 		public MobileUserProfile? MobileUserProfile { get; set; }
 
 		/// <summary>
 		/// PDAUserProfile-PDAUser-fkey
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_PDAUserProfile_PDAUser", BackReferenceName="PDAUserProfiles")]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser? PDAUser { get; set; }
 	}
 }

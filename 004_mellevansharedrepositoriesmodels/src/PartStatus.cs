@@ -33,19 +33,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_AxAdHocAssetPart_Part_BackReference
 		/// </summary>
-		[Association(ThisKey="PartStatusID", OtherKey="PartStatusID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PartStatusID", OtherKey="PartStatusID", CanBeNull=true)]
 		public IEnumerable<AxAdHocAssetPart> AxAdHocAssetParts { get; set; }
 
 		/// <summary>
 		/// FK_AxJobPart_Part_BackReference
 		/// </summary>
-		[Association(ThisKey="PartStatusID", OtherKey="PartStatusID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PartStatusID", OtherKey="PartStatusID", CanBeNull=true)]
 		public IEnumerable<AxJobPart> AxJobParts { get; set; }
 
 		/// <summary>
 		/// FK_AxJobTaskAssetPart_Part_BackReference
 		/// </summary>
-		[Association(ThisKey="PartStatusID", OtherKey="PartStatusID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PartStatusID", OtherKey="PartStatusID", CanBeNull=true)]
 		public IEnumerable<AxJobTaskAssetPart> AxJobTaskAssetParts { get; set; }
 
 		#endregion

@@ -37,7 +37,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// fk_PasswordHistoryPDAUserID
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="fk_PasswordHistoryPDAUserID", BackReferenceName="PasswordHistories")]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=false)]
 		public PDAUser PDAUser { get; set; }
 
 		#endregion

@@ -47,43 +47,43 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Patrol_Contract
 		/// </summary>
-		[Association(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Patrol_Contract", BackReferenceName="Patrols")]
+		[Association(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=false)]
 		public Contract Contract { get; set; }
 
 		/// <summary>
 		/// FK_Patrol_Customer
 		/// </summary>
-		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Patrol_Customer", BackReferenceName="Patrols")]
+		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=false)]
 		public Customer Customer { get; set; }
 
 		/// <summary>
 		/// FK_PatrolHourlyPoint_Patrol_BackReference
 		/// </summary>
-		[Association(ThisKey="PatrolID", OtherKey="PatrolID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PatrolID", OtherKey="PatrolID", CanBeNull=true)]
 		public IEnumerable<PatrolHourlyPoint> PatrolHourlyPoints { get; set; }
 
 		/// <summary>
 		/// FK_Patrol_PDAUser
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Patrol_PDAUser", BackReferenceName="Patrols")]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser PDAUser { get; set; }
 
 		/// <summary>
 		/// FK_Patrol_Site
 		/// </summary>
-		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Patrol_Site", BackReferenceName="Patrols")]
+		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=false)]
 		public Site Site { get; set; }
 
 		/// <summary>
 		/// FK_Patrol_SLA
 		/// </summary>
-		[Association(ThisKey="SLAID", OtherKey="SLAID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Patrol_SLA", BackReferenceName="Patrols")]
+		[Association(ThisKey="SLAID", OtherKey="SLAID", CanBeNull=false)]
 		public SLA SLA { get; set; }
 
 		/// <summary>
 		/// FK_Patrol_Team
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Patrol_Team", BackReferenceName="Patrols")]
+		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true)]
 		public Team Team { get; set; }
 
 		#endregion

@@ -85,25 +85,25 @@ public class PatrolHourlyPoint
     /// <summary>
     /// FK_PatrolHourlyPoint_JobType_BackReference
     /// </summary>
-    [Association(ThisKey = nameof(JobTypeID), OtherKey = nameof(mellevan.shared.repositories.models.JobType.JobTypeID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_PatrolHourlyPoint_JobType", BackReferenceName = "PatrolHourlyPoints")]
+    [Association(ThisKey = nameof(JobTypeID), OtherKey = nameof(mellevan.shared.repositories.models.JobType.JobTypeID), CanBeNull = false)]
     public JobType JobType { get; set; }
     
     /// <summary>
     /// FK_PatrolHourlyPoint_Location_BackReference
     /// </summary>
-    [Association(ThisKey = nameof(LocationID), OtherKey = nameof(mellevan.shared.repositories.models.Location.LocationID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_PatrolHourlyPoint_Location", BackReferenceName = "PatrolHourlyPoints")]
+    [Association(ThisKey = nameof(LocationID), OtherKey = nameof(mellevan.shared.repositories.models.Location.LocationID), CanBeNull = true)]
     public Location Location { get; set; }
     
     /// <summary>
     /// FK_PatrolHourlyPoint_LocationType_BackReference
     /// </summary>
-    [Association(ThisKey = nameof(LocationTypeID), OtherKey = nameof(mellevan.shared.repositories.models.LocationType.LocationTypeID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_PatrolHourlyPoint_LocationType", BackReferenceName = "PatrolHourlyPoints")]
+    [Association(ThisKey = nameof(LocationTypeID), OtherKey = nameof(mellevan.shared.repositories.models.LocationType.LocationTypeID), CanBeNull = true)]
     public LocationType LocationType { get; set; }
     
     /// <summary>
     /// FK_PatrolHourlyPoint_Patrol_BackReference
     /// </summary>
-    [Association(ThisKey = nameof(PatrolID), OtherKey = nameof(mellevan.shared.repositories.models.Patrol.PatrolID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_PatrolHourlyPoint_Patrol", BackReferenceName = "PatrolHourlyPoints")]
+    [Association(ThisKey = nameof(PatrolID), OtherKey = nameof(mellevan.shared.repositories.models.Patrol.PatrolID), CanBeNull = false)]
     public Patrol Patrol { get; set; }
     #endregion
 }

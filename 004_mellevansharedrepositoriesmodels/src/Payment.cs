@@ -47,19 +47,19 @@ public class Payment : IJobOptionalChildEntity
     /// <summary>
     /// FK_Payment_Job_BackReference
     /// </summary>
-    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_Payment_Job", BackReferenceName = "Payments")]
+    [Association(ThisKey = nameof(JobID), OtherKey = nameof(mellevan.shared.repositories.models.Job.JobID), CanBeNull = true)]
     public Job? Job { get; set; }
     
     /// <summary>
     /// FK_Payment_PaymentType_BackReference
     /// </summary>
-    [Association(ThisKey = nameof(PaymentTypeID), OtherKey = nameof(mellevan.shared.repositories.models.PaymentType.PaymentTypeID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_Payment_PaymentType", BackReferenceName = "Payments")]
+    [Association(ThisKey = nameof(PaymentTypeID), OtherKey = nameof(mellevan.shared.repositories.models.PaymentType.PaymentTypeID), CanBeNull = false)]
     public PaymentType PaymentType { get; set; }
 
     /// <summary>
     /// FK_Payment_qxAudit_BackReference
     /// </summary>
-    [Association(ThisKey = nameof(AuditID), OtherKey = nameof(mellevan.shared.repositories.models.QxAudit.AuditID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_Payment_qxAudit", BackReferenceName = "Payments")]
+    [Association(ThisKey = nameof(AuditID), OtherKey = nameof(mellevan.shared.repositories.models.QxAudit.AuditID), CanBeNull = true)]
     public QxAudit? QxAudit { get; set; }
 
     #endregion

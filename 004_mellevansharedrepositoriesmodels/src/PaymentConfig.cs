@@ -30,7 +30,7 @@ public class PaymentConfig
     /// <summary>
     /// FK_MobileUserProfile_PaymentConfig_BackReference
     /// </summary>
-    [Association(ThisKey = nameof(PaymentConfigID), OtherKey = nameof(mellevan.shared.repositories.models.MobileUserProfile.PaymentConfigID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+    [Association(ThisKey = nameof(PaymentConfigID), OtherKey = nameof(mellevan.shared.repositories.models.MobileUserProfile.PaymentConfigID), CanBeNull = true)]
     public IEnumerable<MobileUserProfile> MobileUserProfiles { get; set; }
 
     #endregion

@@ -34,7 +34,7 @@ public class PaymentTerm
     /// <summary>
     /// FK_Customer_PaymentTerm_BackReference
     /// </summary>
-    [Association(ThisKey = nameof(PaymentTermID), OtherKey = nameof(mellevan.shared.repositories.models.Customer.PaymentTermID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+    [Association(ThisKey = nameof(PaymentTermID), OtherKey = nameof(mellevan.shared.repositories.models.Customer.PaymentTermID), CanBeNull = true)]
     public IEnumerable<Customer> Customers { get; set; }
 
     #endregion

@@ -30,7 +30,7 @@ public class PaymentType
     /// <summary>
     /// FK_Payment_PaymentType_BackReference
     /// </summary>
-    [Association(ThisKey = nameof(PaymentTypeID), OtherKey = nameof(mellevan.shared.repositories.models.Payment.PaymentTypeID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+    [Association(ThisKey = nameof(PaymentTypeID), OtherKey = nameof(mellevan.shared.repositories.models.Payment.PaymentTypeID), CanBeNull = true)]
     public IEnumerable<Payment> Payments { get; set; }
 
     #endregion

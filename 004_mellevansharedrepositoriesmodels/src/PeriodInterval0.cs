@@ -25,7 +25,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// PeriodInterval-PeriodIntervalGroup-fkey
 		/// </summary>
-		[Association(ThisKey="PeriodGroupID", OtherKey="PeriodGroupID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PeriodInterval_PeriodIntervalGroup", BackReferenceName="PeriodIntervals")]
+		[Association(ThisKey="PeriodGroupID", OtherKey="PeriodGroupID", CanBeNull=false)]
 		public PeriodIntervalGroup? PeriodIntervalGroup { get; set; }
 	}
 }

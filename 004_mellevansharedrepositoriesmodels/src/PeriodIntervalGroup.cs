@@ -35,25 +35,25 @@ public class PeriodIntervalGroup
 	/// <summary>
 	/// FK_LocationFormAuditSchedule_PeriodIntervalGroupID__PeriodIntervalGroup_PeriodGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PeriodGroupID", OtherKey="PeriodIntervalGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PeriodGroupID", OtherKey="PeriodIntervalGroupID", CanBeNull=true)]
 	public IEnumerable<LocationFormAuditSchedule> LocationFormAuditSchedules { get; set; }
 
 	/// <summary>
 	/// FK_PeriodInterval_PeriodGroupID__PeriodIntervalGroup_PeriodGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PeriodGroupID", OtherKey="PeriodGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PeriodGroupID", OtherKey="PeriodGroupID", CanBeNull=true)]
 	public IEnumerable<PeriodInterval0> PeriodIntervals { get; set; }
 
 	/// <summary>
 	/// FK_ScheduleTemplate_PeriodIntervalGroupID__PeriodIntervalGroup_PeriodGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PeriodGroupID", OtherKey="PeriodGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PeriodGroupID", OtherKey="PeriodGroupID", CanBeNull=true)]
 	public IEnumerable<ScheduledUnitTemplate> ScheduledUnitTemplates { get; set; }
 
 	/// <summary>
 	/// FK_SubLocationFormAuditSchedule_PeriodIntervalGroupID__PeriodIntervalGroup_PeriodGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PeriodGroupID", OtherKey="PeriodIntervalGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PeriodGroupID", OtherKey="PeriodIntervalGroupID", CanBeNull=true)]
 	public IEnumerable<SubLocationFormAuditSchedule> SubLocationFormAuditSchedules { get; set; }
 
 	#endregion

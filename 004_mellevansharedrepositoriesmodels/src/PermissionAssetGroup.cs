@@ -30,13 +30,13 @@ public class PermissionAssetGroup : IPermissionGroup
 	/// <summary>
 	/// FK_PermissionAssetGroupRole_PermissionAssetGroupID__PermissionAssetGroup_PermissionAssetGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionAssetGroupID", OtherKey="PermissionAssetGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionAssetGroupID", OtherKey="PermissionAssetGroupID", CanBeNull=true)]
 	public IEnumerable<PermissionAssetGroupRole> PermissionAssetGroupRoles { get; set; }
 
 	/// <summary>
 	/// FK_WebUserPermission_PermissionAssetGroupID__PermissionAssetGroup_PermissionAssetGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionAssetGroupID", OtherKey="PermissionAssetGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionAssetGroupID", OtherKey="PermissionAssetGroupID", CanBeNull=true)]
 	public IEnumerable<WebUserPermission> WebUserPermissions { get; set; }
 
 	#endregion

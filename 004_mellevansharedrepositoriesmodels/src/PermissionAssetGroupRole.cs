@@ -24,13 +24,13 @@ public class PermissionAssetGroupRole
 	/// <summary>
 	/// FK_PermissionAssetGroupRole_PermissionAssetGroupID__PermissionAssetGroup_PermissionAssetGroupID
 	/// </summary>
-	[Association(ThisKey="PermissionAssetGroupID", OtherKey="PermissionAssetGroupID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PermissionAssetGroupRole_PermissionAssetGroupID__PermissionAssetGroup_PermissionAssetGroupID", BackReferenceName="PermissionAssetGroupRoles")]
+	[Association(ThisKey="PermissionAssetGroupID", OtherKey="PermissionAssetGroupID", CanBeNull=false)]
 	public PermissionAssetGroup? PermissionAssetGroup { get; set; }
 
 	/// <summary>
 	/// FK_PermissionAssetGroupRole_PermissionAssetRoleID__PermissionAssetRole_PermissionAssetRoleID
 	/// </summary>
-	[Association(ThisKey="PermissionAssetRoleID", OtherKey="PermissionAssetRoleID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PermissionAssetGroupRole_PermissionAssetRoleID__PermissionAssetRole_PermissionAssetRoleID", BackReferenceName="PermissionAssetGroupRoles")]
+	[Association(ThisKey="PermissionAssetRoleID", OtherKey="PermissionAssetRoleID", CanBeNull=false)]
 	public PermissionAssetRole? PermissionAssetRole { get; set; }
 
 	#endregion

@@ -24,7 +24,7 @@ public class PermissionAssetRole
 	/// <summary>
 	/// FK_PermissionAssetGroupRole_PermissionAssetRoleID__PermissionAssetRole_PermissionAssetRoleID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionAssetRoleID", OtherKey="PermissionAssetRoleID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionAssetRoleID", OtherKey="PermissionAssetRoleID", CanBeNull=true)]
 	public IEnumerable<PermissionAssetGroupRole> PermissionAssetGroupRoles { get; set; }
 
 	#endregion

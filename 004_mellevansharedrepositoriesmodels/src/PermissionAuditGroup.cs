@@ -25,13 +25,13 @@ public class PermissionAuditGroup : IPermissionGroup
 	/// <summary>
 	/// FK_PermissionAuditGroupRole_PermissionAuditGroupID__PermissionAuditGroup_PermissionAuditGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionAuditGroupID", OtherKey="PermissionAuditGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionAuditGroupID", OtherKey="PermissionAuditGroupID", CanBeNull=true)]
 	public IEnumerable<PermissionAuditGroupRole> PermissionAuditGroupRoles { get; set; }
 
 	/// <summary>
 	/// FK_WebUserPermission_PermissionAuditGroupID__PermissionAuditGroup_PermissionAuditGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionAuditGroupID", OtherKey="PermissionAuditGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionAuditGroupID", OtherKey="PermissionAuditGroupID", CanBeNull=true)]
 	public IEnumerable<WebUserPermission> WebUserPermissions { get; set; }
 
 	#endregion

@@ -23,13 +23,13 @@ public class PermissionAuditGroupRole
 	/// <summary>
 	/// FK_PermissionAuditGroupRole_PermissionAuditGroupID__PermissionAuditGroup_PermissionAuditGroupID
 	/// </summary>
-	[Association(ThisKey="PermissionAuditGroupID", OtherKey="PermissionAuditGroupID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PermissionAuditGroupRole_PermissionAuditGroupID__PermissionAuditGroup_PermissionAuditGroupID", BackReferenceName="PermissionAuditGroupRoles")]
+	[Association(ThisKey="PermissionAuditGroupID", OtherKey="PermissionAuditGroupID", CanBeNull=false)]
 	public PermissionAuditGroup? PermissionAuditGroup { get; set; }
 
 	/// <summary>
 	/// FK_PermissionAuditGroupRole_PermissionAuditRoleID__PermissionAuditRole_PermissionAuditRoleID
 	/// </summary>
-	[Association(ThisKey="PermissionAuditRoleID", OtherKey="PermissionAuditRoleID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PermissionAuditGroupRole_PermissionAuditRoleID__PermissionAuditRole_PermissionAuditRoleID", BackReferenceName="PermissionAuditGroupRoles")]
+	[Association(ThisKey="PermissionAuditRoleID", OtherKey="PermissionAuditRoleID", CanBeNull=false)]
 	public PermissionAuditRole? PermissionAuditRole { get; set; }
 
 	#endregion

@@ -23,7 +23,7 @@ public class PermissionAuditRole
 	/// <summary>
 	/// FK_PermissionAuditGroupRole_PermissionAuditRoleID__PermissionAuditRole_PermissionAuditRoleID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionAuditRoleID", OtherKey="PermissionAuditRoleID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionAuditRoleID", OtherKey="PermissionAuditRoleID", CanBeNull=true)]
 	public IEnumerable<PermissionAuditGroupRole> PermissionAuditGroupRoles { get; set; }
 
 	#endregion

@@ -26,13 +26,13 @@ public class PermissionCrmContactGroup : IPermissionGroup
 	/// <summary>
 	/// FK_PermissionCrmContactGroupRole_PermissionCrmContactGroupID__PermissionCrmContactGroup_PermissionCrmContactGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionCrmContactGroupID", OtherKey="PermissionCrmContactGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionCrmContactGroupID", OtherKey="PermissionCrmContactGroupID", CanBeNull=true)]
 	public IEnumerable<PermissionCrmContactGroupRole> PermissionCrmContactGroupRoles { get; set; }
 
 	/// <summary>
 	/// FK_WebUserPermission_PermissionCrmContactGroupID__PermissionCrmContactGroup_PermissionCrmContactGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionCrmContactGroupID", OtherKey="PermissionCrmContactGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionCrmContactGroupID", OtherKey="PermissionCrmContactGroupID", CanBeNull=true)]
 	public IEnumerable<WebUserPermission> WebUserPermissions { get; set; }
 
 	#endregion

@@ -23,13 +23,13 @@ public class PermissionCrmContactGroupRole
 	/// <summary>
 	/// FK_PermissionCrmContactGroupRole_PermissionCrmContactGroupID__PermissionCrmContactGroup_PermissionCrmContactGroupID
 	/// </summary>
-	[Association(ThisKey="PermissionCrmContactGroupID", OtherKey="PermissionCrmContactGroupID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PermissionCrmContactGroupRole_PermissionCrmContactGroupID__PermissionCrmContactGroup_PermissionCrmContactGroupID", BackReferenceName="PermissionCrmContactGroupRoles")]
+	[Association(ThisKey="PermissionCrmContactGroupID", OtherKey="PermissionCrmContactGroupID", CanBeNull=false)]
 	public PermissionCrmContactGroup? PermissionCrmContactGroup { get; set; }
 
 	/// <summary>
 	/// FK_PermissionCrmContactGroupRole_PermissionCrmContactRoleID__PermissionCrmContactRole_PermissionCrmContactRoleID
 	/// </summary>
-	[Association(ThisKey="PermissionCrmContactRoleID", OtherKey="PermissionCrmContactRoleID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PermissionCrmContactGroupRole_PermissionCrmContactRoleID__PermissionCrmContactRole_PermissionCrmContactRoleID", BackReferenceName="PermissionCrmContactGroupRoles")]
+	[Association(ThisKey="PermissionCrmContactRoleID", OtherKey="PermissionCrmContactRoleID", CanBeNull=false)]
 	public PermissionCrmContactRole? PermissionCrmContactRole { get; set; }
 
 	#endregion

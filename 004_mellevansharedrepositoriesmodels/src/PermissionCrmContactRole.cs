@@ -23,7 +23,7 @@ public class PermissionCrmContactRole
 	/// <summary>
 	/// FK_PermissionCrmContactGroupRole_PermissionCrmContactRoleID__PermissionCrmContactRole_PermissionCrmContactRoleID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionCrmContactRoleID", OtherKey="PermissionCrmContactRoleID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionCrmContactRoleID", OtherKey="PermissionCrmContactRoleID", CanBeNull=true)]
 	public IEnumerable<PermissionCrmContactGroupRole> PermissionCrmContactGroupRoles { get; set; }
 
 	#endregion

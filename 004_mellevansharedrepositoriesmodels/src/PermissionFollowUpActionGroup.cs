@@ -26,13 +26,13 @@ public class PermissionFollowUpActionGroup : IPermissionGroup
 	/// <summary>
 	/// FK_PermissionFollowUpActionGroupRole_PermissionFollowUpActionGroupID__PermissionFollowUpActionGroup_PermissionFollowUpActionGrou backreference
 	/// </summary>
-	[Association(ThisKey="PermissionFollowUpActionGroupID", OtherKey="PermissionFollowUpActionGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionFollowUpActionGroupID", OtherKey="PermissionFollowUpActionGroupID", CanBeNull=true)]
 	public IEnumerable<PermissionFollowUpActionGroupRole> PermissionFollowUpActionGroupRoles { get; set; }
 
 	/// <summary>
 	/// FK_WebUserPermission_PermissionFollowUpActionGroupID__PermissionFollowUpActionGroup_PermissionFollowUpActionGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionFollowUpActionGroupID", OtherKey="PermissionFollowUpActionGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionFollowUpActionGroupID", OtherKey="PermissionFollowUpActionGroupID", CanBeNull=true)]
 	public IEnumerable<WebUserPermission> WebUserPermissions { get; set; }
 
 	#endregion

@@ -27,13 +27,13 @@ public class PermissionFollowUpActionGroupRole
 	/// <summary>
 	/// FK_PermissionFollowUpActionGroupRole_PermissionFollowUpActionGroupID__PermissionFollowUpActionGroup_PermissionFollowUpActionGrou
 	/// </summary>
-	[Association(ThisKey="PermissionFollowUpActionGroupID", OtherKey="PermissionFollowUpActionGroupID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PermissionFollowUpActionGroupRole_PermissionFollowUpActionGroupID__PermissionFollowUpActionGroup_PermissionFollowUpActionGrou", BackReferenceName="PermissionFollowUpActionGroupRoles")]
+	[Association(ThisKey="PermissionFollowUpActionGroupID", OtherKey="PermissionFollowUpActionGroupID", CanBeNull=false)]
 	public PermissionFollowUpActionGroup? PermissionFollowUpActionGroup { get; set; }
 
 	/// <summary>
 	/// FK_PermissionFollowUpActionGroupRole_PermissionFollowUpActionRoleID__PermissionFollowUpActionRole_PermissionFollowUpActionRoleID
 	/// </summary>
-	[Association(ThisKey="PermissionFollowUpActionRoleID", OtherKey="PermissionFollowUpActionRoleID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PermissionFollowUpActionGroupRole_PermissionFollowUpActionRoleID__PermissionFollowUpActionRole_PermissionFollowUpActionRoleID", BackReferenceName="PermissionFollowUpActionGroupRoles")]
+	[Association(ThisKey="PermissionFollowUpActionRoleID", OtherKey="PermissionFollowUpActionRoleID", CanBeNull=false)]
 	public PermissionFollowUpActionRole? PermissionFollowUpActionRole { get; set; }
 
 	#endregion

@@ -24,7 +24,7 @@ public class PermissionFollowUpActionRole
 	/// <summary>
 	/// FK_PermissionFollowUpActionGroupRole_PermissionFollowUpActionRoleID__PermissionFollowUpActionRole_PermissionFollowUpActionRoleID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionFollowUpActionRoleID", OtherKey="PermissionFollowUpActionRoleID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionFollowUpActionRoleID", OtherKey="PermissionFollowUpActionRoleID", CanBeNull=true)]
 	public IEnumerable<PermissionFollowUpActionGroupRole> PermissionFollowUpActionGroupRoles { get; set; }
 
 	#endregion

@@ -25,13 +25,13 @@ public class PermissionIoTGroup : IPermissionGroup
 	/// <summary>
 	/// FK_PermissionIoTGroupRole_PermissionIoTGroupID__PermissionIoTGroup_PermissionIoTGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionIoTGroupID", OtherKey="PermissionIoTGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionIoTGroupID", OtherKey="PermissionIoTGroupID", CanBeNull=true)]
 	public IEnumerable<PermissionIoTGroupRole> PermissionIoTGroupRoles { get; set; }
 
 	/// <summary>
 	/// FK_WebUserPermission_PermissionIoTGroupID__PermissionIoTGroup_PermissionIoTGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionIoTGroupID", OtherKey="PermissionIoTGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionIoTGroupID", OtherKey="PermissionIoTGroupID", CanBeNull=true)]
 	public IEnumerable<WebUserPermission> WebUserPermissions { get; set; }
 
 	#endregion

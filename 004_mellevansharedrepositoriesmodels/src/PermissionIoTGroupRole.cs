@@ -23,13 +23,13 @@ public class PermissionIoTGroupRole
 	/// <summary>
 	/// FK_PermissionIoTGroupRole_PermissionIoTGroupID__PermissionIoTGroup_PermissionIoTGroupID
 	/// </summary>
-	[Association(ThisKey="PermissionIoTGroupID", OtherKey="PermissionIoTGroupID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PermissionIoTGroupRole_PermissionIoTGroupID__PermissionIoTGroup_PermissionIoTGroupID", BackReferenceName="PermissionIoTGroupRoles")]
+	[Association(ThisKey="PermissionIoTGroupID", OtherKey="PermissionIoTGroupID", CanBeNull=false)]
 	public PermissionIoTGroup? PermissionIoTGroup { get; set; }
 
 	/// <summary>
 	/// FK_PermissionIoTGroupRole_PermissionIoTRoleID__PermissionIoTRole_PermissionIoTRoleID
 	/// </summary>
-	[Association(ThisKey="PermissionIoTRoleID", OtherKey="PermissionIoTRoleID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PermissionIoTGroupRole_PermissionIoTRoleID__PermissionIoTRole_PermissionIoTRoleID", BackReferenceName="PermissionIoTGroupRoles")]
+	[Association(ThisKey="PermissionIoTRoleID", OtherKey="PermissionIoTRoleID", CanBeNull=false)]
 	public PermissionIoTRole? PermissionIoTRole { get; set; }
 
 	#endregion

@@ -23,7 +23,7 @@ public class PermissionIoTRole
 	/// <summary>
 	/// FK_PermissionIoTGroupRole_PermissionIoTRoleID__PermissionIoTRole_PermissionIoTRoleID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionIoTRoleID", OtherKey="PermissionIoTRoleID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionIoTRoleID", OtherKey="PermissionIoTRoleID", CanBeNull=true)]
 	public IEnumerable<PermissionIoTGroupRole> PermissionIoTGroupRoles { get; set; }
 
 	#endregion

@@ -25,13 +25,13 @@ public class PermissionJobGroup : IPermissionGroup
 	/// <summary>
 	/// FK__PermissionJobGroupRole_PermissionJobGroupID__PermissionJobGroup_PermissionJobGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionJobGroupID", OtherKey="PermissionJobGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionJobGroupID", OtherKey="PermissionJobGroupID", CanBeNull=true)]
 	public IEnumerable<PermissionJobGroupRole> PermissionJobGroupRoles { get; set; }
 
 	/// <summary>
 	/// FK_WebUserPermission_PermissionJobGroupID__PermissionJobGroup_PermissionJobGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionJobGroupID", OtherKey="PermissionJobGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionJobGroupID", OtherKey="PermissionJobGroupID", CanBeNull=true)]
 	public IEnumerable<WebUserPermission> WebUserPermissions { get; set; }
 
 	#endregion

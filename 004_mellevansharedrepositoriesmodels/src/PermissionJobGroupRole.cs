@@ -23,13 +23,13 @@ public class PermissionJobGroupRole
 	/// <summary>
 	/// FK__PermissionJobGroupRole_PermissionJobGroupID__PermissionJobGroup_PermissionJobGroupID
 	/// </summary>
-	[Association(ThisKey="PermissionJobGroupID", OtherKey="PermissionJobGroupID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__PermissionJobGroupRole_PermissionJobGroupID__PermissionJobGroup_PermissionJobGroupID", BackReferenceName="PermissionJobGroupRoles")]
+	[Association(ThisKey="PermissionJobGroupID", OtherKey="PermissionJobGroupID", CanBeNull=false)]
 	public PermissionJobGroup? PermissionJobGroup { get; set; }
 
 	/// <summary>
 	/// FK__PermissionJobGroupRole_PermissionJobRoleID__PermissionJobRole_PermissionJobRoleID
 	/// </summary>
-	[Association(ThisKey="PermissionJobRoleID", OtherKey="PermissionJobRoleID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__PermissionJobGroupRole_PermissionJobRoleID__PermissionJobRole_PermissionJobRoleID", BackReferenceName="PermissionJobGroupRoles")]
+	[Association(ThisKey="PermissionJobRoleID", OtherKey="PermissionJobRoleID", CanBeNull=false)]
 	public PermissionJobRole? PermissionJobRole { get; set; }
 
 	#endregion

@@ -23,7 +23,7 @@ public class PermissionJobRole
 	/// <summary>
 	/// FK__PermissionJobGroupRole_PermissionJobRoleID__PermissionJobRole_PermissionJobRoleID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionJobRoleID", OtherKey="PermissionJobRoleID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionJobRoleID", OtherKey="PermissionJobRoleID", CanBeNull=true)]
 	public IEnumerable<PermissionJobGroupRole> PermissionJobGroupRoles { get; set; }
 
 	#endregion

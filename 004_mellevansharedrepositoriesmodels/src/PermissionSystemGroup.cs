@@ -25,13 +25,13 @@ public class PermissionSystemGroup : IPermissionGroup
 	/// <summary>
 	/// FK_PermissionSystemGroupRole_PermissionSystemGroupID__PermissionSystemGroup_PermissionSystemGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionSystemGroupID", OtherKey="PermissionSystemGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionSystemGroupID", OtherKey="PermissionSystemGroupID", CanBeNull=true)]
 	public IEnumerable<PermissionSystemGroupRole> PermissionSystemGroupRoles { get; set; }
 
 	/// <summary>
 	/// FK_WebUserPermission_PermissionSystemGroupID__PermissionSystemGroup_PermissionSystemGroupID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionSystemGroupID", OtherKey="PermissionSystemGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionSystemGroupID", OtherKey="PermissionSystemGroupID", CanBeNull=true)]
 	public IEnumerable<WebUserPermission> WebUserPermissions { get; set; }
 
 	#endregion

@@ -23,13 +23,13 @@ public class PermissionSystemGroupRole
 	/// <summary>
 	/// FK_PermissionSystemGroupRole_PermissionSystemGroupID__PermissionSystemGroup_PermissionSystemGroupID
 	/// </summary>
-	[Association(ThisKey="PermissionSystemGroupID", OtherKey="PermissionSystemGroupID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PermissionSystemGroupRole_PermissionSystemGroupID__PermissionSystemGroup_PermissionSystemGroupID", BackReferenceName="PermissionSystemGroupRoles")]
+	[Association(ThisKey="PermissionSystemGroupID", OtherKey="PermissionSystemGroupID", CanBeNull=false)]
 	public PermissionSystemGroup? PermissionSystemGroup { get; set; }
 
 	/// <summary>
 	/// FK_PermissionSystemGroupRole_PermissionSystemRoleID__PermissionSystemRole_PermissionSystemRoleID
 	/// </summary>
-	[Association(ThisKey="PermissionSystemRoleID", OtherKey="PermissionSystemRoleID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_PermissionSystemGroupRole_PermissionSystemRoleID__PermissionSystemRole_PermissionSystemRoleID", BackReferenceName="PermissionSystemGroupRoles")]
+	[Association(ThisKey="PermissionSystemRoleID", OtherKey="PermissionSystemRoleID", CanBeNull=false)]
 	public PermissionSystemRole? PermissionSystemRole { get; set; }
 
 	#endregion

@@ -23,7 +23,7 @@ public class PermissionSystemRole
 	/// <summary>
 	/// FK_PermissionSystemGroupRole_PermissionSystemRoleID__PermissionSystemRole_PermissionSystemRoleID backreference
 	/// </summary>
-	[Association(ThisKey="PermissionSystemRoleID", OtherKey="PermissionSystemRoleID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="PermissionSystemRoleID", OtherKey="PermissionSystemRoleID", CanBeNull=true)]
 	public IEnumerable<PermissionSystemGroupRole> PermissionSystemGroupRoles { get; set; }
 
 	#endregion

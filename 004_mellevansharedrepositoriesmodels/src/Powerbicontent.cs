@@ -33,7 +33,7 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_Embeddablecontent_Powerbicontent backreference
         /// </summary>
-        [Association(ThisKey="PowerBIContentID", OtherKey="PowerBIContentID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="PowerBIContentID", OtherKey="PowerBIContentID", CanBeNull=true)]
         public IEnumerable<EmbeddableContent> EmbeddableContents { get; set; }
 
         #endregion

@@ -124,79 +124,79 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_Product_Currency
         /// </summary>
-        [Association(ThisKey = "CurrencyID", OtherKey = "CurrencyID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_Product_Currency", BackReferenceName = "Products")]
+        [Association(ThisKey = "CurrencyID", OtherKey = "CurrencyID", CanBeNull = true)]
         public Currency Currency { get; set; }
 
         /// <summary>
         /// FK_CustomerPricesheetProduct_Product backreference
         /// </summary>
-        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true)]
         public IEnumerable<CustomerPricesheetProduct> CustomerPricesheetProducts { get; set; }
 
         /// <summary>
         /// FK_Customerproducthistoryvalue_Product backreference
         /// </summary>
-        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true)]
         public IEnumerable<CustomerProductHistoryValue> CustomerProductHistoryValues { get; set; }
 
         /// <summary>
         /// FK_InvoiceLine_Product backreference
         /// </summary>
-        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true)]
         public IEnumerable<InvoiceLine> InvoiceLines { get; set; }
 
         /// <summary>
         /// FK_Jobinvoiceline_Product backreference
         /// </summary>
-        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true)]
         public IEnumerable<JobInvoiceLine> JobInvoiceLines { get; set; }
 
         /// <summary>
         /// FK_Joborderline_Product backreference
         /// </summary>
-        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true)]
         public IEnumerable<JobOrderLine> JobOrderLines { get; set; }
 
         /// <summary>
         /// FK_Jobreturnline_Product backreference
         /// </summary>
-        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true)]
         public IEnumerable<JobReturnLine> JobReturnLines { get; set; }
 
         /// <summary>
         /// FK_Orderline_Product backreference
         /// </summary>
-        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true)]
         public IEnumerable<OrderLine> OrderLines { get; set; }
 
         /// <summary>
         /// FK_Product_ProductCategory
         /// </summary>
-        [Association(ThisKey = "ProductCategoryID", OtherKey = "ProductCategoryID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_Product_ProductCategory", BackReferenceName = "Products")]
+        [Association(ThisKey = "ProductCategoryID", OtherKey = "ProductCategoryID", CanBeNull = true)]
         public ProductCategory ProductCategory { get; set; }
 
         /// <summary>
         /// FK_QuoteLine_Product backreference
         /// </summary>
-        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true)]
         public IEnumerable<QuoteLine> QuoteLines { get; set; }
 
         /// <summary>
         /// FK_Returnline_Product backreference
         /// </summary>
-        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true)]
         public IEnumerable<ReturnLine> ReturnLines { get; set; }
 
         /// <summary>
         /// FK_Siteproducthistoryvalue_Product backreference
         /// </summary>
-        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true)]
         public IEnumerable<SiteProductHistoryValue> SiteProductHistoryValues { get; set; }
 
         /// <summary>
         /// FK_Vendorproduct_Product backreference
         /// </summary>
-        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true)]
         public IEnumerable<VendorProduct> VendorProducts { get; set; }
 
         #endregion

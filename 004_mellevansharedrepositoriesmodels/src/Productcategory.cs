@@ -28,7 +28,7 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_Product_ProductCategory backreference
         /// </summary>
-        [Association(ThisKey="ProductCategoryID", OtherKey="ProductCategoryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ProductCategoryID", OtherKey="ProductCategoryID", CanBeNull=true)]
         public IEnumerable<Product> Products { get; set; }
 
         #endregion

@@ -48,19 +48,19 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK__ProductHi__Custo__0B47A151
         /// </summary>
-        [Association(ThisKey = "CustomerID", OtherKey = "CustomerID", CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK__ProductHi__Custo__0B47A151", BackReferenceName = "ProductHistoryCalculations")]
+        [Association(ThisKey = "CustomerID", OtherKey = "CustomerID", CanBeNull = false)]
         public Customer Customer { get; set; }
 
         /// <summary>
         /// FK_Customerproducthistoryvalue_Producthistorycalculation backreference
         /// </summary>
-        [Association(ThisKey="CalculationID", OtherKey="CalculationID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="CalculationID", OtherKey="CalculationID", CanBeNull=true)]
         public IEnumerable<CustomerProductHistoryValue> CustomerProductHistoryValues { get; set; }
 
         /// <summary>
         /// FK_Siteproducthistoryvalue_Producthistorycalculation backreference
         /// </summary>
-        [Association(ThisKey="CalculationID", OtherKey="CalculationID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="CalculationID", OtherKey="CalculationID", CanBeNull=true)]
         public IEnumerable<SiteProductHistoryValue> SiteProductHistoryValues { get; set; }
 
         #endregion

@@ -52,7 +52,7 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_Webuserprofile_Productvendorconfig backreference
         /// </summary>
-        [Association(ThisKey="ProductVendorConfigID", OtherKey="ProductVendorConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="ProductVendorConfigID", OtherKey="ProductVendorConfigID", CanBeNull=true)]
         public IEnumerable<WebUserProfile> WebUserProfiles { get; set; }
 
         #endregion

@@ -90,123 +90,123 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__Quote__CRMContac__4CD638E3
 		/// </summary>
-		[Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__Quote__CRMContac__4CD638E3", BackReferenceName="Quotes")]
+		[Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=true)]
 		public CRMContact CRMContact { get; set; }
 
 		/// <summary>
 		/// FK_Quote_Customer
 		/// </summary>
-		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Quote_Customer", BackReferenceName="Quotes")]
+		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true)]
 		public Customer Customer { get; set; }
 
 		/// <summary>
 		/// A back reference with no database key name. It is filled only by LoadWith or by a query,
 		/// never automatically.
 		/// </summary>
-		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true)]
 		public IEnumerable<EntityDocStore> EntityDocStores { get; set; }
 
 		/// <summary>
 		/// FK_Quote_AcceptedWebUser
 		/// </summary>
-		[Association(ThisKey="AcceptedWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Quote_AcceptedWebUser", BackReferenceName="FKQuotes")]
+		[Association(ThisKey="AcceptedWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser FKWebUser { get; set; }
 
 		/// <summary>
 		/// FK_Quote_RejectedWebUser
 		/// </summary>
-		[Association(ThisKey="RejectedWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Quote_RejectedWebUser", BackReferenceName="FKQuotes1")]
+		[Association(ThisKey="RejectedWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser FKWebUser1 { get; set; }
 
 		/// <summary>
 		/// FK_Quote_CreateWebUser
 		/// </summary>
-		[Association(ThisKey="CreateWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Quote_CreateWebUser", BackReferenceName="FKQuotes2")]
+		[Association(ThisKey="CreateWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser FKWebUser2 { get; set; }
 
 		/// <summary>
 		/// Invoices raised against this quote, matched on QuoteID.
 		/// </summary>
-		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true)]
 		public IEnumerable<Invoice> Invoices { get; set; }
 
 		/// <summary>
 		/// Jobs that carry this QuoteID.
 		/// </summary>
-		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true)]
 		public IEnumerable<Job> Jobs { get; set; }
 
 		/// <summary>
 		/// FK_Quote_QuoteArea
 		/// </summary>
-		[Association(ThisKey="QuoteAreaID", OtherKey="QuoteAreaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Quote_QuoteArea", BackReferenceName="Quotes")]
+		[Association(ThisKey="QuoteAreaID", OtherKey="QuoteAreaID", CanBeNull=true)]
 		public QuoteArea QuoteArea { get; set; }
 
 		/// <summary>
 		/// FK_Quote_QuoteCategory
 		/// </summary>
-		[Association(ThisKey="QuoteCategoryID", OtherKey="QuoteCategoryID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Quote_QuoteCategory", BackReferenceName="Quotes")]
+		[Association(ThisKey="QuoteCategoryID", OtherKey="QuoteCategoryID", CanBeNull=true)]
 		public QuoteCategory QuoteCategory { get; set; }
 
 		/// <summary>
 		/// The link rows to CRM contacts. One row per contact, because the key is the
 		/// (CRMContactID, QuoteID) pair.
 		/// </summary>
-		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true)]
 		public IEnumerable<QuoteContact> QuoteContacts { get; set; }
 
 		/// <summary>
 		/// FK_Quote_QuoteIssue
 		/// </summary>
-		[Association(ThisKey="QuoteIssueID", OtherKey="QuoteIssueID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Quote_QuoteIssue", BackReferenceName="Quotes")]
+		[Association(ThisKey="QuoteIssueID", OtherKey="QuoteIssueID", CanBeNull=true)]
 		public QuoteIssue QuoteIssue { get; set; }
 
 		/// <summary>
 		/// The audit trail of journal entries for this quote.
 		/// </summary>
-		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true)]
 		public IEnumerable<QuoteJournal> QuoteJournals { get; set; }
 
 		/// <summary>
 		/// The priced lines that make up the quote.
 		/// </summary>
-		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true)]
 		public IEnumerable<QuoteLine> QuoteLines { get; set; }
 
 		/// <summary>
 		/// FK_Quote_QuoteStatus
 		/// </summary>
-		[Association(ThisKey="QuoteStatusID", OtherKey="QuoteStatusID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Quote_QuoteStatus", BackReferenceName="Quotes")]
+		[Association(ThisKey="QuoteStatusID", OtherKey="QuoteStatusID", CanBeNull=false)]
 		public QuoteStatus QuoteStatus { get; set; }
 
 		/// <summary>
 		/// FK_Quote_QuoteType
 		/// </summary>
-		[Association(ThisKey="QuoteTypeID", OtherKey="QuoteTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Quote_QuoteType", BackReferenceName="Quotes")]
+		[Association(ThisKey="QuoteTypeID", OtherKey="QuoteTypeID", CanBeNull=false)]
 		public QuoteType QuoteType { get; set; }
 
 		/// <summary>
 		/// Links in which this quote is the child.
 		/// </summary>
-		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true)]
 		public IEnumerable<ReferentialDataLinkChild> ReferentialDataLinkChilds { get; set; }
 
 		/// <summary>
 		/// Links in which this quote is the parent.
 		/// </summary>
-		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true)]
 		public IEnumerable<ReferentialDataLinkParent> ReferentialDataLinkParents { get; set; }
 
 		/// <summary>
 		/// FK_Quote_Site
 		/// </summary>
-		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Quote_Site", BackReferenceName="Quotes")]
+		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true)]
 		public Site Site { get; set; }
 
 		/// <summary>
 		/// FK_Quote_ModifyWebUser
 		/// </summary>
-		[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Quote_ModifyWebUser", BackReferenceName="FKQuotes3")]
+		[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser WebUser { get; set; }
 
 		#endregion

@@ -23,10 +23,10 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// Categories under this area. Each category must have one, through a NotNull key.
 		/// </summary>
-		[Association(ThisKey="QuoteAreaID", OtherKey="QuoteAreaID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteAreaID", OtherKey="QuoteAreaID", CanBeNull=true)]
 		public IEnumerable<QuoteCategory> QuoteCategories { get; set; }
 
-		[Association(ThisKey="QuoteAreaID", OtherKey="QuoteAreaID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteAreaID", OtherKey="QuoteAreaID", CanBeNull=true)]
 		public IEnumerable<Quote> Quotes { get; set; }
 
 		#endregion

@@ -25,19 +25,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_QuoteCategory_QuoteArea
 		/// </summary>
-		[Association(ThisKey="QuoteAreaID", OtherKey="QuoteAreaID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_QuoteCategory_QuoteArea", BackReferenceName="QuoteCategories")]
+		[Association(ThisKey="QuoteAreaID", OtherKey="QuoteAreaID", CanBeNull=false)]
 		public QuoteArea QuoteArea { get; set; }
 
 		/// <summary>
 		/// The issues grouped under this category.
 		/// </summary>
-		[Association(ThisKey="QuoteCategoryID", OtherKey="QuoteCategoryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteCategoryID", OtherKey="QuoteCategoryID", CanBeNull=true)]
 		public IEnumerable<QuoteIssue> QuoteIssues { get; set; }
 
 		/// <summary>
 		/// Quotes can point at a category directly, whatever their QuoteAreaID is set to.
 		/// </summary>
-		[Association(ThisKey="QuoteCategoryID", OtherKey="QuoteCategoryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteCategoryID", OtherKey="QuoteCategoryID", CanBeNull=true)]
 		public IEnumerable<Quote> Quotes { get; set; }
 
 		#endregion

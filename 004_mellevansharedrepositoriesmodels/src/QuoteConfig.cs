@@ -43,7 +43,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// The profiles that use this configuration.
 		/// </summary>
-		[Association(ThisKey="QuoteConfigID", OtherKey="QuoteConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteConfigID", OtherKey="QuoteConfigID", CanBeNull=true)]
 		public IEnumerable<WebUserProfile> WebUserProfiles { get; set; }
 
 		#endregion

@@ -21,13 +21,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__QuoteCont__CRMCo__434CCEA9
 		/// </summary>
-		[Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__QuoteCont__CRMCo__434CCEA9", BackReferenceName="QuoteContacts")]
+		[Association(ThisKey="CRMContactID", OtherKey="CRMContactID", CanBeNull=false)]
 		public CRMContact CRMContact { get; set; }
 
 		/// <summary>
 		/// FK__QuoteCont__Quote__4440F2E2
 		/// </summary>
-		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__QuoteCont__Quote__4440F2E2", BackReferenceName="QuoteContacts")]
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=false)]
 		public Quote Quote { get; set; }
 
 		#endregion

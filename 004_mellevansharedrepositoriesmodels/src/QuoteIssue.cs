@@ -25,13 +25,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_QuoteIssue_QuoteCategory
 		/// </summary>
-		[Association(ThisKey="QuoteCategoryID", OtherKey="QuoteCategoryID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_QuoteIssue_QuoteCategory", BackReferenceName="QuoteIssues")]
+		[Association(ThisKey="QuoteCategoryID", OtherKey="QuoteCategoryID", CanBeNull=false)]
 		public QuoteCategory QuoteCategory { get; set; }
 
 		/// <summary>
 		/// The quotes that use this issue.
 		/// </summary>
-		[Association(ThisKey="QuoteIssueID", OtherKey="QuoteIssueID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteIssueID", OtherKey="QuoteIssueID", CanBeNull=true)]
 		public IEnumerable<Quote> Quotes { get; set; }
 
 		#endregion

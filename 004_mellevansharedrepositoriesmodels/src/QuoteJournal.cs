@@ -25,7 +25,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_QuoteJournal_Quote
 		/// </summary>
-		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_QuoteJournal_Quote", BackReferenceName="QuoteJournals")]
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=false)]
 		public Quote Quote { get; set; }
 
 		#endregion

@@ -43,25 +43,25 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_QuoteLine_InvoiceLineType
 		/// </summary>
-		[Association(ThisKey="InvoiceLineTypeID", OtherKey="InvoiceLineTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_QuoteLine_InvoiceLineType", BackReferenceName="QuoteLines")]
+		[Association(ThisKey="InvoiceLineTypeID", OtherKey="InvoiceLineTypeID", CanBeNull=false)]
 		public InvoiceLineType InvoiceLineType { get; set; }
 
 		/// <summary>
 		/// FK_QuoteLine_ProductID
 		/// </summary>
-		[Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_QuoteLine_ProductID", BackReferenceName="QuoteLines")]
+		[Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=true)]
 		public Product Product { get; set; }
 
 		/// <summary>
 		/// FK_QuoteLine_Quote
 		/// </summary>
-		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_QuoteLine_Quote", BackReferenceName="QuoteLines")]
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=false)]
 		public Quote Quote { get; set; }
 
 		/// <summary>
 		/// FK_QuoteLine_VendorID
 		/// </summary>
-		[Association(ThisKey="VendorID", OtherKey="VendorID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_QuoteLine_VendorID", BackReferenceName="QuoteLines")]
+		[Association(ThisKey="VendorID", OtherKey="VendorID", CanBeNull=true)]
 		public Vendor Vendor { get; set; }
 
 		#endregion

@@ -42,7 +42,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Quote_QuoteStatus_BackReference
 		/// </summary>
-		[Association(ThisKey="QuoteStatusID", OtherKey="QuoteStatusID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteStatusID", OtherKey="QuoteStatusID", CanBeNull=true)]
 		public IEnumerable<Quote> Quotes { get; set; } = null!;
 
 		#endregion

@@ -24,7 +24,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Quote_QuoteType_BackReference
 		/// </summary>
-		[Association(ThisKey="QuoteTypeID", OtherKey="QuoteTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="QuoteTypeID", OtherKey="QuoteTypeID", CanBeNull=true)]
 		public IEnumerable<Quote> Quotes { get; set; } = null!;
 
 		#endregion

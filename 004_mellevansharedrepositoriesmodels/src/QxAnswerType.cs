@@ -76,43 +76,43 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__qxAnswerT__Backg__08F5448B
 		/// </summary>
-		[Association(ThisKey="BackgroundColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__qxAnswerT__Backg__08F5448B", BackReferenceName="FKQxAnswerTypes")]
+		[Association(ThisKey="BackgroundColourID", OtherKey="ColourID", CanBeNull=true)]
 		public QxColour? FKQxColour { get; set; }
 
 		/// <summary>
 		/// FK_QxAnswerTypeMedia1
 		/// </summary>
-		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_QxAnswerTypeMedia1", BackReferenceName="QxAnswerTypes")]
+		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
 		public Media? Media { get; set; }
 
 		/// <summary>
 		/// FK_qxAnswerType_qxAnswerTypeGroup
 		/// </summary>
-		[Association(ThisKey="AnswerTypeGroupID", OtherKey="AnswerTypeGroupID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAnswerType_qxAnswerTypeGroup", BackReferenceName="QxAnswerTypes")]
+		[Association(ThisKey="AnswerTypeGroupID", OtherKey="AnswerTypeGroupID", CanBeNull=true)]
 		public QxAnswerTypeGroup? QxAnswerTypeGroup { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditGridCellAnswer_qxAnswerType_BackReference
 		/// </summary>
-		[Association(ThisKey="AnswerTypeID", OtherKey="AnswerTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="AnswerTypeID", OtherKey="AnswerTypeID", CanBeNull=true)]
 		public IEnumerable<QxAuditGridCellAnswer> QxAuditGridCellAnswers { get; set; } = null!;
 
 		/// <summary>
 		/// FK_qxAuditQuestionAnswer_qxAnswerType_BackReference
 		/// </summary>
-		[Association(ThisKey="AnswerTypeID", OtherKey="AnswerTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="AnswerTypeID", OtherKey="AnswerTypeID", CanBeNull=true)]
 		public IEnumerable<QxAuditQuestionAnswer> QxAuditQuestionAnswers { get; set; } = null!;
 
 		/// <summary>
 		/// FK__qxAnswerT__TextC__08012052
 		/// </summary>
-		[Association(ThisKey="TextColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__qxAnswerT__TextC__08012052", BackReferenceName="QxAnswerTypes")]
+		[Association(ThisKey="TextColourID", OtherKey="ColourID", CanBeNull=true)]
 		public QxColour? QxColour { get; set; }
 
 		/// <summary>
 		/// FK_qxAnswerType_qxQuestionType
 		/// </summary>
-		[Association(ThisKey="QuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAnswerType_qxQuestionType", BackReferenceName="QxAnswerTypes")]
+		[Association(ThisKey="QuestionTypeID", OtherKey="QuestionTypeID", CanBeNull=true)]
 		public QxQuestionType? QxQuestionType { get; set; }
 
 		#endregion

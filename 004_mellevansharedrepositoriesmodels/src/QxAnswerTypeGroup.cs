@@ -40,25 +40,25 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_qxAnswerTypeGroup_Media
 		/// </summary>
-		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAnswerTypeGroup_Media", BackReferenceName="QxAnswerTypeGroups")]
+		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
 		public Media? Media { get; set; }
 
 		/// <summary>
 		/// FK_qxAnswerTypeGroup_qxAnswerTypeGroup
 		/// </summary>
-		[Association(ThisKey="ParentGroupID", OtherKey="AnswerTypeGroupID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAnswerTypeGroup_qxAnswerTypeGroup", BackReferenceName="QxAnswerTypeGroups")]
+		[Association(ThisKey="ParentGroupID", OtherKey="AnswerTypeGroupID", CanBeNull=true)]
 		public QxAnswerTypeGroup? QxAnswerTypeGroup_FK { get; set; }
 
 		/// <summary>
 		/// FK_qxAnswerTypeGroup_qxAnswerTypeGroup_BackReference
 		/// </summary>
-		[Association(ThisKey="AnswerTypeGroupID", OtherKey="ParentGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="AnswerTypeGroupID", OtherKey="ParentGroupID", CanBeNull=true)]
 		public IEnumerable<QxAnswerTypeGroup> QxAnswerTypeGroups { get; set; } = null!;
 
 		/// <summary>
 		/// FK_qxAnswerType_qxAnswerTypeGroup_BackReference
 		/// </summary>
-		[Association(ThisKey="AnswerTypeGroupID", OtherKey="AnswerTypeGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="AnswerTypeGroupID", OtherKey="AnswerTypeGroupID", CanBeNull=true)]
 		public IEnumerable<QxAnswerType> QxAnswerTypes { get; set; } = null!;
 
 		#endregion

@@ -125,139 +125,139 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// fk_qxAdHocForm__qxAudit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public IEnumerable<AxAdHocAssetForm> AxAdHocAssetForms { get; set; }
 
         /// <summary>
         /// fk_qxJobTaskAssetForm__qxAudit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public IEnumerable<AxJobTaskAssetForm> AxJobTaskAssetForms { get; set; }
 
         /// <summary>
         /// FK_Credit_Audit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public IEnumerable<Credit> Credits { get; set; }
 
         /// <summary>
         /// FK_qxAudit_Customer
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "CustomerID", OtherKey = "CustomerID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_qxAudit_Customer", BackReferenceName = "QxAudits")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "CustomerID", OtherKey = "CustomerID", CanBeNull = true)]
         public Customer Customer { get; set; }
 
         /// <summary>
         /// fk_qxFollowUp_qxAudit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public IEnumerable<FollowUpAction> FollowUpActions { get; set; }
 
         /// <summary>
         /// fk_FUAStateEvent_qxAudit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public IEnumerable<FUAStateEvent> FUAStateEvents { get; set; }
 
         /// <summary>
         /// FK_Invoice_Audit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public IEnumerable<Invoice> Invoices { get; set; }
 
         /// <summary>
         /// FK_qxAudit_Location
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "LocationID", OtherKey = "LocationID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_qxAudit_Location", BackReferenceName = "QxAudits")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "LocationID", OtherKey = "LocationID", CanBeNull = true)]
         public Location Location { get; set; }
 
         /// <summary>
         /// FK_Order_Audit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public IEnumerable<Order> Orders { get; set; }
 
         /// <summary>
         /// FK_Payment_Audit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public IEnumerable<Payment> Payments { get; set; }
 
         /// <summary>
         /// FK_qxAudit_PDAUser
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "PDAUserID", OtherKey = "PDAUserID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_qxAudit_PDAUser", BackReferenceName = "QxAudits")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "PDAUserID", OtherKey = "PDAUserID", CanBeNull = true)]
         public PDAUser PDAUser { get; set; }
 
         /// <summary>
         /// fk_qxAuditBoundary_qxAudit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public IEnumerable<QxAuditBoundary> QxAuditBoundaries { get; set; }
 
         /// <summary>
         /// FK_qxAuditEditJournal_AuditID__qxAudit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public IEnumerable<QxAuditEditJournal> QxAuditEditJournals { get; set; }
 
         /// <summary>
         /// fk_qxAuditSection_qxAudit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public IEnumerable<QxAuditSection> QxAuditSections { get; set; }
 
         /// <summary>
         /// FK_qxAudit_Form
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "FormID", OtherKey = "FormID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_qxAudit_Form", BackReferenceName = "QxAudits")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "FormID", OtherKey = "FormID", CanBeNull = true)]
         public QxForm QxForm { get; set; }
 
         /// <summary>
         /// fk_qxJobForm__qxAudit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public IEnumerable<QxJobForm> QxJobForms { get; set; }
 
         /// <summary>
         /// fk_ReferentialDataLinkChild_qxAudit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public IEnumerable<ReferentialDataLinkChild> ReferentialDataLinkChilds { get; set; }
 
         /// <summary>
         /// fk_ReferentialDataLinkParent_qxAudit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public IEnumerable<ReferentialDataLinkParent> ReferentialDataLinkParents { get; set; }
 
         /// <summary>
         /// FK_qxAudit_Site
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "SiteID", OtherKey = "SiteID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_qxAudit_Site", BackReferenceName = "QxAudits")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "SiteID", OtherKey = "SiteID", CanBeNull = true)]
         public Site Site { get; set; }
 
         /// <summary>
         /// FK_qxAudit_SiteOperative
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "SiteOperativeID", OtherKey = "SiteOperativeID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_qxAudit_SiteOperative", BackReferenceName = "QxAudits")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "SiteOperativeID", OtherKey = "SiteOperativeID", CanBeNull = true)]
         public SiteOperative SiteOperative { get; set; }
 
         /// <summary>
         /// FK_qxAudit_SubLocation
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "SubLocationID", OtherKey = "SubLocationID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_qxAudit_SubLocation", BackReferenceName = "QxAudits")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "SubLocationID", OtherKey = "SubLocationID", CanBeNull = true)]
         public SubLocation SubLocation { get; set; }
 
         /// <summary>
         /// FK_qxAudit_LastModifiedWebUser
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "LastModifiedWebUserID", OtherKey = "WebUserID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_qxAudit_LastModifiedWebUser", BackReferenceName = "QxAudits")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "LastModifiedWebUserID", OtherKey = "WebUserID", CanBeNull = true)]
         public WebUser WebUser { get; set; }
 
         /// <summary>
         /// FK_QxAudit_QxJobForm
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, KeyName = "FK_QxAudit_QxJobForm", BackReferenceName = "QxAudits")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = true)]
         public QxJobForm QxJobForm { get; set; }
 
         #endregion

@@ -46,19 +46,19 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK__qxAuditBo__Audit__7A7D0802
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = false, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK__qxAuditBo__Audit__7A7D0802", BackReferenceName = "QxAuditBoundaries")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = false)]
         public QxAudit QxAudit { get; set; }
 
         /// <summary>
         /// FK__qxAuditBo__Colou__7C655074
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "ColourID", OtherKey = "ColourID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK__qxAuditBo__Colou__7C655074", BackReferenceName = "QxAuditBoundaries")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "ColourID", OtherKey = "ColourID", CanBeNull = true)]
         public QxColour QxColour { get; set; }
 
         /// <summary>
         /// FK__qxAuditBo__FormB__7B712C3B
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "FormBoundaryID", OtherKey = "FormBoundaryID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK__qxAuditBo__FormB__7B712C3B", BackReferenceName = "QxAuditBoundaries")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "FormBoundaryID", OtherKey = "FormBoundaryID", CanBeNull = true)]
         public QxFormBoundary QxFormBoundary { get; set; }
 
         #endregion

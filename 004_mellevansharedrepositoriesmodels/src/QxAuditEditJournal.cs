@@ -30,19 +30,19 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_qxAuditEditJournal_AuditID__qxAudit_AuditID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = false, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_qxAuditEditJournal_AuditID__qxAudit_AuditID", BackReferenceName = "QxAuditEditJournals")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditID", OtherKey = "AuditID", CanBeNull = false)]
         public QxAudit QxAudit { get; set; }
 
         /// <summary>
         /// FK_qxAuditEditJournal_AuditEditReasonID__qxAuditEditReason_AuditEditReasonID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditEditReasonID", OtherKey = "AuditEditReasonID", CanBeNull = false, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_qxAuditEditJournal_AuditEditReasonID__qxAuditEditReason_AuditEditReasonID", BackReferenceName = "QxAuditEditJournals")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditEditReasonID", OtherKey = "AuditEditReasonID", CanBeNull = false)]
         public QxAuditEditReason QxAuditEditReason { get; set; }
 
         /// <summary>
         /// FK_qxAuditEditJournal_WebUserID__WebUser_WebUserID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "WebUserID", OtherKey = "WebUserID", CanBeNull = false, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_qxAuditEditJournal_WebUserID__WebUser_WebUserID", BackReferenceName = "QxAuditEditJournals")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "WebUserID", OtherKey = "WebUserID", CanBeNull = false)]
         public WebUser WebUser { get; set; }
 
         #endregion

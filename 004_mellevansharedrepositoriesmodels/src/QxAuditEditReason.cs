@@ -27,7 +27,7 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_qxAuditEditJournal_AuditEditReasonID__qxAuditEditReason_AuditEditReasonID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditEditReasonID", OtherKey = "AuditEditReasonID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditEditReasonID", OtherKey = "AuditEditReasonID", CanBeNull = true)]
         public IEnumerable<QxAuditEditJournal> QxAuditEditJournals { get; set; }
 
         #endregion

@@ -28,26 +28,26 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// fk_AuditGridGrid
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "GridID", OtherKey = "GridID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "fk_AuditGridGrid", BackReferenceName = "QxAuditGrids")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "GridID", OtherKey = "GridID", CanBeNull = true)]
         public Grid Grid { get; set; }
 
  
         /// <summary>
         /// fk_AuditGridColumnAuditGrid
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditGridID", OtherKey = "AuditGridID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditGridID", OtherKey = "AuditGridID", CanBeNull = true)]
         public IEnumerable<QxAuditGridColumn> QxAuditGridColumns { get; set; }
 
         /// <summary>
         /// fk_AuditGridRowAuditGrid
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditGridID", OtherKey = "AuditGridID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditGridID", OtherKey = "AuditGridID", CanBeNull = true)]
         public IEnumerable<QxAuditGridRow> QxAuditGridRows { get; set; }
 
         /// <summary>
         /// fk_GridAuditSection
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditSectionID", OtherKey = "AuditSectionID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "fk_GridAuditSection", BackReferenceName = "QxAuditGrids")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditSectionID", OtherKey = "AuditSectionID", CanBeNull = true)]
         public QxAuditSection QxAuditSection { get; set; }
 
         #endregion

@@ -63,37 +63,37 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_qxAuditGridCell_TextColourID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "TextColourID", OtherKey = "ColourID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_qxAuditGridCell_TextColourID", BackReferenceName = "FKQxAuditGridCells")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "TextColourID", OtherKey = "ColourID", CanBeNull = true)]
         public QxColour FKQxColour { get; set; }
 
         /// <summary>
         /// FK_qxAuditGridCell_MediaID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_qxAuditGridCell_MediaID", BackReferenceName = "QxAuditGridCells")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "MediaID", OtherKey = "MediaID", CanBeNull = true)]
         public Media Media { get; set; }
 
         /// <summary>
         /// fk_qxAuditGridImageProcessingresult_qxAuditGridCell
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditGridCellID", OtherKey = "AuditGridCellID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.OneToMany, IsBackReference = true)]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditGridCellID", OtherKey = "AuditGridCellID", CanBeNull = true)]
         public IEnumerable<QxAuditGridCellAnswer> QxAuditGridCellAnswers { get; set; }
 
         /// <summary>
         /// FK_AuditGridCell_AuditGridColumnID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditGridColumnID", OtherKey = "AuditGridColumnID", CanBeNull = false, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_AuditGridCell_AuditGridColumnID", BackReferenceName = "QxAuditGridCells")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditGridColumnID", OtherKey = "AuditGridColumnID", CanBeNull = false)]
         public QxAuditGridColumn QxAuditGridColumn { get; set; }
 
         /// <summary>
         /// FK_AuditGridCell_AuditGridRowID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditGridRowID", OtherKey = "AuditGridRowID", CanBeNull = false, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_AuditGridCell_AuditGridRowID", BackReferenceName = "QxAuditGridCells")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "AuditGridRowID", OtherKey = "AuditGridRowID", CanBeNull = false)]
         public QxAuditGridRow QxAuditGridRow { get; set; }
 
         /// <summary>
         /// FK_qxAuditGridCell_BackgroundColourID
         /// </summary>
-        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "BackgroundColourID", OtherKey = "ColourID", CanBeNull = true, Relationship = global::LinqToDB.Mapping.Relationship.ManyToOne, KeyName = "FK_qxAuditGridCell_BackgroundColourID", BackReferenceName = "QxAuditGridCells")]
+        [global::LinqToDB.Mapping.AssociationAttribute(ThisKey = "BackgroundColourID", OtherKey = "ColourID", CanBeNull = true)]
         public QxColour QxColour { get; set; }
 
         #endregion

@@ -1,6 +1,5 @@
 #nullable disable
 using System;
-using System.ComponentModel.DataAnnotations;
 using LinqToDB.Mapping;
 using Microsoft.SqlServer.Types;
 
@@ -54,31 +53,31 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_qxAuditGridCellAnswer_TextColourID
         /// </summary>
-        [Association(ThisKey="TextColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditGridCellAnswer_TextColourID", BackReferenceName="FKQxAuditGridCellAnswers")]
+        [Association(ThisKey="TextColourID", OtherKey="ColourID", CanBeNull=true)]
         public QxColour FKQxColour { get; set; }
 
         /// <summary>
         /// FK_qxAuditGridCellAnswer_MediaID
         /// </summary>
-        [Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditGridCellAnswer_MediaID", BackReferenceName="QxAuditGridCellAnswers")]
+        [Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
         public Media Media { get; set; }
 
         /// <summary>
         /// FK_AuditGridCellAnswer_AnswerTypeID
         /// </summary>
-        [Association(ThisKey="AnswerTypeID", OtherKey="AnswerTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_AuditGridCellAnswer_AnswerTypeID", BackReferenceName="QxAuditGridCellAnswers")]
+        [Association(ThisKey="AnswerTypeID", OtherKey="AnswerTypeID", CanBeNull=true)]
         public QxAnswerType QxAnswerType { get; set; }
 
         /// <summary>
         /// FK_AuditGridCellAnswer_AuditGridCellID
         /// </summary>
-        [Association(ThisKey="AuditGridCellID", OtherKey="AuditGridCellID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_AuditGridCellAnswer_AuditGridCellID", BackReferenceName="QxAuditGridCellAnswers")]
+        [Association(ThisKey="AuditGridCellID", OtherKey="AuditGridCellID", CanBeNull=false)]
         public QxAuditGridCell QxAuditGridCell { get; set; }
 
         /// <summary>
         /// FK_qxAuditGridCellAnswer_BackgroundColourID
         /// </summary>
-        [Association(ThisKey="BackgroundColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditGridCellAnswer_BackgroundColourID", BackReferenceName="QxAuditGridCellAnswers")]
+        [Association(ThisKey="BackgroundColourID", OtherKey="ColourID", CanBeNull=true)]
         public QxColour QxColour { get; set; }
 
         #endregion

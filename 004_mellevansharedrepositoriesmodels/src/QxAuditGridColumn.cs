@@ -1,7 +1,6 @@
 #nullable disable
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
 using LinqToDB.Mapping;
 using Microsoft.SqlServer.Types;
 
@@ -33,25 +32,25 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// fk_AuditGridColumn_GridColumnID
         /// </summary>
-        [Association(ThisKey="GridColumnID", OtherKey="GridColumnID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="fk_AuditGridColumn_GridColumnID", BackReferenceName="QxAuditGridColumns")]
+        [Association(ThisKey="GridColumnID", OtherKey="GridColumnID", CanBeNull=true)]
         public GridColumn GridColumn { get; set; }
 
         /// <summary>
         /// fk_AuditGridColumn_AuditGrid
         /// </summary>
-        [Association(ThisKey="AuditGridID", OtherKey="AuditGridID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="fk_AuditGridColumn_AuditGrid", BackReferenceName="QxAuditGridColumns")]
+        [Association(ThisKey="AuditGridID", OtherKey="AuditGridID", CanBeNull=true)]
         public QxAuditGrid QxAuditGrid { get; set; }
 
         /// <summary>
         /// FK_AuditGridCell_AuditGridColumnID_backref
         /// </summary>
-        [Association(ThisKey="AuditGridColumnID", OtherKey="AuditGridColumnID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="AuditGridColumnID", OtherKey="AuditGridColumnID", CanBeNull=true)]
         public IEnumerable<QxAuditGridCell> QxAuditGridCells { get; set; }
 
         /// <summary>
         /// FK_AuditGridRowValue_AuditGridColumnID_backref
         /// </summary>
-        [Association(ThisKey="AuditGridColumnID", OtherKey="AuditGridColumnID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="AuditGridColumnID", OtherKey="AuditGridColumnID", CanBeNull=true)]
         public IEnumerable<QxAuditGridRowValue> QxAuditGridRowValues { get; set; }
 
         #endregion

@@ -1,7 +1,6 @@
 #nullable disable
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
 using LinqToDB.Mapping;
 using Microsoft.SqlServer.Types;
 
@@ -27,13 +26,13 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// fk_AuditGridRow_AuditGrid
         /// </summary>
-        [Association(ThisKey="AuditGridID", OtherKey="AuditGridID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="fk_AuditGridRow_AuditGrid", BackReferenceName="QxAuditGridRows")]
+        [Association(ThisKey="AuditGridID", OtherKey="AuditGridID", CanBeNull=false)]
         public QxAuditGrid QxAuditGrid { get; set; }
 
         /// <summary>
         /// FK_AuditGridCell_AuditGridRowID_backref
         /// </summary>
-        [Association(ThisKey="AuditGridRowID", OtherKey="AuditGridRowID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="AuditGridRowID", OtherKey="AuditGridRowID", CanBeNull=true)]
         public IEnumerable<QxAuditGridCell> QxAuditGridCells { get; set; }
 
         #endregion

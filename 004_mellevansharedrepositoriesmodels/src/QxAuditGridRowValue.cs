@@ -1,6 +1,5 @@
 #nullable disable
 using System;
-using System.ComponentModel.DataAnnotations;
 using LinqToDB.Mapping;
 using Microsoft.SqlServer.Types;
 
@@ -32,7 +31,7 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// fk_AuditGridRowValue_AuditGridColumn
         /// </summary>
-        [Association(ThisKey="AuditGridColumnID", OtherKey="AuditGridColumnID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="fk_AuditGridRowValue_AuditGridColumn", BackReferenceName="QxAuditGridRowValues")]
+        [Association(ThisKey="AuditGridColumnID", OtherKey="AuditGridColumnID", CanBeNull=true)]
         public QxAuditGridColumn QxAuditGridColumn { get; set; }
 
         #endregion

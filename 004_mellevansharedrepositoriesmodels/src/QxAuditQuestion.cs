@@ -140,85 +140,85 @@ namespace mellevan.shared.repositories.models
         /// follows TextColourID, while the one named QxColour further down follows
         /// BackgroundColourID.
         /// </summary>
-        [Association(ThisKey="TextColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditQuestion_TextColourID", BackReferenceName="FKQxAuditQuestions")]
+        [Association(ThisKey="TextColourID", OtherKey="ColourID", CanBeNull=true)]
         public QxColour? FKQxColour { get; set; }
 
         /// <summary>
         /// FK_qxFollowUpAction_qxAuditQuestion_BackReference
         /// </summary>
-        [Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true)]
 		public IEnumerable<FollowUpAction> FollowUpActions { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditQuestion_MediaID
 		/// </summary>
-		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditQuestion_MediaID", BackReferenceName="QxAuditQuestions")]
+		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
 		public Media? Media { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditQuestionAnswer_qxAuditQuestion_BackReference
 		/// </summary>
-		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true)]
 		public IEnumerable<QxAuditQuestionAnswer> QxAuditQuestionAnswers { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditQuestionAdditional_qxAuditQuestion_Comments_BackReference
 		/// </summary>
-		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true, Relationship=Relationship.OneToOne, IsBackReference=true)]
+		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true)]
 		public QxAuditQuestionCommentsAdditional? QxAuditQuestionCommentsAdditional { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditQuestionAdditional_qxAuditQuestion_NextSteps_BackReference
 		/// </summary>
-		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true, Relationship=Relationship.OneToOne, IsBackReference=true)]
+		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true)]
 		public QxAuditQuestionNextStepsAdditional? QxAuditQuestionNextStepsAdditional { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditQuestionAdditional_qxAuditQuestion_Notes_BackReference
 		/// </summary>
-		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true, Relationship=Relationship.OneToOne, IsBackReference=true)]
+		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true)]
 		public QxAuditQuestionNotesAdditional? QxAuditQuestionNotesAdditional { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditQuestionAdditional_qxAuditQuestion_Photo_BackReference
 		/// </summary>
-		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true, Relationship=Relationship.OneToOne, IsBackReference=true)]
+		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true)]
 		public QxAuditQuestionPhotoAdditional? QxAuditQuestionPhotoAdditional { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditQuestionAdditional_qxAuditQuestion_Priority_BackReference
 		/// </summary>
-		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true, Relationship=Relationship.OneToOne, IsBackReference=true)]
+		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true)]
 		public QxAuditQuestionPriorityAdditional? QxAuditQuestionPriorityAdditional { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditQuestionAdditional_qxAuditQuestion_Reason_BackReference
 		/// </summary>
-		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true, Relationship=Relationship.OneToOne, IsBackReference=true)]
+		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=true)]
 		public QxAuditQuestionReasonAdditional? QxAuditQuestionReasonAdditional { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditSection_qxQuestion
 		/// </summary>
-		[Association(ThisKey="AuditSectionID", OtherKey="AuditSectionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditSection_qxQuestion", BackReferenceName="QxAuditQuestions")]
+		[Association(ThisKey="AuditSectionID", OtherKey="AuditSectionID", CanBeNull=true)]
 		public QxAuditSection? QxAuditSection { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditQuestion_BackgroundColourID
 		/// </summary>
-		[Association(ThisKey="BackgroundColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditQuestion_BackgroundColourID", BackReferenceName="QxAuditQuestions")]
+		[Association(ThisKey="BackgroundColourID", OtherKey="ColourID", CanBeNull=true)]
 		public QxColour? QxColour { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditQuestion_Question
 		/// </summary>
-		[Association(ThisKey="QuestionID", OtherKey="QuestionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditQuestion_Question", BackReferenceName="QxAuditQuestions")]
+		[Association(ThisKey="QuestionID", OtherKey="QuestionID", CanBeNull=true)]
 		public QxQuestion? QxQuestion { get; set; }
 
         /// <summary>
         /// FK_qxAuditQuestion_LastModifiedWebUser
         /// </summary>
-        [Association(ThisKey="LastModifiedWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditQuestion_LastModifiedWebUser", BackReferenceName="QxAuditQuestions")]
+        [Association(ThisKey="LastModifiedWebUserID", OtherKey="WebUserID", CanBeNull=true)]
         public WebUser? WebUser { get; set; }
         #endregion
     }

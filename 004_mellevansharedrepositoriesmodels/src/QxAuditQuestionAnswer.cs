@@ -69,31 +69,31 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_qxAuditQuestionAnswer_TextColourID
 		/// </summary>
-		[Association(ThisKey="TextColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditQuestionAnswer_TextColourID", BackReferenceName="FKQxAuditQuestionAnswers")]
+		[Association(ThisKey="TextColourID", OtherKey="ColourID", CanBeNull=true)]
 		public QxColour? FKQxColour { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditQuestionAnswer_MediaID
 		/// </summary>
-		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditQuestionAnswer_MediaID", BackReferenceName="QxAuditQuestionAnswers")]
+		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
 		public Media? Media { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditQuestionAnswer_AnswerTypeID
 		/// </summary>
-		[Association(ThisKey="AnswerTypeID", OtherKey="AnswerTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditQuestionAnswer_AnswerTypeID", BackReferenceName="QxAuditQuestionAnswers")]
+		[Association(ThisKey="AnswerTypeID", OtherKey="AnswerTypeID", CanBeNull=true)]
 		public QxAnswerType? QxAnswerType { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditQuestionAnswer_AuditQuestionID
 		/// </summary>
-		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditQuestionAnswer_AuditQuestionID", BackReferenceName="QxAuditQuestionAnswers")]
+		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=false)]
 		public QxAuditQuestion QxAuditQuestion { get; set; }
 
 		/// <summary>
 		/// FK_qxAuditQuestionAnswer_BackgroundColourID
 		/// </summary>
-		[Association(ThisKey="BackgroundColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditQuestionAnswer_BackgroundColourID", BackReferenceName="QxAuditQuestionAnswers")]
+		[Association(ThisKey="BackgroundColourID", OtherKey="ColourID", CanBeNull=true)]
 		public QxColour? QxColour { get; set; }
 
 		#endregion

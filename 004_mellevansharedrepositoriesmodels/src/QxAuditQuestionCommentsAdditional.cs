@@ -44,7 +44,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_qxAuditQuestionCommentsAdditional_qxAuditQuestion
 		/// </summary>
-		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=false, Relationship=Relationship.OneToOne, KeyName="FK_qxAuditQuestionCommentsAdditional_qxAuditQuestion", BackReferenceName="QxAuditQuestionCommentsAdditional")]
+		[Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=false)]
 		public QxAuditQuestion QxAuditQuestion { get; set; }
 
 		#endregion

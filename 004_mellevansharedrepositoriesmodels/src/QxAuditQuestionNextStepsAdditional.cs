@@ -41,7 +41,7 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_qxAuditQuestionNextStepsAdditional_qxAuditQuestion
         /// </summary>
-        [Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=false, Relationship=Relationship.OneToOne, KeyName="FK_qxAuditQuestionNextStepsAdditional_qxAuditQuestion", BackReferenceName="QxAuditQuestionNextStepsAdditional")]
+        [Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=false)]
         public QxAuditQuestion QxAuditQuestion { get; set; }
 
         #endregion

@@ -41,7 +41,7 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_qxAuditQuestionNotesAdditional_qxAuditQuestion
         /// </summary>
-        [Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=false, Relationship=Relationship.OneToOne, KeyName="FK_qxAuditQuestionNotesAdditional_qxAuditQuestion", BackReferenceName="QxAuditQuestionNotesAdditional")]
+        [Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=false)]
         public QxAuditQuestion QxAuditQuestion { get; set; }
 
         #endregion

@@ -41,7 +41,7 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_qxAuditQuestionPhotoAdditional_qxAuditQuestion
         /// </summary>
-        [Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=false, Relationship=Relationship.OneToOne, KeyName="FK_qxAuditQuestionPhotoAdditional_qxAuditQuestion", BackReferenceName="QxAuditQuestionPhotoAdditional")]
+        [Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=false)]
         public QxAuditQuestion QxAuditQuestion { get; set; }
 
         #endregion

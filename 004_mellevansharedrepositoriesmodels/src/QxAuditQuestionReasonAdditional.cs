@@ -41,7 +41,7 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_qxAuditQuestionReasonAdditional_qxAuditQuestion
         /// </summary>
-        [Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=false, Relationship=Relationship.OneToOne, KeyName="FK_qxAuditQuestionReasonAdditional_qxAuditQuestion", BackReferenceName="QxAuditQuestionReasonAdditional")]
+        [Association(ThisKey="AuditQuestionID", OtherKey="AuditQuestionID", CanBeNull=false)]
         public QxAuditQuestion QxAuditQuestion { get; set; }
 
         #endregion

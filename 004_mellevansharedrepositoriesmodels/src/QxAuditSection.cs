@@ -58,31 +58,31 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_qxAuditSection_qxAudit
         /// </summary>
-        [Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditSection_qxAudit", BackReferenceName="QxAuditSections")]
+        [Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true)]
         public QxAudit QxAudit { get; set; }
 
         /// <summary>
         /// FK_qxAuditGrid_qxAuditSection_BackReference
         /// </summary>
-        [Association(ThisKey="AuditSectionID", OtherKey="AuditSectionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="AuditSectionID", OtherKey="AuditSectionID", CanBeNull=true)]
         public IEnumerable<QxAuditGrid> QxAuditGrids { get; set; }
 
         /// <summary>
         /// FK_qxAuditQuestion_qxAuditSection
         /// </summary>
-        [Association(ThisKey="AuditSectionID", OtherKey="AuditSectionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+        [Association(ThisKey="AuditSectionID", OtherKey="AuditSectionID", CanBeNull=true)]
         public IEnumerable<QxAuditQuestion> QxAuditQuestions { get; set; }
 
         /// <summary>
         /// FK__qxAuditSe__Secti__234A136B
         /// </summary>
-        [Association(ThisKey="SectionID", OtherKey="FormSectionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__qxAuditSe__Secti__234A136B", BackReferenceName="QxAuditSections")]
+        [Association(ThisKey="SectionID", OtherKey="FormSectionID", CanBeNull=true)]
         public QxFormSection QxFormSection { get; set; }
 
         /// <summary>
         /// FK_qxAuditSection_LastModifiedWebUser
         /// </summary>
-        [Association(ThisKey="LastModifiedWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxAuditSection_LastModifiedWebUser", BackReferenceName="QxAuditSections")]
+        [Association(ThisKey="LastModifiedWebUserID", OtherKey="WebUserID", CanBeNull=true)]
         public WebUser WebUser { get; set; }
 
         #endregion

@@ -62,127 +62,127 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_AxAdHocAssetForm_qxForm_BackReference
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<AxAdHocAssetForm>? AxAdHocAssetForms { get; set; }
 
 		/// <summary>
 		/// FK_AxAssetTypeDefaultForm_qxForm_BackReference
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<AxAssetTypeDefaultForm>? AxAssetTypeDefaultForms { get; set; }
 
 		/// <summary>
 		/// FK_AssignableItem_qxForm_BackReference
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<AxDepotForm>? AxDepotForms { get; set; }
 
 		/// <summary>
 		/// FK_AxJobTaskAssetForm_qxForm_BackReference
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<AxJobTaskAssetForm>? AxJobTaskAssetForms { get; set; }
 
 		/// <summary>
 		/// FK_qxForm_Customer
 		/// </summary>
-		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxForm_Customer", BackReferenceName="QxForms")]
+		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true)]
 		public Customer? Customer { get; set; }
 
 		/// <summary>
 		/// FK__customerC__Logou__6C7331C1
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="LogoutFormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="LogoutFormID", CanBeNull=true)]
 		public IEnumerable<CustomerConfig>? CustomerConfigs { get; set; }
 
 		/// <summary>
 		/// FK_DocStore_qxForm_BackReference
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<DocStore>? DocStores { get; set; }
 
 		/// <summary>
 		/// FK__customerC__Login__66B95911
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="LoginFormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="LoginFormID", CanBeNull=true)]
 		public IEnumerable<CustomerConfig>? FKCustomerConfigs { get; set; }
 
 		/// <summary>
 		/// FK_HubButton_qxForm_BackReference
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<HubButton>? HubButtons { get; set; }
 
 		/// <summary>
 		/// FK_LocationFormAuditSchedule_qxForm_BackReference
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<LocationFormAuditSchedule>? LocationFormAuditSchedules { get; set; }
 
 		/// <summary>
 		/// FK_QxFormMedia1
 		/// </summary>
-		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_QxFormMedia1", BackReferenceName="QxForms")]
+		[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
 		public Media? Media { get; set; }
 
 		/// <summary>
 		/// FK_NxMoreOptions_qxForm_BackReference
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<NxMoreOptions>? NxMoreOptions { get; set; }
 
 		/// <summary>
 		/// FK_OrderForm_qxForm
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<OrderForm>? OrderForms { get; set; }
 
 		/// <summary>
 		/// FK_qxAudit_qxForm
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<QxAudit>? QxAudits { get; set; }
 
 		/// <summary>
 		/// FK__qxForm__JobStatu__4EC8A2F6
 		/// </summary>
-		[Association(ThisKey="JobStatusColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__qxForm__JobStatu__4EC8A2F6", BackReferenceName="QxForms")]
+		[Association(ThisKey="JobStatusColourID", OtherKey="ColourID", CanBeNull=true)]
 		public QxColour? QxColour { get; set; }
 
 		/// <summary>
 		/// FK_qxFormBoundary_qxForm_BackReference
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<QxFormBoundary>? QxFormBoundaries { get; set; }
 
 		/// <summary>
 		/// FK_qxFormSection_qxForm
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<QxFormSection>? QxFormSections { get; set; }
 
 		/// <summary>
 		/// FK_qxJobFormDefault_qxForm_BackReference
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<QxJobFormDefault>? QxJobFormDefaults { get; set; }
 
 		/// <summary>
 		/// FK_qxJobForm_qxForm
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<QxJobForm>? QxJobForms { get; set; }
 
 		/// <summary>
 		/// FK_SiteFormAuditInterval_qxForm_BackReference
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<SiteFormAuditInterval>? SiteFormAuditIntervals { get; set; }
 
 		/// <summary>
 		/// FK_SubLocFormAuditSchedule_qxForm_BackReference
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public IEnumerable<SubLocationFormAuditSchedule>? SubLocationFormAuditSchedules { get; set; }
 
 		#endregion

@@ -29,31 +29,31 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_FollowUpAction_qxFormBoundary_BackReference
 		/// </summary>
-		[Association(ThisKey="FormBoundaryID", OtherKey="FormBoundaryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormBoundaryID", OtherKey="FormBoundaryID", CanBeNull=true)]
 		public IEnumerable<FollowUpAction>? FollowUpActions { get; set; }
 
 		/// <summary>
 		/// FK_QxAuditBoundary_qxFormBoundary_BackReference
 		/// </summary>
-		[Association(ThisKey="FormBoundaryID", OtherKey="FormBoundaryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormBoundaryID", OtherKey="FormBoundaryID", CanBeNull=true)]
 		public IEnumerable<QxAuditBoundary>? QxAuditBoundaries { get; set; }
 
 		/// <summary>
 		/// FK_qxFormBoundary_qxColour
 		/// </summary>
-		[Association(ThisKey="Colour", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxFormBoundary_qxColour", BackReferenceName="QxFormBoundaries")]
+		[Association(ThisKey="Colour", OtherKey="ColourID", CanBeNull=true)]
 		public QxColour? QxColour { get; set; }
 
 		/// <summary>
 		/// FK_qxFormBoundary_qxForm
 		/// </summary>
-		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxFormBoundary_qxForm", BackReferenceName="QxFormBoundaries")]
+		[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 		public QxForm? QxForm { get; set; }
 
 		/// <summary>
 		/// FK_qxFormBoundaryCriteria_qxFormBoundary_BackReference
 		/// </summary>
-		[Association(ThisKey="FormBoundaryID", OtherKey="FormBoundaryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormBoundaryID", OtherKey="FormBoundaryID", CanBeNull=true)]
 		public IEnumerable<QxFormBoundaryCriteria>? QxFormBoundaryCriterias { get; set; }
 
 		#endregion

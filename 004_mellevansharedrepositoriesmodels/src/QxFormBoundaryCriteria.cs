@@ -29,6 +29,6 @@ public class QxFormBoundaryCriteria
 	/// <summary>
 	/// FK_qxFormBoundaryCriteria_qxFormBoundary
 	/// </summary>
-	[Association(ThisKey="FormBoundaryID", OtherKey="FormBoundaryID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_qxFormBoundaryCriteria_qxFormBoundary", BackReferenceName="QxFormBoundaryCriterias")]
+	[Association(ThisKey="FormBoundaryID", OtherKey="FormBoundaryID", CanBeNull=false)]
 	public QxFormBoundary QxFormBoundary { get; set; }
 }

@@ -49,48 +49,48 @@ public class QxFormSection
 	/// keys: this one follows SuccessNextSection, the other ErrorNextSection. Swapping them swaps
 	/// the success and error branches.
 	/// </summary>
-	[Association(ThisKey="FormSectionID", OtherKey="SuccessNextSection", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="FormSectionID", OtherKey="SuccessNextSection", CanBeNull=true)]
 	public IEnumerable<NxQuestionFlowValidation> FKNxQuestionFlowValidations { get; set; }
 	/// <summary>
 	/// fk_SectionToGrid
 	/// </summary>
-	[Association(ThisKey="GridID", OtherKey="GridID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="fk_SectionToGrid", BackReferenceName="QxFormSections")]
+	[Association(ThisKey="GridID", OtherKey="GridID", CanBeNull=true)]
 	public Grid? Grid { get; set; }
 	/// <summary>
 	/// FK_qxFormSection_Media
 	/// </summary>
-	[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxFormSection_Media", BackReferenceName="QxFormSections")]
+	[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
 	public Media? Media { get; set; }
-	[Association(ThisKey="FormSectionID", OtherKey="ErrorNextSection", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="FormSectionID", OtherKey="ErrorNextSection", CanBeNull=true)]
 	public IEnumerable<NxQuestionFlowValidation> NxQuestionFlowValidations { get; set; }
 	/// <summary>
 	/// Buttons, audit sections and questions link back through a column named SectionID, not
 	/// FormSectionID.
 	/// </summary>
-	[Association(ThisKey="FormSectionID", OtherKey="SectionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="FormSectionID", OtherKey="SectionID", CanBeNull=true)]
 	public IEnumerable<NxSectionButton> NxSectionButtons { get; set; }
-	[Association(ThisKey="FormSectionID", OtherKey="SectionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="FormSectionID", OtherKey="SectionID", CanBeNull=true)]
 	public IEnumerable<QxAuditSection> QxAuditSections { get; set; }
 	/// <summary>
 	/// FK_qxFormSection_qxForm
 	/// </summary>
-	[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxFormSection_qxForm", BackReferenceName="QxFormSections")]
+	[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 	public QxForm? QxForm { get; set; }
 	/// <summary>
 	/// Display criteria hold the field, operator and value tests that decide whether this section
 	/// is shown.
 	/// </summary>
-	[Association(ThisKey="FormSectionID", OtherKey="FormSectionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="FormSectionID", OtherKey="FormSectionID", CanBeNull=true)]
 	public IEnumerable<QxFormSectionDisplayCriteria> QxFormSectionDisplayCriterias { get; set; }
 	/// <summary>
 	/// FK_qxFormSection_qxQuestion
 	/// </summary>
-	[Association(ThisKey="RepeatSectionTitleQuestionID", OtherKey="QuestionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxFormSection_qxQuestion", BackReferenceName="QxFormSections")]
+	[Association(ThisKey="RepeatSectionTitleQuestionID", OtherKey="QuestionID", CanBeNull=true)]
 	public QxQuestion? QxQuestion { get; set; }
 	/// <summary>
 	/// Questions owned by this section; distinct from QxQuestion above, which is the single
 	/// question named by RepeatSectionTitleQuestionID.
 	/// </summary>
-	[Association(ThisKey="FormSectionID", OtherKey="SectionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="FormSectionID", OtherKey="SectionID", CanBeNull=true)]
 	public IEnumerable<QxQuestion> QxQuestions { get; set; }
 }

@@ -26,6 +26,6 @@ public class QxFormSectionDisplayCriteria
 	/// <summary>
 	/// FK_qxFormSectionDisplayCriteria_qxFormSection
 	/// </summary>
-	[Association(ThisKey="FormSectionID", OtherKey="FormSectionID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_qxFormSectionDisplayCriteria_qxFormSection", BackReferenceName="QxFormSectionDisplayCriterias")]
+	[Association(ThisKey="FormSectionID", OtherKey="FormSectionID", CanBeNull=false)]
 	public QxFormSection QxFormSection { get; set; }
 }

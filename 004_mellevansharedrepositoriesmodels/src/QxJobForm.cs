@@ -33,16 +33,16 @@ public class QxJobForm : IJobOptionalChildEntity
 	/// <summary>
 	/// FK_qxJobForm_Job
 	/// </summary>
-	[Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxJobForm_Job", BackReferenceName="QxJobForms")]
+	[Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 	public Job? Job { get; set; }
 	/// <summary>
 	/// FK_qxJobForm_qxAudit
 	/// </summary>
-	[Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxJobForm_qxAudit", BackReferenceName="QxJobForms")]
+	[Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true)]
 	public QxAudit? QxAudit { get; set; }
 	/// <summary>
 	/// FK_qxJobForm_qxForm
 	/// </summary>
-	[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxJobForm_qxForm", BackReferenceName="QxJobForms")]
+	[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=true)]
 	public QxForm? QxForm { get; set; }
 }

@@ -22,11 +22,11 @@ public class QxJobFormDefault
 	/// <summary>
 	/// FK_qxJobForm_Default_JobType
 	/// </summary>
-	[Association(ThisKey="JobTypeID", OtherKey="JobTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_qxJobForm_Default_JobType", BackReferenceName="QxJobFormDefaults")]
+	[Association(ThisKey="JobTypeID", OtherKey="JobTypeID", CanBeNull=false)]
 	public JobType JobType { get; set; }
 	/// <summary>
 	/// FK_qxJobForm_Default_qxForm
 	/// </summary>
-	[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_qxJobForm_Default_qxForm", BackReferenceName="QxJobFormDefaults")]
+	[Association(ThisKey="FormID", OtherKey="FormID", CanBeNull=false)]
 	public QxForm QxForm { get; set; }
 }

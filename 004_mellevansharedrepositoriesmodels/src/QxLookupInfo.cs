@@ -30,8 +30,8 @@ public class QxLookupInfo
 	[Column, Nullable] public int? CacheSize { get; set; } // int
 	[Column, Nullable] public int? MinCharsToTrigger { get; set; } // int
 
-	[Association(ThisKey="LookupID", OtherKey="LookupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="LookupID", OtherKey="LookupID", CanBeNull=true)]
 	public IEnumerable<GridColumn> GridColumns { get; set; }
-	[Association(ThisKey="LookupID", OtherKey="LookupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="LookupID", OtherKey="LookupID", CanBeNull=true)]
 	public IEnumerable<QxQuestion> QxQuestions { get; set; }
 }

@@ -18,8 +18,8 @@ public class QxParentRegion
 	/// <summary>
 	/// Portal users and embeddable content links can be tied to a parent region.
 	/// </summary>
-	[Association(ThisKey="ParentRegionID", OtherKey="ParentRegionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ParentRegionID", OtherKey="ParentRegionID", CanBeNull=true)]
 	public IEnumerable<ClientPortalUser> ClientPortalUsers { get; set; }
-	[Association(ThisKey="ParentRegionID", OtherKey="ParentRegionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ParentRegionID", OtherKey="ParentRegionID", CanBeNull=true)]
 	public IEnumerable<EmbeddableContentLink> EmbeddableContentLinks { get; set; }
 }

@@ -113,109 +113,109 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_QX_QUESTION_NX_QUESTION_FLOW_value_BACK_REFERENCE (NxQuestionFlowValidation.QuestionID)
         /// </summary>
-        [Association(ThisKey = nameof(QuestionID), OtherKey = nameof(NxQuestionFlowValidation.QuestionID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(QuestionID), OtherKey = nameof(NxQuestionFlowValidation.QuestionID), CanBeNull = true)]
         public System.Collections.Generic.IEnumerable<NxQuestionFlowValidation>? FKNxQuestionFlowValidations { get; set; } = null;
 
         /// <summary>
         /// FK_QX_QUESTION_NX_QUESTION_FLOW_validation_BACK_REFERENCE (NxQuestionFlowValidation.SuccessNextQuestionID)
         /// </summary>
-        [Association(ThisKey = nameof(QuestionID), OtherKey = nameof(NxQuestionFlowValidation.SuccessNextQuestionID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(QuestionID), OtherKey = nameof(NxQuestionFlowValidation.SuccessNextQuestionID), CanBeNull = true)]
         public System.Collections.Generic.IEnumerable<NxQuestionFlowValidation>? FKNxQuestionFlowValidations1 { get; set; } = null;
 
         /// <summary>
         /// FK_QXQUESTION_QXQUESTION_QUESTIONS_BACK_REFERENCE (QxQuestionQuestions.ParentQuestionID)
         /// </summary>
-        [Association(ThisKey = nameof(QuestionID), OtherKey = "ParentQuestionID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(QuestionID), OtherKey = "ParentQuestionID", CanBeNull = true)]
         public System.Collections.Generic.IEnumerable<QxQuestionQuestions>? FKQxQuestionQuestions { get; set; } = null;
 
         /// <summary>
         /// FK_QxQuestionMedia1 (Media.MediaID)
         /// </summary>
-        [Association(ThisKey = nameof(MediaID), OtherKey = nameof(Media.MediaID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_QxQuestionMedia1", BackReferenceName = "QxQuestions")]
+        [Association(ThisKey = nameof(MediaID), OtherKey = nameof(Media.MediaID), CanBeNull = true)]
         public Media? Media { get; set; } = null;
 
         /// <summary>
         /// FK_qxQuestion_selrerioDef (SelrerioDef.SelrerioDefID)
         /// </summary>
-        [Association(ThisKey = nameof(UpdateSelrerioDefID), OtherKey = nameof(SelrerioDef.SelrerioDefID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_qxQuestion_selrerioDef", BackReferenceName = "QxQuestions")]
+        [Association(ThisKey = nameof(UpdateSelrerioDefID), OtherKey = nameof(SelrerioDef.SelrerioDefID), CanBeNull = true)]
         public SelrerioDef? SelrerioDef { get; set; } = null;
 
         /// <summary>
         /// FK_qxQuestion_NotesNextStepsConfig (NotesNextStepsConfig.NotesNextStepsConfigID)
         /// </summary>
-        [Association(ThisKey = nameof(NotesNextStepsConfigID), OtherKey = nameof(NotesNextStepsConfig.NotesNextStepsConfigID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_qxQuestion_NotesNextStepsConfig", BackReferenceName = "QxQuestions")]
+        [Association(ThisKey = nameof(NotesNextStepsConfigID), OtherKey = nameof(NotesNextStepsConfig.NotesNextStepsConfigID), CanBeNull = true)]
         public NotesNextStepsConfig? NotesNextStepsConfig { get; set; } = null;
 
         /// <summary>
         /// FK_QX_QUESTION_NX_QUESTION_EXCEPTION_BUTTON_BACK_REFERENCE (NxQuestionExceptionButton.QuestionID)
         /// </summary>
-        [Association(ThisKey = nameof(QuestionID), OtherKey = nameof(NxQuestionExceptionButton.QuestionID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(QuestionID), OtherKey = nameof(NxQuestionExceptionButton.QuestionID), CanBeNull = true)]
         public System.Collections.Generic.IEnumerable<NxQuestionExceptionButton>? NxQuestionExceptionButtons { get; set; } = null;
 
         /// <summary>
         /// FK_QX_QUESTION_NX_QUESTION_FLOW_validation_ERROR_BACK_REFERENCE (NxQuestionFlowValidation.ErrorNextQuestionID)
         /// </summary>
-        [Association(ThisKey = nameof(QuestionID), OtherKey = nameof(NxQuestionFlowValidation.ErrorNextQuestionID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(QuestionID), OtherKey = nameof(NxQuestionFlowValidation.ErrorNextQuestionID), CanBeNull = true)]
         public System.Collections.Generic.IEnumerable<NxQuestionFlowValidation>? NxQuestionFlowValidations { get; set; } = null;
 
         /// <summary>
         /// FK_QX_QUESTION_NX_VALUE_BACK_REFERENCE (NxQuestionFlowValue.QuestionID)
         /// </summary>
-        [Association(ThisKey = nameof(QuestionID), OtherKey = nameof(NxQuestionFlowValue.QuestionID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(QuestionID), OtherKey = nameof(NxQuestionFlowValue.QuestionID), CanBeNull = true)]
         public System.Collections.Generic.IEnumerable<NxQuestionFlowValue>? NxQuestionFlowValues { get; set; } = null;
 
         /// <summary>
         /// FK_QX_QUESTION_QX_ONLINE_QUERY_BACK_REFERENCE (qxAuditQuestion.QuestionID)
         /// </summary>
-        [Association(ThisKey = nameof(QuestionID), OtherKey = nameof(QxAuditQuestion.QuestionID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(QuestionID), OtherKey = nameof(QxAuditQuestion.QuestionID), CanBeNull = true)]
         public System.Collections.Generic.IEnumerable<QxAuditQuestion>? QxAuditQuestions { get; set; } = null;
 
         /// <summary>
         /// fk_BarcodeRuleID (BarcodeRule.BarcodeRuleID)
         /// </summary>
-        [Association(ThisKey = nameof(DecodeID), OtherKey = nameof(BarcodeRule.BarcodeRuleID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "fk_BarcodeRuleID", BackReferenceName = "QxQuestions")]
+        [Association(ThisKey = nameof(DecodeID), OtherKey = nameof(BarcodeRule.BarcodeRuleID), CanBeNull = true)]
         public BarcodeRule? BarcodeRule { get; set; } = null;
 
         /// <summary>
         /// fk_QueryID (OnlineQuery.QueryID)
         /// </summary>
-        [Association(ThisKey = nameof(OnlineQueryID), OtherKey = nameof(OnlineQuery.QueryID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "fk_QueryID", BackReferenceName = "QxQuestions")]
+        [Association(ThisKey = nameof(OnlineQueryID), OtherKey = nameof(OnlineQuery.QueryID), CanBeNull = true)]
         public OnlineQuery? OnlineQuery { get; set; } = null;
 
         /// <summary>
         /// FK_qxQuestion_OnlineRequestConfig (OnlineRequestConfig.OnlineRequestConfigID)
         /// </summary>
-        [Association(ThisKey = nameof(OnlineRequestConfigID), OtherKey = nameof(OnlineRequestConfig.OnlineRequestConfigID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_qxQuestion_OnlineRequestConfig", BackReferenceName = "QxQuestions")]
+        [Association(ThisKey = nameof(OnlineRequestConfigID), OtherKey = nameof(OnlineRequestConfig.OnlineRequestConfigID), CanBeNull = true)]
         public OnlineRequestConfig? OnlineRequestConfig { get; set; } = null;
 
         /// <summary>
         /// FK_qxQuestion_qxFormSection (qxFormSection.FormSectionID)
         /// </summary>
-        [Association(ThisKey = nameof(SectionID), OtherKey = nameof(QxFormSection.FormSectionID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_qxQuestion_qxFormSection", BackReferenceName = "QxQuestions")]
+        [Association(ThisKey = nameof(SectionID), OtherKey = nameof(QxFormSection.FormSectionID), CanBeNull = true)]
         public QxFormSection? QxFormSection { get; set; } = null;
 
         /// <summary>
         /// FK_QxQuestion_RepeatQuestionSectionTitle_BACK_REFERENCE (qxFormSection.RepeatSectionTitleQuestionID)
         /// </summary>
-        [Association(ThisKey = nameof(QuestionID), OtherKey = nameof(QxFormSection.RepeatSectionTitleQuestionID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(QuestionID), OtherKey = nameof(QxFormSection.RepeatSectionTitleQuestionID), CanBeNull = true)]
         public System.Collections.Generic.IEnumerable<QxFormSection>? QxFormSections { get; set; } = null;
 
         /// <summary>
         /// FK_qxQuestion_qxLookupInfo (qxLookupInfo.LookupID)
         /// </summary>
-        [Association(ThisKey = nameof(LookupID), OtherKey = nameof(QxLookupInfo.LookupID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_qxQuestion_qxLookupInfo", BackReferenceName = "QxQuestions")]
+        [Association(ThisKey = nameof(LookupID), OtherKey = nameof(QxLookupInfo.LookupID), CanBeNull = true)]
         public QxLookupInfo? QxLookupInfo { get; set; } = null;
 
         /// <summary>
         /// FK_QXQUESTI_REFERENCE_QXQUESTI2_BACK_REFERENCE (QxQuestionQuestions.ChildQuestionID)
         /// </summary>
-        [Association(ThisKey = nameof(QuestionID), OtherKey = "ChildQuestionID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(QuestionID), OtherKey = "ChildQuestionID", CanBeNull = true)]
         public System.Collections.Generic.IEnumerable<QxQuestionQuestions>? QxQuestionQuestions { get; set; } = null;
 
         /// <summary>
         /// fk_QuestionTypeID (qxQuestionType.QuestionTypeID)
         /// </summary>
-        [Association(ThisKey = nameof(QuestionTypeID), OtherKey = nameof(QxQuestionType.QuestionTypeID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "fk_QuestionTypeID", BackReferenceName = "QxQuestions")]
+        [Association(ThisKey = nameof(QuestionTypeID), OtherKey = nameof(QxQuestionType.QuestionTypeID), CanBeNull = true)]
         public QxQuestionType? QxQuestionType { get; set; } = null;
 
         #endregion

@@ -22,7 +22,7 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_qxQuestionType_qxQuestionControlType_BACK_REFERENCE (qxQuestionType.ControlTypeID)
         /// </summary>
-        [Association(ThisKey = nameof(ControlTypeID), OtherKey = nameof(QxQuestionType.ControlTypeID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(ControlTypeID), OtherKey = nameof(QxQuestionType.ControlTypeID), CanBeNull = true)]
         public System.Collections.Generic.IEnumerable<QxQuestionType>? QxQuestionTypes { get; set; } = null;
 
         #endregion

@@ -38,25 +38,25 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK__qxQuestio__GridC__390E6C01 (GridColumn.GridColumnID)
         /// </summary>
-        [Association(ThisKey = nameof(GridColumnID), OtherKey = nameof(GridColumn.GridColumnID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK__qxQuestio__GridC__390E6C01", BackReferenceName = "FKQxQuestionQuestions")]
+        [Association(ThisKey = nameof(GridColumnID), OtherKey = nameof(GridColumn.GridColumnID), CanBeNull = true)]
         public GridColumn? FKGridColumn { get; set; } = null;
 
         /// <summary>
         /// FK_QXQUESTI_REFERENCE_QXQUESTI (qxQuestion.QuestionID)
         /// </summary>
-        [Association(ThisKey = nameof(ParentQuestionID), OtherKey = nameof(QxQuestion.QuestionID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_QXQUESTI_REFERENCE_QXQUESTI", BackReferenceName = "FKQxQuestionQuestions")]
+        [Association(ThisKey = nameof(ParentQuestionID), OtherKey = nameof(QxQuestion.QuestionID), CanBeNull = true)]
         public QxQuestion? FKQxQuestion { get; set; } = null;
 
         /// <summary>
         /// FK__qxQuestio__Child__381A47C8 (GridColumn.GridColumnID)
         /// </summary>
-        [Association(ThisKey = nameof(ChildColumnID), OtherKey = nameof(GridColumn.GridColumnID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK__qxQuestio__Child__381A47C8", BackReferenceName = nameof(QxQuestionQuestions))]
+        [Association(ThisKey = nameof(ChildColumnID), OtherKey = nameof(GridColumn.GridColumnID), CanBeNull = true)]
         public GridColumn? GridColumn { get; set; } = null;
 
         /// <summary>
         /// FK_QXQUESTI_REFERENCE_QXQUESTI2 (qxQuestion.QuestionID)
         /// </summary>
-        [Association(ThisKey = nameof(ChildQuestionID), OtherKey = nameof(QxQuestion.QuestionID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_QXQUESTI_REFERENCE_QXQUESTI2", BackReferenceName = nameof(QxQuestionQuestions))]
+        [Association(ThisKey = nameof(ChildQuestionID), OtherKey = nameof(QxQuestion.QuestionID), CanBeNull = true)]
         public QxQuestion? QxQuestion { get; set; } = null;
 
         #endregion

@@ -29,13 +29,13 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_qxQuestionTypeColourRange_qxColour (qxColour.ColourID)
         /// </summary>
-        [Association(ThisKey = nameof(ColourID), OtherKey = nameof(QxColour.ColourID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_qxQuestionTypeColourRange_qxColour", BackReferenceName = "QxQuestionTypeColourRanges")]
+        [Association(ThisKey = nameof(ColourID), OtherKey = nameof(QxColour.ColourID), CanBeNull = true)]
         public QxColour? QxColour { get; set; } = null;
 
         /// <summary>
         /// FK_qxQuestionTypeColourRange_qxQuestionType (qxQuestionType.QuestionTypeID)
         /// </summary>
-        [Association(ThisKey = nameof(QuestionTypeID), OtherKey = nameof(QxQuestionType.QuestionTypeID), CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_qxQuestionTypeColourRange_qxQuestionType", BackReferenceName = "QxQuestionTypeColourRanges")]
+        [Association(ThisKey = nameof(QuestionTypeID), OtherKey = nameof(QxQuestionType.QuestionTypeID), CanBeNull = true)]
         public QxQuestionType? QxQuestionType { get; set; } = null;
 
         #endregion

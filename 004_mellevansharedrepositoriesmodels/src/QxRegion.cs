@@ -31,19 +31,19 @@ namespace mellevan.shared.repositories.models
         /// <summary>
         /// FK_ClientPortalUser_qxRegion_BACK_REFERENCE (ClientPortalUser.RegionID)
         /// </summary>
-        [Association(ThisKey = nameof(RegionID), OtherKey = nameof(ClientPortalUser.RegionID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(RegionID), OtherKey = nameof(ClientPortalUser.RegionID), CanBeNull = true)]
         public System.Collections.Generic.IEnumerable<ClientPortalUser>? ClientPortalUsers { get; set; } = null;
 
         /// <summary>
         /// FK_EmbeddableContentLink_Region_BACK_REFERENCE (EmbeddableContentLink.RegionID)
         /// </summary>
-        [Association(ThisKey = nameof(RegionID), OtherKey = nameof(EmbeddableContentLink.RegionID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(RegionID), OtherKey = nameof(EmbeddableContentLink.RegionID), CanBeNull = true)]
         public System.Collections.Generic.IEnumerable<EmbeddableContentLink>? EmbeddableContentLinks { get; set; } = null;
 
         /// <summary>
         /// FK_QXREGION_QXREGIONSITE_BACK_REFERENCE (QxRegionSite.RegionID)
         /// </summary>
-        [Association(ThisKey = nameof(RegionID), OtherKey = nameof(QxRegionSite.RegionID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = nameof(RegionID), OtherKey = nameof(QxRegionSite.RegionID), CanBeNull = true)]
         public System.Collections.Generic.IEnumerable<QxRegionSite>? QxRegionSites { get; set; } = null;
 
         #endregion

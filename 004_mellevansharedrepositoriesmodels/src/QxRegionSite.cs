@@ -35,13 +35,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_qxRegionSite_qxRegion
 		/// </summary>
-		[Association(ThisKey="RegionID", OtherKey="RegionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxRegionSite_qxRegion", BackReferenceName="QxRegionSites")]
+		[Association(ThisKey="RegionID", OtherKey="RegionID", CanBeNull=true)]
 		public QxRegion QxRegion { get; set; }
 
 		/// <summary>
 		/// FK_qxRegionSite_Site
 		/// </summary>
-		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_qxRegionSite_Site", BackReferenceName="QxRegionSites")]
+		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true)]
 		public Site Site { get; set; }
 
 		#endregion

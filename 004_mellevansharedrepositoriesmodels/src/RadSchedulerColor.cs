@@ -36,13 +36,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_JobStatus_RadSchedulerColor_BackReference
 		/// </summary>
-		[Association(ThisKey="RadSchedulerColorID", OtherKey="RadSchedulerColorID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="RadSchedulerColorID", OtherKey="RadSchedulerColorID", CanBeNull=true)]
 		public IEnumerable<JobStatusColor> JobStatusColors { get; set; }
 
 		/// <summary>
 		/// FK_LeaveType_RadSchedulerColor_BackReference
 		/// </summary>
-		[Association(ThisKey="RadSchedulerColorID", OtherKey="RadSchedulerColorID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="RadSchedulerColorID", OtherKey="RadSchedulerColorID", CanBeNull=true)]
 		public IEnumerable<LeaveType> LeaveTypes { get; set; }
 
 		#endregion

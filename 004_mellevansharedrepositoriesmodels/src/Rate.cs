@@ -101,25 +101,25 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Rate_Country
 		/// </summary>
-		[Association(ThisKey="CountryID", OtherKey="CountryID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Rate_Country", BackReferenceName="Rates")]
+		[Association(ThisKey="CountryID", OtherKey="CountryID", CanBeNull=false)]
 		public Country Country { get; set; }
 
 		/// <summary>
 		/// FK_Rate_ExpenseType
 		/// </summary>
-		[Association(ThisKey="ExpenseTypeID", OtherKey="ExpenseTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Rate_ExpenseType", BackReferenceName="Rates")]
+		[Association(ThisKey="ExpenseTypeID", OtherKey="ExpenseTypeID", CanBeNull=true)]
 		public ExpenseType ExpenseType { get; set; }
 
 		/// <summary>
 		/// FK_Rate_RateGroup
 		/// </summary>
-		[Association(ThisKey="RateGroupID", OtherKey="RateGroupID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Rate_RateGroup", BackReferenceName="Rates")]
+		[Association(ThisKey="RateGroupID", OtherKey="RateGroupID", CanBeNull=false)]
 		public RateGroup RateGroup { get; set; }
 
 		/// <summary>
 		/// FK_Rate_TimeSheetType
 		/// </summary>
-		[Association(ThisKey="TimeSheetTypeID", OtherKey="TimesheetTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Rate_TimeSheetType", BackReferenceName="Rates")]
+		[Association(ThisKey="TimeSheetTypeID", OtherKey="TimesheetTypeID", CanBeNull=true)]
 		public TimeSheetType TimeSheetType { get; set; }
 
 		#endregion

@@ -42,19 +42,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Contract_RateCategory_BackReference
 		/// </summary>
-		[Association(ThisKey="RateCategoryID", OtherKey="RateCategoryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="RateCategoryID", OtherKey="RateCategoryID", CanBeNull=true)]
 		public IEnumerable<Contract> Contracts { get; set; }
 
 		/// <summary>
 		/// FK_Engineer_RateCategory_BackReference
 		/// </summary>
-		[Association(ThisKey="RateCategoryID", OtherKey="RateCategoryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="RateCategoryID", OtherKey="RateCategoryID", CanBeNull=true)]
 		public IEnumerable<Engineer> Engineers { get; set; }
 
 		/// <summary>
 		/// FK_RateGroup_RateCategory_BackReference
 		/// </summary>
-		[Association(ThisKey="RateCategoryID", OtherKey="RateCategoryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="RateCategoryID", OtherKey="RateCategoryID", CanBeNull=true)]
 		public IEnumerable<RateGroup> RateGroups { get; set; }
 
 		#endregion

@@ -48,13 +48,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_RateGroup_RateCategory
 		/// </summary>
-		[Association(ThisKey="RateCategoryID", OtherKey="RateCategoryID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_RateGroup_RateCategory", BackReferenceName="RateGroups")]
+		[Association(ThisKey="RateCategoryID", OtherKey="RateCategoryID", CanBeNull=false)]
 		public RateCategory RateCategory { get; set; }
 
 		/// <summary>
 		/// FK_Rate_RateGroup_BackReference
 		/// </summary>
-		[Association(ThisKey="RateGroupID", OtherKey="RateGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="RateGroupID", OtherKey="RateGroupID", CanBeNull=true)]
 		public IEnumerable<Rate> Rates { get; set; }
 
 		#endregion

@@ -107,67 +107,67 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_ReferentialDataLinkChild_axAsset
 		/// </summary>
-		[Association(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_axAsset", BackReferenceName="ReferentialDataLinkChilds")]
+		[Association(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true)]
 		public AxAsset AxAsset { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkChild_WebUser
 		/// </summary>
-		[Association(ThisKey="CreateWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_WebUser", BackReferenceName="FKReferentialDataLinkChilds")]
+		[Association(ThisKey="CreateWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser FKWebUser { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkChild_FollowUpAction
 		/// </summary>
-		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_FollowUpAction", BackReferenceName="ReferentialDataLinkChilds")]
+		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true)]
 		public FollowUpAction FollowUpAction { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkChild_Invoice
 		/// </summary>
-		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_Invoice", BackReferenceName="ReferentialDataLinkChilds")]
+		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true)]
 		public Invoice Invoice { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkChild_IoTAlert
 		/// </summary>
-		[Association(ThisKey="IoTAlertID", OtherKey="AlertID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_IoTAlert", BackReferenceName="ReferentialDataLinkChilds")]
+		[Association(ThisKey="IoTAlertID", OtherKey="AlertID", CanBeNull=true)]
 		public IoTAlert IoTAlert { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkChild_Job
 		/// </summary>
-		[Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_Job", BackReferenceName="ReferentialDataLinkChilds")]
+		[Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public Job Job { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkChild_Quote
 		/// </summary>
-		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_Quote", BackReferenceName="ReferentialDataLinkChilds")]
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true)]
 		public Quote Quote { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkChild_qxAudit
 		/// </summary>
-		[Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_qxAudit", BackReferenceName="ReferentialDataLinkChilds")]
+		[Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true)]
 		public QxAudit QxAudit { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkChild_Parent
 		/// </summary>
-		[Association(ThisKey="RefDataLinkParentID", OtherKey="RefDataLinkParentID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_Parent", BackReferenceName="ReferentialDataLinkChilds")]
+		[Association(ThisKey="RefDataLinkParentID", OtherKey="RefDataLinkParentID", CanBeNull=false)]
 		public ReferentialDataLinkParent ReferentialDataLinkParent { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkChild_Request
 		/// </summary>
-		[Association(ThisKey="RequestID", OtherKey="RequestID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_Request", BackReferenceName="ReferentialDataLinkChilds")]
+		[Association(ThisKey="RequestID", OtherKey="RequestID", CanBeNull=true)]
 		public Request Request { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkChild_WebUser1
 		/// </summary>
-		[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkChild_WebUser1", BackReferenceName="ReferentialDataLinkChilds")]
+		[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser WebUser { get; set; }
 
 		#endregion

@@ -108,67 +108,67 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_ReferentialDataLinkParent_axAsset
 		/// </summary>
-		[Association(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkParent_axAsset", BackReferenceName="ReferentialDataLinkParents")]
+		[Association(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true)]
 		public AxAsset AxAsset { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkParent_WebUser
 		/// </summary>
-		[Association(ThisKey="CreateWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkParent_WebUser", BackReferenceName="FKReferentialDataLinkParents")]
+		[Association(ThisKey="CreateWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser FKWebUser { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkParent_FollowUpAction
 		/// </summary>
-		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkParent_FollowUpAction", BackReferenceName="ReferentialDataLinkParents")]
+		[Association(ThisKey="FollowUpActionID", OtherKey="FollowUpActionID", CanBeNull=true)]
 		public FollowUpAction FollowUpAction { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkParent_Invoice
 		/// </summary>
-		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkParent_Invoice", BackReferenceName="ReferentialDataLinkParents")]
+		[Association(ThisKey="InvoiceID", OtherKey="InvoiceID", CanBeNull=true)]
 		public Invoice Invoice { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkParent_IoTAlert
 		/// </summary>
-		[Association(ThisKey="IoTAlertID", OtherKey="AlertID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkParent_IoTAlert", BackReferenceName="ReferentialDataLinkParents")]
+		[Association(ThisKey="IoTAlertID", OtherKey="AlertID", CanBeNull=true)]
 		public IoTAlert IoTAlert { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkParent_Job
 		/// </summary>
-		[Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkParent_Job", BackReferenceName="ReferentialDataLinkParents")]
+		[Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public Job Job { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkParent_Quote
 		/// </summary>
-		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkParent_Quote", BackReferenceName="ReferentialDataLinkParents")]
+		[Association(ThisKey="QuoteID", OtherKey="QuoteID", CanBeNull=true)]
 		public Quote Quote { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkParent_qxAudit
 		/// </summary>
-		[Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkParent_qxAudit", BackReferenceName="ReferentialDataLinkParents")]
+		[Association(ThisKey="AuditID", OtherKey="AuditID", CanBeNull=true)]
 		public QxAudit QxAudit { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkChild_Parent_BackReference
 		/// </summary>
-		[Association(ThisKey="RefDataLinkParentID", OtherKey="RefDataLinkParentID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="RefDataLinkParentID", OtherKey="RefDataLinkParentID", CanBeNull=true)]
 		public IEnumerable<ReferentialDataLinkChild> ReferentialDataLinkChilds { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkParent_Request
 		/// </summary>
-		[Association(ThisKey="RequestID", OtherKey="RequestID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkParent_Request", BackReferenceName="ReferentialDataLinkParents")]
+		[Association(ThisKey="RequestID", OtherKey="RequestID", CanBeNull=true)]
 		public Request Request { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkParent_WebUser1
 		/// </summary>
-		[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ReferentialDataLinkParent_WebUser1", BackReferenceName="ReferentialDataLinkParents")]
+		[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser WebUser { get; set; }
 
 		#endregion

@@ -108,55 +108,55 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Request_SubmitClientPortalUser
 		/// </summary>
-		[Association(ThisKey="SubmitClientPortalUserID", OtherKey="ClientPortalUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Request_SubmitClientPortalUser", BackReferenceName="FKRequests1")]
+		[Association(ThisKey="SubmitClientPortalUserID", OtherKey="ClientPortalUserID", CanBeNull=true)]
 		public ClientPortalUser ClientPortalUser { get; set; }
 
 		/// <summary>
 		/// FK_Request_ModifyClientPortalUser
 		/// </summary>
-		[Association(ThisKey="ModifyClientPortalUserID", OtherKey="ClientPortalUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Request_ModifyClientPortalUser", BackReferenceName="FKRequests")]
+		[Association(ThisKey="ModifyClientPortalUserID", OtherKey="ClientPortalUserID", CanBeNull=true)]
 		public ClientPortalUser FKClientPortalUser { get; set; }
 
 		/// <summary>
 		/// FK_Request_SubmitWebUser
 		/// </summary>
-		[Association(ThisKey="SubmitWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Request_SubmitWebUser", BackReferenceName="FKRequests")]
+		[Association(ThisKey="SubmitWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser FKWebUser { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkChild_Request_BackReference
 		/// </summary>
-		[Association(ThisKey="RequestID", OtherKey="RequestID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="RequestID", OtherKey="RequestID", CanBeNull=true)]
 		public IEnumerable<ReferentialDataLinkChild> ReferentialDataLinkChilds { get; set; }
 
 		/// <summary>
 		/// FK_ReferentialDataLinkParent_Request_BackReference
 		/// </summary>
-		[Association(ThisKey="RequestID", OtherKey="RequestID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="RequestID", OtherKey="RequestID", CanBeNull=true)]
 		public IEnumerable<ReferentialDataLinkParent> ReferentialDataLinkParents { get; set; }
 
 		/// <summary>
 		/// FK_RequestNote_Request_BackReference
 		/// </summary>
-		[Association(ThisKey="RequestID", OtherKey="RequestID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="RequestID", OtherKey="RequestID", CanBeNull=true)]
 		public IEnumerable<RequestNote> RequestNotes { get; set; }
 
 		/// <summary>
 		/// FK_Request_RequestType
 		/// </summary>
-		[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Request_RequestType", BackReferenceName="Requests")]
+		[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=false)]
 		public RequestType RequestType { get; set; }
 
 		/// <summary>
 		/// FK_Request_RequestTypeStatus
 		/// </summary>
-		[Association(ThisKey="RequestTypeStatusID", OtherKey="RequestTypeStatusID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Request_RequestTypeStatus", BackReferenceName="Requests")]
+		[Association(ThisKey="RequestTypeStatusID", OtherKey="RequestTypeStatusID", CanBeNull=false)]
 		public RequestTypeStatus RequestTypeStatus { get; set; }
 
 		/// <summary>
 		/// FK_Request_ModifyWebUser
 		/// </summary>
-		[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Request_ModifyWebUser", BackReferenceName="FKRequests1")]
+		[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser WebUser { get; set; }
 
 		#endregion

@@ -35,7 +35,7 @@ public partial class RequestConfig
 	/// <summary>
 	/// FK_RequestConfig_WebUserProfile_BackReference
 	/// </summary>
-	[Association(ThisKey="RequestConfigID", OtherKey="RequestConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="RequestConfigID", OtherKey="RequestConfigID", CanBeNull=true)]
 	public IEnumerable<WebUserProfile> WebUserProfiles { get; set; } = null!;
 
 	#endregion

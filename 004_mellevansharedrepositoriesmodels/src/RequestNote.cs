@@ -41,25 +41,25 @@ public partial class RequestNote
 	/// <summary>
 	/// FK_RequestNote_CreateWebUser
 	/// </summary>
-	[Association(ThisKey="CreateWebUserID", OtherKey="WebUserID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_RequestNote_CreateWebUser", BackReferenceName="FKRequestNotes")]
+	[Association(ThisKey="CreateWebUserID", OtherKey="WebUserID", CanBeNull=false)]
 	public WebUser FKWebUser { get; set; } = null!;
 
 	/// <summary>
 	/// FK_RequestNote_Request
 	/// </summary>
-	[Association(ThisKey="RequestID", OtherKey="RequestID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_RequestNote_Request", BackReferenceName="RequestNotes")]
+	[Association(ThisKey="RequestID", OtherKey="RequestID", CanBeNull=false)]
 	public Request Request { get; set; } = null!;
 
 	/// <summary>
 	/// FK_RequestNote_RequestNoteType
 	/// </summary>
-	[Association(ThisKey="RequestNoteTypeID", OtherKey="RequestNoteTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_RequestNote_RequestNoteType", BackReferenceName="RequestNotes")]
+	[Association(ThisKey="RequestNoteTypeID", OtherKey="RequestNoteTypeID", CanBeNull=true)]
 	public RequestNoteType? RequestNoteType { get; set; }
 
 	/// <summary>
 	/// FK_RequestNote_ModifyWebUser
 	/// </summary>
-	[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_RequestNote_ModifyWebUser", BackReferenceName="RequestNotes")]
+	[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 	public WebUser? WebUser { get; set; }
 
 	#endregion

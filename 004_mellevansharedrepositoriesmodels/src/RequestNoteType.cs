@@ -26,7 +26,7 @@ public partial class RequestNoteType
 	/// <summary>
 	/// FK_RequestNote_RequestNoteType_BackReference
 	/// </summary>
-	[Association(ThisKey="RequestNoteTypeID", OtherKey="RequestNoteTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="RequestNoteTypeID", OtherKey="RequestNoteTypeID", CanBeNull=true)]
 	public IEnumerable<RequestNote> RequestNotes { get; set; } = null!;
 
 	#endregion

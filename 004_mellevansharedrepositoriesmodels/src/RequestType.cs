@@ -52,61 +52,61 @@ public partial class RequestType
 	/// <summary>
 	/// FK_ClientPortalRequestType_RequestType_BackReference
 	/// </summary>
-	[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=true)]
 	public IEnumerable<ClientPortalRequestType> ClientPortalRequestTypes { get; set; } = null!;
 
 	/// <summary>
 	/// FK_ClientPortalUserRequestType_RequestType_BackReference
 	/// </summary>
-	[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=true)]
 	public IEnumerable<ClientPortalUserRequestType> ClientPortalUserRequestTypes { get; set; } = null!;
 
 	/// <summary>
 	/// FK_RequestType_CreateWebuser
 	/// </summary>
-	[Association(ThisKey="CreateWebuserID", OtherKey="WebUserID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_RequestType_CreateWebuser", BackReferenceName="FKRequestTypes")]
+	[Association(ThisKey="CreateWebuserID", OtherKey="WebUserID", CanBeNull=false)]
 	public WebUser FKWebUser { get; set; } = null!;
 
 	/// <summary>
 	/// FK_RequestType_Media
 	/// </summary>
-	[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_RequestType_Media", BackReferenceName="RequestTypes")]
+	[Association(ThisKey="MediaID", OtherKey="MediaID", CanBeNull=true)]
 	public Media? Media { get; set; }
 
 	/// <summary>
 	/// FK_RequestType_Colour
 	/// </summary>
-	[Association(ThisKey="ColourID", OtherKey="ColourID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_RequestType_Colour", BackReferenceName="RequestTypes")]
+	[Association(ThisKey="ColourID", OtherKey="ColourID", CanBeNull=true)]
 	public QxColour? QxColour { get; set; }
 
 	/// <summary>
 	/// FK_Request_RequestType_BackReference
 	/// </summary>
-	[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=true)]
 	public IEnumerable<Request> Requests { get; set; } = null!;
 
 	/// <summary>
 	/// FK_RequestTypeStatus_RequestType_BackReference
 	/// </summary>
-	[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=true)]
 	public IEnumerable<RequestTypeStatus> RequestTypeStatuses { get; set; } = null!;
 
 	/// <summary>
 	/// FK_RequestType_ModifyWebuser
 	/// </summary>
-	[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_RequestType_ModifyWebuser", BackReferenceName="RequestTypes")]
+	[Association(ThisKey="ModifyWebUserID", OtherKey="WebUserID", CanBeNull=true)]
 	public WebUser? WebUser { get; set; }
 
 	/// <summary>
 	/// FK_WebUserProfileRequestType_RequestType_BackReference
 	/// </summary>
-	[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=true)]
 	public IEnumerable<WebUserProfileRequestType> WebUserProfileRequestTypes { get; set; } = null!;
 
 	/// <summary>
 	/// FK_WebUserRequestType_RequestType_BackReference
 	/// </summary>
-	[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=true)]
 	public IEnumerable<WebUserRequestType> WebUserRequestTypes { get; set; } = null!;
 
 	#endregion

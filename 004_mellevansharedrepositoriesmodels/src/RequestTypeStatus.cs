@@ -39,13 +39,13 @@ public partial class RequestTypeStatus
 	/// <summary>
 	/// FK_Request_RequestTypeStatus_BackReference
 	/// </summary>
-	[Association(ThisKey="RequestTypeStatusID", OtherKey="RequestTypeStatusID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="RequestTypeStatusID", OtherKey="RequestTypeStatusID", CanBeNull=true)]
 	public IEnumerable<Request> Requests { get; set; } = null!;
 
 	/// <summary>
 	/// FK_RequestTypeStatus_RequestType
 	/// </summary>
-	[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_RequestTypeStatus_RequestType", BackReferenceName="RequestTypeStatuses")]
+	[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=false)]
 	public RequestType RequestType { get; set; } = null!;
 
 	#endregion

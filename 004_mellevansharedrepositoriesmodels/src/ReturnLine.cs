@@ -33,13 +33,13 @@ public partial class ReturnLine
 	/// <summary>
 	/// FK_ReturnLine_Order
 	/// </summary>
-	[Association(ThisKey="OrderID", OtherKey="OrderID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ReturnLine_Order", BackReferenceName="ReturnLines")]
+	[Association(ThisKey="OrderID", OtherKey="OrderID", CanBeNull=false)]
 	public Order Order { get; set; } = null!;
 
 	/// <summary>
 	/// FK_ReturnLine_Product
 	/// </summary>
-	[Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ReturnLine_Product", BackReferenceName="ReturnLines")]
+	[Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=false)]
 	public Product Product { get; set; } = null!;
 
 	#endregion

@@ -33,16 +33,16 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_SLA_REFERENCE_CONTRACT
 		/// </summary>
-		[Association(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_SLA_REFERENCE_CONTRACT", BackReferenceName="SLAs")]
+		[Association(ThisKey="ContractID", OtherKey="ContractID", CanBeNull=false)]
 		public Contract Contract { get; set; }
 
 		/// <summary>
 		/// Jobs and Patrols link back through their own SLAID column.
 		/// </summary>
-		[Association(ThisKey="SLAID", OtherKey="SLAID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SLAID", OtherKey="SLAID", CanBeNull=true)]
 		public IEnumerable<Job> Jobs { get; set; }
 
-		[Association(ThisKey="SLAID", OtherKey="SLAID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SLAID", OtherKey="SLAID", CanBeNull=true)]
 		public IEnumerable<Patrol> Patrols { get; set; }
 
 		#endregion

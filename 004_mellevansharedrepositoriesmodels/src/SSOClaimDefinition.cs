@@ -54,19 +54,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_SSOClaimDefinition_axDepot
 		/// </summary>
-		[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_SSOClaimDefinition_axDepot", BackReferenceName="SSOClaimDefinitions")]
+		[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
 		public AxDepot AxDepot { get; set; }
 
 		/// <summary>
 		/// FK__SSOClaimD__SSOGr__2CBE6F0C
 		/// </summary>
-		[Association(ThisKey="SSOGroupClaimDefinitionID", OtherKey="SSOGroupClaimDefinitionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__SSOClaimD__SSOGr__2CBE6F0C", BackReferenceName="SSOClaimDefinitions")]
+		[Association(ThisKey="SSOGroupClaimDefinitionID", OtherKey="SSOGroupClaimDefinitionID", CanBeNull=true)]
 		public SSOGroupClaimDefinition SSOGroupClaimDefinition { get; set; }
 
 		/// <summary>
 		/// FK__SSOClaimD__TeamI__59C61FAD
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__SSOClaimD__TeamI__59C61FAD", BackReferenceName="SSOClaimDefinitions")]
+		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true)]
 		public Team Team { get; set; }
 
 		#endregion

@@ -44,19 +44,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__SSOGroupC__Depot__2AD6269A
 		/// </summary>
-		[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__SSOGroupC__Depot__2AD6269A", BackReferenceName="SSOGroupClaimDefinitions")]
+		[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
 		public AxDepot AxDepot { get; set; }
 
 		/// <summary>
 		/// FK__SSOClaimD__SSOGr__2CBE6F0C
 		/// </summary>
-		[Association(ThisKey="SSOGroupClaimDefinitionID", OtherKey="SSOGroupClaimDefinitionID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SSOGroupClaimDefinitionID", OtherKey="SSOGroupClaimDefinitionID", CanBeNull=true)]
 		public IEnumerable<SSOClaimDefinition> SSOClaimDefinitions { get; set; }
 
 		/// <summary>
 		/// FK__SSOGroupC__TeamI__2BCA4AD3
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__SSOGroupC__TeamI__2BCA4AD3", BackReferenceName="SSOGroupClaimDefinitions")]
+		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true)]
 		public Team Team { get; set; }
 
 		#endregion

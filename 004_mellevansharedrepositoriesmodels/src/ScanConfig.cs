@@ -26,13 +26,13 @@ public partial class ScanConfig
 	/// <summary>
 	/// FK_HubButton_References_ScanConfig_BackReference
 	/// </summary>
-	[Association(ThisKey="ScanConfigID", OtherKey="ScanConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ScanConfigID", OtherKey="ScanConfigID", CanBeNull=true)]
 	public IEnumerable<HubButton> HubButtons { get; set; } = null!;
 
 	/// <summary>
 	/// FK_ScanConfigRule_References_ScanConfig_BackReference
 	/// </summary>
-	[Association(ThisKey="ScanConfigID", OtherKey="ScanConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ScanConfigID", OtherKey="ScanConfigID", CanBeNull=true)]
 	public IEnumerable<ScanConfigRule> ScanConfigRules { get; set; } = null!;
 
 	#endregion

@@ -34,7 +34,7 @@ public partial class ScanConfigRule
 	/// <summary>
 	/// FK_ScanConfigRule_References_ScanConfig
 	/// </summary>
-	[Association(ThisKey="ScanConfigID", OtherKey="ScanConfigID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ScanConfigRule_References_ScanConfig", BackReferenceName="ScanConfigRules")]
+	[Association(ThisKey="ScanConfigID", OtherKey="ScanConfigID", CanBeNull=false)]
 	public ScanConfig ScanConfig { get; set; } = null!;
 
 	#endregion

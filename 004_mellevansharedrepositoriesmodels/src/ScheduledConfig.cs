@@ -48,7 +48,7 @@ public partial class ScheduledConfig
 	/// <summary>
 	/// FK_WebUserProfile_ScheduledConfig_BackReference
 	/// </summary>
-	[Association(ThisKey="ScheduledConfigID", OtherKey="ScheduledConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ScheduledConfigID", OtherKey="ScheduledConfigID", CanBeNull=true)]
 	public IEnumerable<WebUserProfile> WebUserProfiles { get; set; } = null!;
 
 	#endregion

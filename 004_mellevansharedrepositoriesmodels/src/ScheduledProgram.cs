@@ -34,25 +34,25 @@ public partial class ScheduledProgram
 	/// <summary>
 	/// FK_ScheduledProgram_axDepot
 	/// </summary>
-	[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledProgram_axDepot", BackReferenceName="ScheduledPrograms")]
+	[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
 	public AxDepot? AxDepot { get; set; }
 
 	/// <summary>
 	/// FK_ScheduledProgram_ScheduledProgramType
 	/// </summary>
-	[Association(ThisKey="ScheduledProgramTypeID", OtherKey="ScheduledProgramTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledProgram_ScheduledProgramType", BackReferenceName="ScheduledPrograms")]
+	[Association(ThisKey="ScheduledProgramTypeID", OtherKey="ScheduledProgramTypeID", CanBeNull=false)]
 	public ScheduledProgramType ScheduledProgramType { get; set; } = null!;
 
 	/// <summary>
 	/// FK_ScheduledUnit_ScheduledJob_BackReference
 	/// </summary>
-	[Association(ThisKey="ScheduledProgramID", OtherKey="ScheduledProgramID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ScheduledProgramID", OtherKey="ScheduledProgramID", CanBeNull=true)]
 	public IEnumerable<ScheduledUnit> ScheduledUnits { get; set; } = null!;
 
 	/// <summary>
 	/// FK_ScheduledUnitTemplate_ScheduledProgram_BackReference
 	/// </summary>
-	[Association(ThisKey="ScheduledProgramID", OtherKey="ScheduledProgramID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ScheduledProgramID", OtherKey="ScheduledProgramID", CanBeNull=true)]
 	public IEnumerable<ScheduledUnitTemplate> ScheduledUnitTemplates { get; set; } = null!;
 
 	#endregion

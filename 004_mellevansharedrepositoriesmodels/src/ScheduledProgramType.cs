@@ -27,13 +27,13 @@ public partial class ScheduledProgramType
 	/// <summary>
 	/// FK_ScheduledProgramType_axDepot
 	/// </summary>
-	[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledProgramType_axDepot", BackReferenceName="ScheduledProgramTypes")]
+	[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
 	public AxDepot? AxDepot { get; set; }
 
 	/// <summary>
 	/// FK_ScheduledProgram_ScheduledProgramType_BackReference
 	/// </summary>
-	[Association(ThisKey="ScheduledProgramTypeID", OtherKey="ScheduledProgramTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ScheduledProgramTypeID", OtherKey="ScheduledProgramTypeID", CanBeNull=true)]
 	public IEnumerable<ScheduledProgram> ScheduledPrograms { get; set; } = null!;
 
 	#endregion

@@ -25,33 +25,33 @@ namespace mellevan.shared.repositories.models
 		/// the database supplies them. Values assigned in code are never saved, and they are only
 		/// correct after the row is read back.
 		/// </summary>
-		[Column,     NotNull, SkipOnInsert, SkipOnUpdate] public DateTime       SysStartTime                { get; set; } // datetime2(7)
-		[Column,     NotNull, SkipOnInsert, SkipOnUpdate] public DateTime       SysEndTime                  { get; set; } // datetime2(7)
+		[Column(SkipOnInsert=true, SkipOnUpdate=true), NotNull] public DateTime       SysStartTime                { get; set; } // datetime2(7)
+		[Column(SkipOnInsert=true, SkipOnUpdate=true), NotNull] public DateTime       SysEndTime                  { get; set; } // datetime2(7)
 
 		#region Associations
 
 		/// <summary>
 		/// FK_ScheduledTemplateAssigned_PDAUser
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledTemplateAssigned_PDAUser", BackReferenceName="ScheduledTemplateAssigneds")]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser? PDAUser { get; set; }
 
 		/// <summary>
 		/// ScheduledUnit.FK_ScheduledUnit_ScheduledTemplateAssigned_BackReference
 		/// </summary>
-		[Association(ThisKey="ScheduledTemplateAssignedID", OtherKey="ScheduledTemplateAssignedID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="ScheduledTemplateAssignedID", OtherKey="ScheduledTemplateAssignedID", CanBeNull=true)]
 		public IEnumerable<ScheduledUnit>? ScheduledUnits { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledTemplateAssigned_ScheduledUnitTemplate
 		/// </summary>
-		[Association(ThisKey="ScheduledUnitTemplateID", OtherKey="ScheduledUnitTemplateID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledTemplateAssigned_ScheduledUnitTemplate", BackReferenceName="ScheduledTemplateAssigneds")]
+		[Association(ThisKey="ScheduledUnitTemplateID", OtherKey="ScheduledUnitTemplateID", CanBeNull=false)]
 		public ScheduledUnitTemplate? ScheduledUnitTemplate { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledTemplateAssigned_Team
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledTemplateAssigned_Team", BackReferenceName="ScheduledTemplateAssigneds")]
+		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true)]
 		public Team? Team { get; set; }
 
 		#endregion

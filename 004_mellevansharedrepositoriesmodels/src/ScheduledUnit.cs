@@ -57,49 +57,49 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_ScheduledUnit_Team
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledUnit_Team", BackReferenceName="FKScheduledUnits")]
+		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true)]
 		public Team? FKTeam { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledUnit_PDAUser
 		/// </summary>
-		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledUnit_PDAUser", BackReferenceName="ScheduledUnits")]
+		[Association(ThisKey="PDAUserID", OtherKey="PDAUserID", CanBeNull=true)]
 		public PDAUser? PDAUser { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledUnit_ScheduledProgram
 		/// </summary>
-		[Association(ThisKey="ScheduledProgramID", OtherKey="ScheduledProgramID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledUnit_ScheduledProgram", BackReferenceName="ScheduledUnits")]
+		[Association(ThisKey="ScheduledProgramID", OtherKey="ScheduledProgramID", CanBeNull=false)]
 		public ScheduledProgram? ScheduledProgram { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledUnit_ScheduledTemplateAssigned
 		/// </summary>
-		[Association(ThisKey="ScheduledTemplateAssignedID", OtherKey="ScheduledTemplateAssignedID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledUnit_ScheduledTemplateAssigned", BackReferenceName="ScheduledUnits")]
+		[Association(ThisKey="ScheduledTemplateAssignedID", OtherKey="ScheduledTemplateAssignedID", CanBeNull=true)]
 		public ScheduledTemplateAssigned? ScheduledTemplateAssigned { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledUnit_ScheduledUnitTemplate
 		/// </summary>
-		[Association(ThisKey="ScheduledUnitTemplateID", OtherKey="ScheduledUnitTemplateID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledUnit_ScheduledUnitTemplate", BackReferenceName="ScheduledUnits")]
+		[Association(ThisKey="ScheduledUnitTemplateID", OtherKey="ScheduledUnitTemplateID", CanBeNull=true)]
 		public ScheduledUnitTemplate? ScheduledUnitTemplate { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledUnit_ScheduledUnitType
 		/// </summary>
-		[Association(ThisKey="ScheduledUnitTypeID", OtherKey="ScheduledUnitTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledUnit_ScheduledUnitType", BackReferenceName="ScheduledUnits")]
+		[Association(ThisKey="ScheduledUnitTypeID", OtherKey="ScheduledUnitTypeID", CanBeNull=false)]
 		public ScheduledUnitType? ScheduledUnitType { get; set; }
 
 		/// <summary>
 		/// ScheduledWork.FK_ScheduledWork_ScheduledUnit_BackReference
 		/// </summary>
-		[Association(ThisKey="ScheduledUnitID", OtherKey="ScheduledUnitID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="ScheduledUnitID", OtherKey="ScheduledUnitID", CanBeNull=true)]
 		public IEnumerable<ScheduledWork>? ScheduledWorks { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledUnit_OldTeam
 		/// </summary>
-		[Association(ThisKey="OldTeamID", OtherKey="TeamID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledUnit_OldTeam", BackReferenceName="ScheduledUnits")]
+		[Association(ThisKey="OldTeamID", OtherKey="TeamID", CanBeNull=true)]
 		public Team? Team { get; set; }
 
 		#endregion

@@ -30,8 +30,8 @@ namespace mellevan.shared.repositories.models
 		/// Read-only for linq2db, as in ScheduledTemplateAssigned. Saving never sends these
 		/// columns.
 		/// </summary>
-		[Column,     NotNull, SkipOnInsert, SkipOnUpdate] public DateTime       SysStartTime            { get; set; } // datetime2(7)
-		[Column,     NotNull, SkipOnInsert, SkipOnUpdate] public DateTime       SysEndTime              { get; set; } // datetime2(7)
+		[Column(SkipOnInsert=true, SkipOnUpdate=true), NotNull] public DateTime       SysStartTime            { get; set; } // datetime2(7)
+		[Column(SkipOnInsert=true, SkipOnUpdate=true), NotNull] public DateTime       SysEndTime              { get; set; } // datetime2(7)
 		/// <summary>
 		/// PeriodGroupID joins to PeriodIntervalGroup through the FK named below. Null leaves the
 		/// template without a period group.
@@ -43,37 +43,37 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_ScheduledUnitTemplate_PeriodIntervalGroup
 		/// </summary>
-		[Association(ThisKey="PeriodGroupID", OtherKey="PeriodGroupID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledUnitTemplate_PeriodIntervalGroup", BackReferenceName="ScheduledUnitTemplates")]
+		[Association(ThisKey="PeriodGroupID", OtherKey="PeriodGroupID", CanBeNull=true)]
 		public PeriodIntervalGroup? PeriodIntervalGroup { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledUnitTemplate_ScheduledProgram
 		/// </summary>
-		[Association(ThisKey="ScheduledProgramID", OtherKey="ScheduledProgramID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledUnitTemplate_ScheduledProgram", BackReferenceName="ScheduledUnitTemplates")]
+		[Association(ThisKey="ScheduledProgramID", OtherKey="ScheduledProgramID", CanBeNull=false)]
 		public ScheduledProgram? ScheduledProgram { get; set; }
 
 		/// <summary>
 		/// ScheduledTemplateAssigned.FK_ScheduledTemplateAssigned_ScheduledUnitTemplate_BackReference
 		/// </summary>
-		[Association(ThisKey="ScheduledUnitTemplateID", OtherKey="ScheduledUnitTemplateID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="ScheduledUnitTemplateID", OtherKey="ScheduledUnitTemplateID", CanBeNull=true)]
 		public IEnumerable<ScheduledTemplateAssigned>? ScheduledTemplateAssigneds { get; set; }
 
 		/// <summary>
 		/// ScheduledUnit.FK_ScheduledUnit_ScheduledUnitTemplate_BackReference
 		/// </summary>
-		[Association(ThisKey="ScheduledUnitTemplateID", OtherKey="ScheduledUnitTemplateID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="ScheduledUnitTemplateID", OtherKey="ScheduledUnitTemplateID", CanBeNull=true)]
 		public IEnumerable<ScheduledUnit>? ScheduledUnits { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledUnitTemplate_ScheduledUnitType
 		/// </summary>
-		[Association(ThisKey="ScheduledUnitTypeID", OtherKey="ScheduledUnitTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledUnitTemplate_ScheduledUnitType", BackReferenceName="ScheduledUnitTemplates")]
+		[Association(ThisKey="ScheduledUnitTypeID", OtherKey="ScheduledUnitTypeID", CanBeNull=false)]
 		public ScheduledUnitType? ScheduledUnitType { get; set; }
 
 		/// <summary>
 		/// ScheduledWorkTemplate.FK_ScheduledWorkTemplate_ScheduledUnitTemplate_BackReference
 		/// </summary>
-		[Association(ThisKey="ScheduledUnitTemplateID", OtherKey="ScheduledUnitTemplateID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="ScheduledUnitTemplateID", OtherKey="ScheduledUnitTemplateID", CanBeNull=true)]
 		public IEnumerable<ScheduledWorkTemplate>? ScheduledWorkTemplates { get; set; }
 
 		#endregion

@@ -38,19 +38,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_ScheduledUnitType_axDepot
 		/// </summary>
-		[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledUnitType_axDepot", BackReferenceName="ScheduledUnitTypes")]
+		[Association(ThisKey="DepotID", OtherKey="DepotID", CanBeNull=true)]
 		public AxDepot? AxDepot { get; set; }
 
 		/// <summary>
 		/// ScheduledUnit.FK_ScheduledUnit_ScheduledUnitType_BackReference
 		/// </summary>
-		[Association(ThisKey="ScheduledUnitTypeID", OtherKey="ScheduledUnitTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="ScheduledUnitTypeID", OtherKey="ScheduledUnitTypeID", CanBeNull=true)]
 		public IEnumerable<ScheduledUnit>? ScheduledUnits { get; set; }
 
 		/// <summary>
 		/// ScheduledUnitTemplate.FK_ScheduledUnitTemplate_ScheduledUnitType_BackReference
 		/// </summary>
-		[Association(ThisKey="ScheduledUnitTypeID", OtherKey="ScheduledUnitTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="ScheduledUnitTypeID", OtherKey="ScheduledUnitTypeID", CanBeNull=true)]
 		public IEnumerable<ScheduledUnitTemplate>? ScheduledUnitTemplates { get; set; }
 
 		#endregion

@@ -26,19 +26,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_ScheduledWork_ScheduledUnit
 		/// </summary>
-		[Association(ThisKey="ScheduledUnitID", OtherKey="ScheduledUnitID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledWork_ScheduledUnit", BackReferenceName="ScheduledWorks")]
+		[Association(ThisKey="ScheduledUnitID", OtherKey="ScheduledUnitID", CanBeNull=false)]
 		public ScheduledUnit? ScheduledUnit { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledWorkDocStore_ScheduledWork_BackReference
 		/// </summary>
-		[Association(ThisKey="ScheduledWorkID", OtherKey="ScheduledWorkID", CanBeNull=true, Relationship=Relationship.OneToOne, IsBackReference=true)]
+		[Association(ThisKey="ScheduledWorkID", OtherKey="ScheduledWorkID", CanBeNull=true)]
 		public ScheduledWorkDocStore? ScheduledWorkDocStore { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledWork_ScheduledWorkTemplate
 		/// </summary>
-		[Association(ThisKey="ScheduledWorkTemplateID", OtherKey="ScheduledWorkTemplateID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledWork_ScheduledWorkTemplate", BackReferenceName="ScheduledWorks")]
+		[Association(ThisKey="ScheduledWorkTemplateID", OtherKey="ScheduledWorkTemplateID", CanBeNull=true)]
 		public ScheduledWorkTemplate? ScheduledWorkTemplate { get; set; }
 
 		#endregion

@@ -30,19 +30,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_ScheduledWorkDocStore_DocStore
 		/// </summary>
-		[Association(ThisKey="DocStoreID", OtherKey="DocStoreID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledWorkDocStore_DocStore", BackReferenceName="ScheduledWorkDocStores")]
+		[Association(ThisKey="DocStoreID", OtherKey="DocStoreID", CanBeNull=false)]
 		public DocStore? DocStore { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledWorkDocStore_ScheduledWork
 		/// </summary>
-		[Association(ThisKey="ScheduledWorkID", OtherKey="ScheduledWorkID", CanBeNull=false, Relationship=Relationship.OneToOne, KeyName="FK_ScheduledWorkDocStore_ScheduledWork", BackReferenceName="ScheduledWorkDocStore")]
+		[Association(ThisKey="ScheduledWorkID", OtherKey="ScheduledWorkID", CanBeNull=false)]
 		public ScheduledWork? ScheduledWork { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledWorkDocStore_ScheduledWorkDocStoreTemplate
 		/// </summary>
-		[Association(ThisKey="ScheduledWorkTemplateID", OtherKey="ScheduledWorkTemplateID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledWorkDocStore_ScheduledWorkDocStoreTemplate", BackReferenceName="ScheduledWorkDocStores")]
+		[Association(ThisKey="ScheduledWorkTemplateID", OtherKey="ScheduledWorkTemplateID", CanBeNull=true)]
 		public ScheduledWorkDocStoreTemplate? ScheduledWorkDocStoreTemplate { get; set; }
 
 		#endregion

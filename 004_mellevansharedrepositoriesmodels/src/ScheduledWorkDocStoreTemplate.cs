@@ -17,27 +17,27 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// The period columns are database-set, as on the other live tables.
 		/// </summary>
-		[Column,     NotNull, SkipOnInsert, SkipOnUpdate] public DateTime      SysStartTime            { get; set; } // datetime2(7)
-		[Column,     NotNull, SkipOnInsert, SkipOnUpdate] public DateTime      SysEndTime              { get; set; } // datetime2(7)
+		[Column(SkipOnInsert=true, SkipOnUpdate=true), NotNull] public DateTime      SysStartTime            { get; set; } // datetime2(7)
+		[Column(SkipOnInsert=true, SkipOnUpdate=true), NotNull] public DateTime      SysEndTime              { get; set; } // datetime2(7)
 
 		#region Associations
 
 		/// <summary>
 		/// FK_ScheduledWorkDocStoreTemplate_DocStore
 		/// </summary>
-		[Association(ThisKey="DocStoreID", OtherKey="DocStoreID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ScheduledWorkDocStoreTemplate_DocStore", BackReferenceName="ScheduledWorkDocStoreTemplates")]
+		[Association(ThisKey="DocStoreID", OtherKey="DocStoreID", CanBeNull=false)]
 		public DocStore? DocStore { get; set; }
 
 		/// <summary>
 		/// ScheduledWorkDocStore.FK_ScheduledWorkDocStore_ScheduledWorkDocStoreTemplate_BackReference
 		/// </summary>
-		[Association(ThisKey="ScheduledWorkTemplateID", OtherKey="ScheduledWorkTemplateID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="ScheduledWorkTemplateID", OtherKey="ScheduledWorkTemplateID", CanBeNull=true)]
 		public IEnumerable<ScheduledWorkDocStore>? ScheduledWorkDocStores { get; set; }
 
 		/// <summary>
 		/// FK_ScheduledWorkDocStoreTemplate_ScheduledWorkTemplate
 		/// </summary>
-		[Association(ThisKey="ScheduledWorkTemplateID", OtherKey="ScheduledWorkTemplateID", CanBeNull=false, Relationship=Relationship.OneToOne, KeyName="FK_ScheduledWorkDocStoreTemplate_ScheduledWorkTemplate", BackReferenceName="ScheduledWorkDocStoreTemplate")]
+		[Association(ThisKey="ScheduledWorkTemplateID", OtherKey="ScheduledWorkTemplateID", CanBeNull=false)]
 		public ScheduledWorkTemplate? ScheduledWorkTemplate { get; set; }
 
 		#endregion

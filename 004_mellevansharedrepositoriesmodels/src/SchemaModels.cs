@@ -46,25 +46,25 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_axAdHocAssetPart_axPartAddReason_BackReference
 		/// </summary>
-		[Association(ThisKey="PartAddReasonID", OtherKey="PartAddReasonID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PartAddReasonID", OtherKey="PartAddReasonID", CanBeNull=true)]
 		public IEnumerable<AxAdHocAssetPart> AxAdHocAssetParts { get; set; }
 
 		/// <summary>
 		/// FK_axJobPart_axPartAddReason_BackReference
 		/// </summary>
-		[Association(ThisKey="PartAddReasonID", OtherKey="PartAddReasonID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PartAddReasonID", OtherKey="PartAddReasonID", CanBeNull=true)]
 		public IEnumerable<AxJobPart> AxJobParts { get; set; }
 
 		/// <summary>
 		/// FK_axJobTaskAssetPart_axPartAddReason_BackReference
 		/// </summary>
-		[Association(ThisKey="PartAddReasonID", OtherKey="PartAddReasonID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="PartAddReasonID", OtherKey="PartAddReasonID", CanBeNull=true)]
 		public IEnumerable<AxJobTaskAssetPart> AxJobTaskAssetParts { get; set; }
 
 		/// <summary>
 		/// FK__axPartAdd__PartI__73A521EA
 		/// </summary>
-		[Association(ThisKey="PartID", OtherKey="PartID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__axPartAdd__PartI__73A521EA", BackReferenceName="AxPartAddReasons")]
+		[Association(ThisKey="PartID", OtherKey="PartID", CanBeNull=true)]
 		public AxPart AxPart { get; set; }
 
 		#endregion
@@ -85,7 +85,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_axPartSubCategory_axPartCategory_BackReference
 		/// </summary>
-		[Association(ThisKey="CategoryID", OtherKey="CategoryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="CategoryID", OtherKey="CategoryID", CanBeNull=true)]
 		public IEnumerable<AxPartSubCategory> AxPartSubCategories { get; set; }
 
 		#endregion
@@ -115,13 +115,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_axPartSubCategory_axPartCategory
 		/// </summary>
-		[Association(ThisKey="CategoryID", OtherKey="CategoryID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_axPartSubCategory_axPartCategory", BackReferenceName="AxPartSubCategories")]
+		[Association(ThisKey="CategoryID", OtherKey="CategoryID", CanBeNull=true)]
 		public AxPartCategory AxPartCategory { get; set; }
 
 		/// <summary>
 		/// FK_axPart_axPartSubCategory_BackReference
 		/// </summary>
-		[Association(ThisKey="SubCategoryID", OtherKey="PartSubCategoryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SubCategoryID", OtherKey="PartSubCategoryID", CanBeNull=true)]
 		public IEnumerable<AxPart> AxParts { get; set; }
 
 		#endregion
@@ -174,7 +174,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__BarcodeFi__Barco__79E80B25
 		/// </summary>
-		[Association(ThisKey="BarcodeRuleID", OtherKey="BarcodeRuleID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK__BarcodeFi__Barco__79E80B25", BackReferenceName="BarcodeFields")]
+		[Association(ThisKey="BarcodeRuleID", OtherKey="BarcodeRuleID", CanBeNull=false)]
 		public BarcodeRule BarcodeRule { get; set; }
 
 		#endregion
@@ -198,25 +198,25 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__axModel__Barcode__7AD008E4_BackReference
 		/// </summary>
-		[Association(ThisKey="BarcodeRuleID", OtherKey="BarcodeRuleID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="BarcodeRuleID", OtherKey="BarcodeRuleID", CanBeNull=true)]
 		public IEnumerable<AxModel> AxModels { get; set; }
 
 		/// <summary>
 		/// FK__BarcodeFi__Barco__79E80B25_BackReference
 		/// </summary>
-		[Association(ThisKey="BarcodeRuleID", OtherKey="BarcodeRuleID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="BarcodeRuleID", OtherKey="BarcodeRuleID", CanBeNull=true)]
 		public IEnumerable<BarcodeField> BarcodeFields { get; set; }
 
 		/// <summary>
 		/// FK_BarcodeSearch_References_BarcodeRule_BackReference
 		/// </summary>
-		[Association(ThisKey="BarcodeRuleID", OtherKey="BarcodeRuleID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="BarcodeRuleID", OtherKey="BarcodeRuleID", CanBeNull=true)]
 		public IEnumerable<BarcodeSearch> BarcodeSearchs { get; set; }
 
 		/// <summary>
 		/// FK_qxQuestion_BarcodeRule_BackReference
 		/// </summary>
-		[Association(ThisKey="BarcodeRuleID", OtherKey="DecodeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="BarcodeRuleID", OtherKey="DecodeID", CanBeNull=true)]
 		public IEnumerable<QxQuestion> QxQuestions { get; set; }
 
 		#endregion
@@ -247,7 +247,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_BarcodeSearch_References_BarcodeRule
 		/// </summary>
-		[Association(ThisKey="BarcodeRuleID", OtherKey="BarcodeRuleID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_BarcodeSearch_References_BarcodeRule", BackReferenceName="BarcodeSearchs")]
+		[Association(ThisKey="BarcodeRuleID", OtherKey="BarcodeRuleID", CanBeNull=false)]
 		public BarcodeRule BarcodeRule { get; set; }
 
 		#endregion
@@ -288,13 +288,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_BluetoothConfigRule_BluetoothConfig_BackReference
 		/// </summary>
-		[Association(ThisKey="BluetoothConfigID", OtherKey="BluetoothConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="BluetoothConfigID", OtherKey="BluetoothConfigID", CanBeNull=true)]
 		public IEnumerable<BluetoothConfigRule> BluetoothConfigRules { get; set; }
 
 		/// <summary>
 		/// FK_qxQuestionType_BluetoothConfig_BackReference
 		/// </summary>
-		[Association(ThisKey="BluetoothConfigID", OtherKey="BluetoothConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="BluetoothConfigID", OtherKey="BluetoothConfigID", CanBeNull=true)]
 		public IEnumerable<QxQuestionType> QxQuestionTypes { get; set; }
 
 		#endregion
@@ -352,7 +352,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_BluetoothConfigRule_BluetoothConfig
 		/// </summary>
-		[Association(ThisKey="BluetoothConfigID", OtherKey="BluetoothConfigID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_BluetoothConfigRule_BluetoothConfig", BackReferenceName="BluetoothConfigRules")]
+		[Association(ThisKey="BluetoothConfigID", OtherKey="BluetoothConfigID", CanBeNull=false)]
 		public BluetoothConfig BluetoothConfig { get; set; }
 
 		#endregion
@@ -396,7 +396,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_axAsset_c_axFormType_BackReference
 		/// </summary>
-		[Association(ThisKey="FormTypeID", OtherKey="FormTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FormTypeID", OtherKey="FormTypeID", CanBeNull=true)]
 		public IEnumerable<AxAsset> AxAssets { get; set; }
 
 		#endregion
@@ -484,31 +484,31 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_ClientPortalRequestType_ClientPortal_BackReference
 		/// </summary>
-		[Association(ThisKey="ClientPortalID", OtherKey="ClientPortalID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="ClientPortalID", OtherKey="ClientPortalID", CanBeNull=true)]
 		public IEnumerable<ClientPortalRequestType> ClientPortalRequestTypes { get; set; }
 
 		/// <summary>
 		/// FK_ClientPortalUser_ClientPortal_BackReference
 		/// </summary>
-		[Association(ThisKey="ClientPortalID", OtherKey="ClientPortalID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="ClientPortalID", OtherKey="ClientPortalID", CanBeNull=true)]
 		public IEnumerable<ClientPortalUser> ClientPortalUsers { get; set; }
 
 		/// <summary>
 		/// FK_EmbeddableContentLink_ClientPortal_BackReference
 		/// </summary>
-		[Association(ThisKey="ClientPortalID", OtherKey="ClientPortalID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="ClientPortalID", OtherKey="ClientPortalID", CanBeNull=true)]
 		public IEnumerable<EmbeddableContentLink> EmbeddableContentLinks { get; set; }
 
 		/// <summary>
 		/// FK_ClientPortal_WebUser
 		/// </summary>
-		[Association(ThisKey="CreateWebuserID", OtherKey="WebUserID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ClientPortal_WebUser", BackReferenceName="FKClientPortals")]
+		[Association(ThisKey="CreateWebuserID", OtherKey="WebUserID", CanBeNull=false)]
 		public WebUser FKWebUser { get; set; }
 
 		/// <summary>
 		/// FK_ClientPortal_WebUser1
 		/// </summary>
-		[Association(ThisKey="ModifyWebuserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_ClientPortal_WebUser1", BackReferenceName="ClientPortals")]
+		[Association(ThisKey="ModifyWebuserID", OtherKey="WebUserID", CanBeNull=true)]
 		public WebUser WebUser { get; set; }
 
 		#endregion
@@ -537,13 +537,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_ClientPortalRequestType_ClientPortal
 		/// </summary>
-		[Association(ThisKey="ClientPortalID", OtherKey="ClientPortalID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ClientPortalRequestType_ClientPortal", BackReferenceName="ClientPortalRequestTypes")]
+		[Association(ThisKey="ClientPortalID", OtherKey="ClientPortalID", CanBeNull=false)]
 		public ClientPortal ClientPortal { get; set; }
 
 		/// <summary>
 		/// FK_ClientPortalRequestType_RequestType
 		/// </summary>
-		[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_ClientPortalRequestType_RequestType", BackReferenceName="ClientPortalRequestTypes")]
+		[Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=false)]
 		public RequestType RequestType { get; set; }
 
 		#endregion

@@ -461,9 +461,9 @@ namespace mellevan.shared.repositories.models
         /// Unlike the other form-answer exports, every id here except pdauserid is a Guid. A string
         /// id from those calls has to be parsed before it can be passed here.
         /// </summary>
-        public static IEnumerable<SpReportFormAnswerExportReportGarnoniaResult> SpReportFormAnswerExportReportGarnonia(this SelrerioControlIonicDB dataConnection, DateTime? start, DateTime? end, Guid? customerid, Guid? siteid, Guid? formid, Guid? parentregionID, Guid? childregionid, Guid? questionid, string pdauserid, Guid? webuserid, int? ShowDisabled)
+        public static IEnumerable<SpReportFormAnswerExportReportOnpointResult> SpReportFormAnswerExportReportGarnonia(this SelrerioControlIonicDB dataConnection, DateTime? start, DateTime? end, Guid? customerid, Guid? siteid, Guid? formid, Guid? parentregionID, Guid? childregionid, Guid? questionid, string pdauserid, Guid? webuserid, int? ShowDisabled)
 		{
-			return dataConnection.QueryProc<SpReportFormAnswerExportReportGarnoniaResult>("[dbo].[sp_Report_FormAnswerExportReportGarnonia]", 
+			return dataConnection.QueryProc<SpReportFormAnswerExportReportOnpointResult>("[dbo].[sp_Report_FormAnswerExportReportGarnonia]", 
 				new DataParameter("@start", start, DataType.DateTime),
 				new DataParameter("@end", end, DataType.DateTime),
 				new DataParameter("@customerid", customerid, DataType.Guid),

@@ -330,8 +330,8 @@ namespace mellevan.shared.repositories.models
         public ITable<ScheduledWorkDocStoreTemplateHistory> ScheduledWorkDocStoreTemplateHistories => this.GetTable<ScheduledWorkDocStoreTemplateHistory>();
         public ITable<ScheduledWorkTemplate> ScheduledWorkTemplates => this.GetTable<ScheduledWorkTemplate>();
         public ITable<ScheduledWorkTemplateHistory> ScheduledWorkTemplateHistories => this.GetTable<ScheduledWorkTemplateHistory>();
-        public ITable<DalrimexEventLog> DalrimexEventLogs => this.GetTable<DalrimexEventLog>();
-        public ITable<DalrimexGPSLocation> DalrimexGPSLocations => this.GetTable<DalrimexGPSLocation>();
+        public ITable<SilvioEventLog> SilvioEventLogs => this.GetTable<SilvioEventLog>();
+        public ITable<SilvioGPSLocation> SilvioGPSLocations => this.GetTable<SilvioGPSLocation>();
         public ITable<Site> Sites => this.GetTable<Site>();
         public ITable<SiteFormAuditInterval> SiteFormAuditIntervals => this.GetTable<SiteFormAuditInterval>();
         public ITable<SiteImportData> SiteImportDatas => this.GetTable<SiteImportData>();
@@ -490,9 +490,9 @@ namespace mellevan.shared.repositories.models
         }
 
         /// <summary>
-        /// Untyped options, for callers that build LinqToDbConnectionOptions by hand.
+        /// Untyped options, for callers that build DataOptions by hand.
         /// </summary>
-        public SelrerioControlIonicDB(LinqToDbConnectionOptions options)
+        public SelrerioControlIonicDB(DataOptions options)
             : base(options)
         {
         }
@@ -501,8 +501,8 @@ namespace mellevan.shared.repositories.models
         /// The generic options type lets dependency injection give this context its own options,
         /// separate from other DataConnection types in the same container.
         /// </summary>
-        public SelrerioControlIonicDB(LinqToDbConnectionOptions<SelrerioControlIonicDB> options)
-            : base(options)
+        public SelrerioControlIonicDB(DataOptions<SelrerioControlIonicDB> options)
+            : base(options.Options)
         {
         }
 

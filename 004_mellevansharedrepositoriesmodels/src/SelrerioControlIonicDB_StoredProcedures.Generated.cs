@@ -412,12 +412,9 @@ namespace mellevan.shared.repositories.models
 				"[dbo].[sp_Import_JobXML]",
 				parameters);
 
-			// The output value is read from the connection's current command, so this line must
-			// run straight after ExecuteProc and before any other call on the same connection;
-			// another command would replace the parameter collection and the lookup by "@jobid"
-			// would read the wrong command or fail. Converter.ChangeTypeTo turns a database null
-			// in the returned value into a null Guid?.
-			jobid = Converter.ChangeTypeTo<Guid?>(((IDbDataParameter)dataConnection.Command.Parameters["@jobid"]).Value);
+			// ExecuteProc writes the output value back into the @jobid parameter. Converter.ChangeTypeTo
+			// turns a database null in the returned value into a null Guid?.
+			jobid = Converter.ChangeTypeTo<Guid?>(parameters[1].Value);
 
 			return ret;
 		}

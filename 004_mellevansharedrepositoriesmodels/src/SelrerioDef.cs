@@ -33,13 +33,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_selrerioDefData_selrerioDef_BackReference
 		/// </summary>
-		[Association(ThisKey = "SelrerioDefID", OtherKey = "SelrerioDefID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "SelrerioDefID", OtherKey = "SelrerioDefID", CanBeNull = true)]
 		public IEnumerable<SelrerioDefData> SelrerioDefDatas { get; set; }
 
 		/// <summary>
 		/// FK_QxQuestion_selrerioDef1_BackReference
 		/// </summary>
-		[Association(ThisKey = "SelrerioDefID", OtherKey = "UpdateSelrerioDefID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+		[Association(ThisKey = "SelrerioDefID", OtherKey = "UpdateSelrerioDefID", CanBeNull = true)]
 		public IEnumerable<QxQuestion> QxQuestions { get; set; }
 
 		#endregion

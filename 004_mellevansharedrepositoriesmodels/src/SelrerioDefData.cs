@@ -27,13 +27,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_selrerioDefData_Job
 		/// </summary>
-		[Association(ThisKey = "JobID", OtherKey = "JobID", CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_selrerioDefData_Job", BackReferenceName = "SelrerioDefDatas")]
+		[Association(ThisKey = "JobID", OtherKey = "JobID", CanBeNull = false)]
 		public Job Job { get; set; }
 
 		/// <summary>
 		/// FK_selrerioDefData_selrerioDef
 		/// </summary>
-		[Association(ThisKey = "SelrerioDefID", OtherKey = "SelrerioDefID", CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_selrerioDefData_selrerioDef", BackReferenceName = "SelrerioDefDatas")]
+		[Association(ThisKey = "SelrerioDefID", OtherKey = "SelrerioDefID", CanBeNull = false)]
 		public SelrerioDef SelrerioDef { get; set; }
 
 		#endregion

@@ -37,66 +37,66 @@ namespace mellevan.shared.repositories.models
 		/// Back-reference collections are filled only when a query loads them, and they stay null
 		/// otherwise.
 		/// </summary>
-		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public IEnumerable<AxAdHocAsset> AxAdHocAssets { get; set; }
 
-		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public IEnumerable<AxAssetJournal> AxAssetJournals { get; set; }
 
 		/// <summary>
 		/// FK_SiteOperative_References_Engineer
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_SiteOperative_References_Engineer", BackReferenceName="SiteOperatives")]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=false)]
 		public Engineer Engineer { get; set; }
 
-		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public IEnumerable<Job> FKJobs { get; set; }
 
 		/// <summary>
 		/// The five Job collections map different Job columns to this operative, so one job can
 		/// appear in several of them at once.
 		/// </summary>
-		[Association(ThisKey="SiteOperativeID", OtherKey="CompleteSiteOperativeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SiteOperativeID", OtherKey="CompleteSiteOperativeID", CanBeNull=true)]
 		public IEnumerable<Job> FKJobs1 { get; set; }
 
-		[Association(ThisKey="SiteOperativeID", OtherKey="RejectSiteOperativeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SiteOperativeID", OtherKey="RejectSiteOperativeID", CanBeNull=true)]
 		public IEnumerable<Job> FKJobs2 { get; set; }
 
-		[Association(ThisKey="SiteOperativeID", OtherKey="ArrivalSiteOperativeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SiteOperativeID", OtherKey="ArrivalSiteOperativeID", CanBeNull=true)]
 		public IEnumerable<Job> FKJobs3 { get; set; }
 
-		[Association(ThisKey="SiteOperativeID", OtherKey="AcceptSiteOperativeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SiteOperativeID", OtherKey="AcceptSiteOperativeID", CanBeNull=true)]
 		public IEnumerable<Job> FKJobs4 { get; set; }
 
-		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public IEnumerable<JobExpense> JobExpenses { get; set; }
 
-		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public IEnumerable<JobJournal> JobJournals { get; set; }
 
 		/// <summary>
 		/// Jobs follows CreatedBySiteOperativeID, not SiteOperativeID, so it lists jobs this
 		/// operative created rather than FKJobs.
 		/// </summary>
-		[Association(ThisKey="SiteOperativeID", OtherKey="CreatedBySiteOperativeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SiteOperativeID", OtherKey="CreatedBySiteOperativeID", CanBeNull=true)]
 		public IEnumerable<Job> Jobs { get; set; }
 
-		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public IEnumerable<JobTimeSheet> JobTimeSheets { get; set; }
 
-		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public IEnumerable<QxAudit> QxAudits { get; set; }
 
 		/// <summary>
 		/// FK_SiteOperative_References_Site
 		/// </summary>
-		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_SiteOperative_References_Site", BackReferenceName="SiteOperatives")]
+		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=false)]
 		public Site Site { get; set; }
 
 		/// <summary>
 		/// FK_SiteOperativeLogin_References_SiteOperative
 		/// </summary>
-		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=true)]
 		public IEnumerable<SiteOperativeLogin> SiteOperativeLogins { get; set; }
 
 		#endregion

@@ -34,7 +34,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_SiteOperativeLogin_References_SiteOperative
 		/// </summary>
-		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_SiteOperativeLogin_References_SiteOperative", BackReferenceName="SiteOperativeLogins")]
+		[Association(ThisKey="SiteOperativeID", OtherKey="SiteOperativeID", CanBeNull=false)]
 		public SiteOperative SiteOperative { get; set; }
 
 		#endregion

@@ -35,19 +35,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_SiteProductHistoryValue_Product
 		/// </summary>
-		[Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_SiteProductHistoryValue_Product", BackReferenceName="SiteProductHistoryValues")]
+		[Association(ThisKey="ProductID", OtherKey="ProductID", CanBeNull=false)]
 		public Product Product { get; set; }
 
 		/// <summary>
 		/// FK_SiteProductHistoryValue_ProductHistoryCalculation
 		/// </summary>
-		[Association(ThisKey="CalculationID", OtherKey="CalculationID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_SiteProductHistoryValue_ProductHistoryCalculation", BackReferenceName="SiteProductHistoryValues")]
+		[Association(ThisKey="CalculationID", OtherKey="CalculationID", CanBeNull=false)]
 		public ProductHistoryCalculation ProductHistoryCalculation { get; set; }
 
 		/// <summary>
 		/// FK_SiteProductHistoryValue_Site
 		/// </summary>
-		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_SiteProductHistoryValue_Site", BackReferenceName="SiteProductHistoryValues")]
+		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=false)]
 		public Site Site { get; set; }
 
 		#endregion

@@ -40,7 +40,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// PDAUsers joins on RecodeID in PDAUser, not on a SiteID column.
 		/// </summary>
-		[Association(ThisKey="SiteID", OtherKey="RecodeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SiteID", OtherKey="RecodeID", CanBeNull=true)]
 		public IEnumerable<PDAUser> PDAUsers { get; set; }
 
 		#endregion

@@ -28,13 +28,13 @@ namespace mellevan.shared.repositories.models
 
 		#region Associations
 
-		[Association(ThisKey="SkillID", OtherKey="SkillID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="SkillID", OtherKey="SkillID", CanBeNull=true)]
 		public IEnumerable<EngineerSkillSet> EngineerSkillSets { get; set; }
 
 		/// <summary>
 		/// FK_Skill_SkillCategory
 		/// </summary>
-		[Association(ThisKey="CategoryID", OtherKey="CategoryID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Skill_SkillCategory", BackReferenceName="Skills")]
+		[Association(ThisKey="CategoryID", OtherKey="CategoryID", CanBeNull=true)]
 		public SkillCategory SkillCategory { get; set; }
 
 		#endregion

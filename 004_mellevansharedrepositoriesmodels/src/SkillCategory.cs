@@ -26,7 +26,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Skill_SkillCategory
 		/// </summary>
-		[Association(ThisKey="CategoryID", OtherKey="CategoryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="CategoryID", OtherKey="CategoryID", CanBeNull=true)]
 		public IEnumerable<Skill> Skills { get; set; }
 
 		#endregion

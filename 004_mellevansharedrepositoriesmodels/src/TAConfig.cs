@@ -68,19 +68,19 @@ public class TAConfig
 	/// <summary>
 	/// FK_TAConfig_AuthenticationType
 	/// </summary>
-	[Association(ThisKey="AuthenticationTypeID", OtherKey="AuthenticationTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAConfig_AuthenticationType", BackReferenceName="TAConfigs")]
+	[Association(ThisKey="AuthenticationTypeID", OtherKey="AuthenticationTypeID", CanBeNull=true)]
 	public AuthenticationType? AuthenticationType { get; set; }
 
 	/// <summary>
 	/// HubButton.FK_HubButton_TAConfig
 	/// </summary>
-	[Association(ThisKey="TimeAttendanceConfigID", OtherKey="TimeAttendanceConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="TimeAttendanceConfigID", OtherKey="TimeAttendanceConfigID", CanBeNull=true)]
 	public IEnumerable<HubButton> HubButtons { get; set; }
 
 	/// <summary>
 	/// MobileUserProfile.FK_MobileUserProfile_TAConfig
 	/// </summary>
-	[Association(ThisKey="TimeAttendanceConfigID", OtherKey="TimeAttendanceConfigID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="TimeAttendanceConfigID", OtherKey="TimeAttendanceConfigID", CanBeNull=true)]
 	public IEnumerable<MobileUserProfile> MobileUserProfiles { get; set; }
 
 	#endregion

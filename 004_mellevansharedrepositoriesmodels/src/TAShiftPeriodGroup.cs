@@ -38,7 +38,7 @@ public class TAShiftPeriodGroup
 	/// <summary>
 	/// TAShiftPlan.FK_TAShiftPlan_TAShiftPeriodGroup
 	/// </summary>
-	[Association(ThisKey="ShiftPeriodGroupID", OtherKey="ShiftPeriodGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftPeriodGroupID", OtherKey="ShiftPeriodGroupID", CanBeNull=true)]
 	public IEnumerable<TAShiftPlan> TAShiftPlans { get; set; }
 
 	#endregion

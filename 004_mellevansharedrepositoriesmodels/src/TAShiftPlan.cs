@@ -131,73 +131,73 @@ public class TAShiftPlan
 	/// <summary>
 	/// FK_TAShiftPlan_Customer
 	/// </summary>
-	[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftPlan_Customer", BackReferenceName="TAShiftPlans")]
+	[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true)]
 	public Customer? Customer { get; set; }
 
 	/// <summary>
 	/// FK_TAShiftPlan_Location
 	/// </summary>
-	[Association(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftPlan_Location", BackReferenceName="TAShiftPlans")]
+	[Association(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true)]
 	public Location? Location { get; set; }
 
 	/// <summary>
 	/// FK_TAShiftPlan_Site
 	/// </summary>
-	[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftPlan_Site", BackReferenceName="TAShiftPlans")]
+	[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true)]
 	public Site? Site { get; set; }
 
 	/// <summary>
 	/// FK_TAShiftPlan_SubLocation
 	/// </summary>
-	[Association(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftPlan_SubLocation", BackReferenceName="TAShiftPlans")]
+	[Association(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true)]
 	public SubLocation? SubLocation { get; set; }
 
 	/// <summary>
 	/// TAClockEntry.FK_TAClockEntry_TAShiftPlan
 	/// </summary>
-	[Association(ThisKey="ShiftPlanID", OtherKey="ShiftPlanID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftPlanID", OtherKey="ShiftPlanID", CanBeNull=true)]
 	public IEnumerable<TAClockEntry> TAClockEntries { get; set; }
 
 	/// <summary>
 	/// FK_TAShiftPlan_TAShiftPeriodGroup
 	/// </summary>
-	[Association(ThisKey="ShiftPeriodGroupID", OtherKey="ShiftPeriodGroupID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftPlan_TAShiftPeriodGroup", BackReferenceName="TAShiftPlans")]
+	[Association(ThisKey="ShiftPeriodGroupID", OtherKey="ShiftPeriodGroupID", CanBeNull=true)]
 	public TAShiftPeriodGroup? TAShiftPeriodGroup { get; set; }
 
 	/// <summary>
 	/// FK_TAShiftPlan_TAShiftPlanFollowOn
 	/// </summary>
-	[Association(ThisKey="FollowOnShiftPlanID", OtherKey="ShiftPlanID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftPlan_TAShiftPlanFollowOn", BackReferenceName="TAShiftPlans")]
+	[Association(ThisKey="FollowOnShiftPlanID", OtherKey="ShiftPlanID", CanBeNull=true)]
 	public TAShiftPlan? TAShiftPlan_FK { get; set; }
 
 	/// <summary>
 	/// FK_TAShiftPlan_TAShiftPlanGroup
 	/// </summary>
-	[Association(ThisKey="ShiftPlanGroupID", OtherKey="ShiftPlanGroupID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftPlan_TAShiftPlanGroup", BackReferenceName="TAShiftPlans")]
+	[Association(ThisKey="ShiftPlanGroupID", OtherKey="ShiftPlanGroupID", CanBeNull=true)]
 	public TAShiftPlanGroup? TAShiftPlanGroup { get; set; }
 
 	/// <summary>
 	/// TAShiftPlan.FK_TAShiftPlan_TAShiftPlanFollowOn
 	/// </summary>
-	[Association(ThisKey="ShiftPlanID", OtherKey="FollowOnShiftPlanID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftPlanID", OtherKey="FollowOnShiftPlanID", CanBeNull=true)]
 	public IEnumerable<TAShiftPlan> TAShiftPlans { get; set; }
 
 	/// <summary>
 	/// FK_TAShiftPlan_TAShiftPlanType
 	/// </summary>
-	[Association(ThisKey="ShiftPlanTypeID", OtherKey="ShiftPlanTypeID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftPlan_TAShiftPlanType", BackReferenceName="TAShiftPlans")]
+	[Association(ThisKey="ShiftPlanTypeID", OtherKey="ShiftPlanTypeID", CanBeNull=true)]
 	public TAShiftPlanType? TAShiftPlanType { get; set; }
 
 	/// <summary>
 	/// TAShiftUserHolidayCover.FK_TAShiftUserHolidayCover_TAShiftPlan
 	/// </summary>
-	[Association(ThisKey="ShiftPlanID", OtherKey="ShiftPlanID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftPlanID", OtherKey="ShiftPlanID", CanBeNull=true)]
 	public IEnumerable<TAShiftUserHolidayCover> TAShiftUserHolidayCovers { get; set; }
 
 	/// <summary>
 	/// TAShiftUserToShiftPlan.FK_TAShiftUserToShiftPlan_TAShiftPlan
 	/// </summary>
-	[Association(ThisKey="ShiftPlanID", OtherKey="ShiftPlanID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftPlanID", OtherKey="ShiftPlanID", CanBeNull=true)]
 	public IEnumerable<TAShiftUserToShiftPlan> TAShiftUserToShiftPlans { get; set; }
 
 	#endregion

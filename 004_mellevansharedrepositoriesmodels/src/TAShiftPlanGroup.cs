@@ -33,13 +33,13 @@ public class TAShiftPlanGroup
 	/// <summary>
 	/// TAShiftPlan.FK_TAShiftPlan_TAShiftPlanGroup
 	/// </summary>
-	[Association(ThisKey="ShiftPlanGroupID", OtherKey="ShiftPlanGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftPlanGroupID", OtherKey="ShiftPlanGroupID", CanBeNull=true)]
 	public IEnumerable<TAShiftPlan> TAShiftPlans { get; set; }
 
 	/// <summary>
 	/// TAShiftUserPlanGroup.FK_TAShiftUserPlanGroup_TAShiftPlanGroup
 	/// </summary>
-	[Association(ThisKey="ShiftPlanGroupID", OtherKey="ShiftPlanGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftPlanGroupID", OtherKey="ShiftPlanGroupID", CanBeNull=true)]
 	public IEnumerable<TAShiftUserPlanGroup> TAShiftUserPlanGroups { get; set; }
 
 	#endregion

@@ -32,7 +32,7 @@ public class TAShiftPlanType
 	/// <summary>
 	/// TAShiftPlan.FK_TAShiftPlan_TAShiftPlanType
 	/// </summary>
-	[Association(ThisKey="ShiftPlanTypeID", OtherKey="ShiftPlanTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftPlanTypeID", OtherKey="ShiftPlanTypeID", CanBeNull=true)]
 	public IEnumerable<TAShiftPlan> TAShiftPlans { get; set; }
 
 	#endregion

@@ -71,37 +71,37 @@ public class TAShiftUser
 	/// <summary>
 	/// TAClockEntry.FK_TAClockEntry_TAShiftUser
 	/// </summary>
-	[Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=true)]
 	public IEnumerable<TAClockEntry> TAClockEntries { get; set; }
 
 	/// <summary>
 	/// TAShiftUserBand.FK_TAShiftUserBand_TAShiftUser
 	/// </summary>
-	[Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=true)]
 	public IEnumerable<TAShiftUserBand> TAShiftUserBands { get; set; }
 
 	/// <summary>
 	/// TAShiftUserHolidayCover.FK_TAShiftUserHolidayCover_TAShiftUser
 	/// </summary>
-	[Association(ThisKey="ShiftUserID", OtherKey="CoverShiftUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftUserID", OtherKey="CoverShiftUserID", CanBeNull=true)]
 	public IEnumerable<TAShiftUserHolidayCover> TAShiftUserHolidayCovers { get; set; }
 
 	/// <summary>
 	/// TAShiftUserHoliday.FK_TAShiftUserHoliday_TAShiftUser
 	/// </summary>
-	[Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=true)]
 	public IEnumerable<TAShiftUserHoliday> TAShiftUserHolidays { get; set; }
 
 	/// <summary>
 	/// TAShiftUserToShiftPlan.FK_TAShiftUserToShiftPlan_TAShiftUser
 	/// </summary>
-	[Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=true)]
 	public IEnumerable<TAShiftUserToShiftPlan> TAShiftUserToShiftPlans { get; set; }
 
 	/// <summary>
 	/// TAShiftUserToShiftUserGroup.FK_TAShiftUserToShiftUserGroup_TAShiftUser
 	/// </summary>
-	[Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=true)]
 	public IEnumerable<TAShiftUserToShiftUserGroup> TAShiftUserToShiftUserGroups { get; set; }
 
 	#endregion

@@ -24,13 +24,13 @@ public class TAShiftUserBand
 	/// <summary>
 	/// FK_TAShiftUserBand_TABand
 	/// </summary>
-	[Association(ThisKey="BandID", OtherKey="BandID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserBand_TABand", BackReferenceName="TAShiftUserBands")]
+	[Association(ThisKey="BandID", OtherKey="BandID", CanBeNull=false)]
 	public TABand TABand { get; set; } = null!;
 
 	/// <summary>
 	/// FK_TAShiftUserBand_TAShiftUser
 	/// </summary>
-	[Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserBand_TAShiftUser", BackReferenceName="TAShiftUserBands")]
+	[Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=false)]
 	public TAShiftUser TAShiftUser { get; set; } = null!;
 
 	#endregion

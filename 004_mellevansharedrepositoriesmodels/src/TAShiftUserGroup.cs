@@ -37,13 +37,13 @@ public class TAShiftUserGroup
 	/// <summary>
 	/// TAShiftUserPlanGroup.FK_TAShiftUserPlanGroup_TAShiftUserGroup
 	/// </summary>
-	[Association(ThisKey="ShiftUserGroupID", OtherKey="ShiftUserGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftUserGroupID", OtherKey="ShiftUserGroupID", CanBeNull=true)]
 	public IEnumerable<TAShiftUserPlanGroup> TAShiftUserPlanGroups { get; set; }
 
 	/// <summary>
 	/// TAShiftUserToShiftUserGroup.FK_TAShiftUserToShiftUserGroup_TAShiftUserGroup
 	/// </summary>
-	[Association(ThisKey="ShiftUserGroupID", OtherKey="ShiftUserGroupID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+	[Association(ThisKey="ShiftUserGroupID", OtherKey="ShiftUserGroupID", CanBeNull=true)]
 	public IEnumerable<TAShiftUserToShiftUserGroup> TAShiftUserToShiftUserGroups { get; set; }
 
 	#endregion

@@ -93,49 +93,49 @@ public class TAShiftUserHoliday
     /// <summary>
     /// FK_TAShiftUserHoliday_WebUser
     /// </summary>
-    [Association(ThisKey="ApprovedWebuserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserHoliday_WebUser", BackReferenceName="FKTAShiftUserHolidays")]
+    [Association(ThisKey="ApprovedWebuserID", OtherKey="WebUserID", CanBeNull=true)]
     public WebUser? FKWebUser { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserHoliday_WebUser2
     /// </summary>
-    [Association(ThisKey="RejectedWebuserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserHoliday_WebUser2", BackReferenceName="FKTAShiftUserHolidays1")]
+    [Association(ThisKey="RejectedWebuserID", OtherKey="WebUserID", CanBeNull=true)]
     public WebUser? FKWebUser1 { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserHoliday_LeaveType
     /// </summary>
-    [Association(ThisKey="LeaveTypeID", OtherKey="LeaveTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserHoliday_LeaveType", BackReferenceName="TAShiftUserHolidays")]
+    [Association(ThisKey="LeaveTypeID", OtherKey="LeaveTypeID", CanBeNull=false)]
     public LeaveType? LeaveType { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserHoliday_TAShiftUser
     /// </summary>
-    [Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserHoliday_TAShiftUser", BackReferenceName="TAShiftUserHolidays")]
+    [Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=false)]
     public TAShiftUser? TAShiftUser { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserHolidayCover_TAShiftUserHoliday_BackReference
     /// </summary>
-    [Association(ThisKey="ShiftUserHolidayID", OtherKey="ShiftUserHolidayID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="ShiftUserHolidayID", OtherKey="ShiftUserHolidayID", CanBeNull=true)]
     public IEnumerable<TAShiftUserHolidayCover>? TAShiftUserHolidayCovers { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserHolidayJournal_TAShiftUserHoliday_BackReference
     /// </summary>
-    [Association(ThisKey="ShiftUserHolidayID", OtherKey="TAShiftUserHolidayID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="ShiftUserHolidayID", OtherKey="TAShiftUserHolidayID", CanBeNull=true)]
     public IEnumerable<TAShiftUserHolidayJournal>? TAShiftUserHolidayJournals { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserHoliday_TAShiftUserHolidayStatus
     /// </summary>
-    [Association(ThisKey="TAShiftUserHolidayStatusID", OtherKey="TAShiftUserHolidayStatusID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserHoliday_TAShiftUserHolidayStatus", BackReferenceName="TAShiftUserHolidays")]
+    [Association(ThisKey="TAShiftUserHolidayStatusID", OtherKey="TAShiftUserHolidayStatusID", CanBeNull=true)]
     public TAShiftUserHolidayStatus? TAShiftUserHolidayStatus { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserHoliday_WebUser1
     /// </summary>
-    [Association(ThisKey="CreateWebuserID", OtherKey="WebUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserHoliday_WebUser1", BackReferenceName="TAShiftUserHolidays")]
+    [Association(ThisKey="CreateWebuserID", OtherKey="WebUserID", CanBeNull=true)]
     public WebUser? WebUser { get; set; }
     #endregion
 }

@@ -48,25 +48,25 @@ public class TAShiftUserHolidayCover
     /// <summary>
     /// FK_TAClockEntry_TAShiftUserHolidayCover_BackReference
     /// </summary>
-    [Association(ThisKey="ShiftUserHolidayCoverID", OtherKey="ShiftUserHolidayCoverID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="ShiftUserHolidayCoverID", OtherKey="ShiftUserHolidayCoverID", CanBeNull=true)]
     public IEnumerable<TAClockEntry>? TAClockEntries { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserHolidayCover_TAShiftPlan
     /// </summary>
-    [Association(ThisKey="ShiftPlanID", OtherKey="ShiftPlanID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserHolidayCover_TAShiftPlan", BackReferenceName="TAShiftUserHolidayCovers")]
+    [Association(ThisKey="ShiftPlanID", OtherKey="ShiftPlanID", CanBeNull=true)]
     public TAShiftPlan? TAShiftPlan { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserHolidayCover_TAShiftUser
     /// </summary>
-    [Association(ThisKey="CoverShiftUserID", OtherKey="ShiftUserID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserHolidayCover_TAShiftUser", BackReferenceName="TAShiftUserHolidayCovers")]
+    [Association(ThisKey="CoverShiftUserID", OtherKey="ShiftUserID", CanBeNull=true)]
     public TAShiftUser? TAShiftUser { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserHolidayCover_TAShiftUserHoliday
     /// </summary>
-    [Association(ThisKey="ShiftUserHolidayID", OtherKey="ShiftUserHolidayID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserHolidayCover_TAShiftUserHoliday", BackReferenceName="TAShiftUserHolidayCovers")]
+    [Association(ThisKey="ShiftUserHolidayID", OtherKey="ShiftUserHolidayID", CanBeNull=false)]
     public TAShiftUserHoliday? TAShiftUserHoliday { get; set; }
     #endregion
 }

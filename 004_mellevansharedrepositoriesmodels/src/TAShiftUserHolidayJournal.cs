@@ -53,13 +53,13 @@ public class TAShiftUserHolidayJournal
     /// <summary>
     /// FK_TAShiftUserHolidayJournal_TAShiftUserHoliday
     /// </summary>
-    [Association(ThisKey="TAShiftUserHolidayID", OtherKey="ShiftUserHolidayID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserHolidayJournal_TAShiftUserHoliday", BackReferenceName="TAShiftUserHolidayJournals")]
+    [Association(ThisKey="TAShiftUserHolidayID", OtherKey="ShiftUserHolidayID", CanBeNull=false)]
     public TAShiftUserHoliday? TAShiftUserHoliday { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserHolidayJournal_WebUser
     /// </summary>
-    [Association(ThisKey="EntryWebuserID", OtherKey="WebUserID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserHolidayJournal_WebUser", BackReferenceName="TAShiftUserHolidayJournals")]
+    [Association(ThisKey="EntryWebuserID", OtherKey="WebUserID", CanBeNull=false)]
     public WebUser? WebUser { get; set; }
     #endregion
 }

@@ -43,7 +43,7 @@ public class TAShiftUserHolidayStatus
     /// <summary>
     /// FK_TAShiftUserHoliday_TAShiftUserHolidayStatus_BackReference
     /// </summary>
-    [Association(ThisKey="TAShiftUserHolidayStatusID", OtherKey="TAShiftUserHolidayStatusID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="TAShiftUserHolidayStatusID", OtherKey="TAShiftUserHolidayStatusID", CanBeNull=true)]
     public IEnumerable<TAShiftUserHoliday>? TAShiftUserHolidays { get; set; }
     #endregion
 }

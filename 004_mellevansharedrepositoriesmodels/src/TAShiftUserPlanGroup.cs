@@ -28,13 +28,13 @@ public class TAShiftUserPlanGroup
     /// <summary>
     /// FK_TAShiftUserPlanGroup_TAShiftPlanGroup
     /// </summary>
-    [Association(ThisKey="ShiftPlanGroupID", OtherKey="ShiftPlanGroupID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserPlanGroup_TAShiftPlanGroup", BackReferenceName="TAShiftUserPlanGroups")]
+    [Association(ThisKey="ShiftPlanGroupID", OtherKey="ShiftPlanGroupID", CanBeNull=false)]
     public TAShiftPlanGroup? TAShiftPlanGroup { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserPlanGroup_TAShiftUserGroup
     /// </summary>
-    [Association(ThisKey="ShiftUserGroupID", OtherKey="ShiftUserGroupID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserPlanGroup_TAShiftUserGroup", BackReferenceName="TAShiftUserPlanGroups")]
+    [Association(ThisKey="ShiftUserGroupID", OtherKey="ShiftUserGroupID", CanBeNull=false)]
     public TAShiftUserGroup? TAShiftUserGroup { get; set; }
     #endregion
 }

@@ -38,19 +38,19 @@ public class TAShiftUserToShiftPlan
     /// <summary>
     /// FK_TAShiftUserToShiftPlan_TABand
     /// </summary>
-    [Association(ThisKey="BandID", OtherKey="BandID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserToShiftPlan_TABand", BackReferenceName="TAShiftUserToShiftPlans")]
+    [Association(ThisKey="BandID", OtherKey="BandID", CanBeNull=true)]
     public TABand? TABand { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserToShiftPlan_TAShiftPlan
     /// </summary>
-    [Association(ThisKey="ShiftPlanID", OtherKey="ShiftPlanID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserToShiftPlan_TAShiftPlan", BackReferenceName="TAShiftUserToShiftPlans")]
+    [Association(ThisKey="ShiftPlanID", OtherKey="ShiftPlanID", CanBeNull=false)]
     public TAShiftPlan? TAShiftPlan { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserToShiftPlan_TAShiftUser
     /// </summary>
-    [Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserToShiftPlan_TAShiftUser", BackReferenceName="TAShiftUserToShiftPlans")]
+    [Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=false)]
     public TAShiftUser? TAShiftUser { get; set; }
     #endregion
 }

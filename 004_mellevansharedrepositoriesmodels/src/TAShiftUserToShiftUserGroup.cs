@@ -28,13 +28,13 @@ public class TAShiftUserToShiftUserGroup
     /// <summary>
     /// FK_TAShiftUserToShiftUserGroup_TAShiftUser
     /// </summary>
-    [Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserToShiftUserGroup_TAShiftUser", BackReferenceName="TAShiftUserToShiftUserGroups")]
+    [Association(ThisKey="ShiftUserID", OtherKey="ShiftUserID", CanBeNull=false)]
     public TAShiftUser? TAShiftUser { get; set; }
 
     /// <summary>
     /// FK_TAShiftUserToShiftUserGroup_TAShiftUserGroup
     /// </summary>
-    [Association(ThisKey="ShiftUserGroupID", OtherKey="ShiftUserGroupID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_TAShiftUserToShiftUserGroup_TAShiftUserGroup", BackReferenceName="TAShiftUserToShiftUserGroups")]
+    [Association(ThisKey="ShiftUserGroupID", OtherKey="ShiftUserGroupID", CanBeNull=false)]
     public TAShiftUserGroup? TAShiftUserGroup { get; set; }
     #endregion
 }

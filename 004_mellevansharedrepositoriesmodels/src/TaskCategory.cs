@@ -33,7 +33,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_JobTaskDefault_TaskCategory_BackReference
 		/// </summary>
-		[Association(ThisKey="TaskCategoryID", OtherKey="TaskCategoryID", CanBeNull=true, Relationship = Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="TaskCategoryID", OtherKey="TaskCategoryID", CanBeNull=true)]
 		public IEnumerable<JobTaskDefault>? JobTaskDefaults { get; set; }
 
 		#endregion

@@ -41,7 +41,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Job_Team_BackReference
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="OldTeamID", CanBeNull=true, Relationship = Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="TeamID", OtherKey="OldTeamID", CanBeNull=true)]
 		public  IEnumerable<Job> FKJobs { get; set; }
 		#endregion
 
@@ -50,7 +50,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_ScheduledUnit_Team_BackReference
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true, Relationship = Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true)]
 		public  IEnumerable<ScheduledUnit> FKScheduledUnits { get; set; }
 		#endregion
 
@@ -59,7 +59,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Job_Team_BackReference
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true, Relationship = Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true)]
 		public IEnumerable<Job> Jobs { get; set; }
 
 		#endregion
@@ -69,7 +69,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Patrol_Team_BackReference
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true, Relationship = Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true)]
 		public IEnumerable<Patrol> Patrols { get; set; }
 
 		#endregion
@@ -79,7 +79,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_ScheduledTemplateAssigned_Team_BackReference
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true, Relationship = Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true)]
 		public  IEnumerable<ScheduledTemplateAssigned> ScheduledTemplateAssigneds { get; set; }
 
 		#endregion
@@ -89,7 +89,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_ScheduledUnit_Team_BackReference
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="OldTeamID", CanBeNull=true, Relationship = Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="TeamID", OtherKey="OldTeamID", CanBeNull=true)]
 		public  IEnumerable<ScheduledUnit> ScheduledUnits { get; set; }
 		#endregion
 
@@ -98,7 +98,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_SSOClaimDefinition_Team_BackReference
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true, Relationship = Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true)]
 		public  IEnumerable<SSOClaimDefinition> SSOClaimDefinitions { get; set; }
 		#endregion
 
@@ -107,7 +107,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_SSOGroupClaimDefinition_Team_BackReference
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true, Relationship = Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true)]
 		public  IEnumerable<SSOGroupClaimDefinition> SSOGroupClaimDefinitions { get; set; }
 		#endregion
 
@@ -116,7 +116,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_TeamEngineer_Team_BackReference
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true, Relationship = Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=true)]
 		public  IEnumerable<TeamEngineer> TeamEngineers { get; set; }
 		#endregion
 		#endregion

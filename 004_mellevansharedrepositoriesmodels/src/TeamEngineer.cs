@@ -36,7 +36,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_TeamEngineer_Engineer
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=false, Relationship = Relationship.ManyToOne, KeyName="FK_TeamEngineer_Engineer", BackReferenceName="TeamEngineers")]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=false)]
 		public Engineer Engineer { get; set; }
 
 		#endregion
@@ -46,7 +46,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_TeamEngineer_Team
 		/// </summary>
-		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=false, Relationship = Relationship.ManyToOne, KeyName="FK_TeamEngineer_Team", BackReferenceName="TeamEngineers")]
+		[Association(ThisKey="TeamID", OtherKey="TeamID", CanBeNull=false)]
 		public Team Team { get; set; }
 		#endregion
 

@@ -37,7 +37,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_JobTimeSheet_TimeSheetType_BackReference
 		/// </summary>
-		[Association(ThisKey="TimesheetTypeID", OtherKey="TimesheetTypeID", CanBeNull=true, Relationship = Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="TimesheetTypeID", OtherKey="TimesheetTypeID", CanBeNull=true)]
 		public IEnumerable<JobTimeSheet>? JobTimeSheets { get; set; }
 
 		#endregion
@@ -46,7 +46,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Rate_TimeSheetType_BackReference
 		/// </summary>
-		[Association(ThisKey="TimesheetTypeID", OtherKey="TimeSheetTypeID", CanBeNull=true, Relationship = Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="TimesheetTypeID", OtherKey="TimeSheetTypeID", CanBeNull=true)]
 		public IEnumerable<Rate>? Rates { get; set; }
 
 		#endregion

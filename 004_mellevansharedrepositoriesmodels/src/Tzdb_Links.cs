@@ -29,14 +29,14 @@ namespace mellevan.shared.repositories.models
 		/// One-To-One association with <see cref="Tzdb_Zones"/> associated
 		/// with <see cref="LinkZoneId"/>. MSSQL:FK_Links_Zones_1
 		/// </summary>
-		[Association(ThisKey=nameof(LinkZoneId), OtherKey=nameof(Tzdb_Zones.Id), CanBeNull=false, Relationship=Relationship.OneToOne, KeyName="FK_Links_Zones_1", BackReferenceName=nameof(Tzdb_Zones.FKLinks))]
+		[Association(ThisKey=nameof(LinkZoneId), OtherKey=nameof(Tzdb_Zones.Id), CanBeNull=false)]
 		public Tzdb_Zones FKZones { get; set; } = null!;
 
 		/// <summary>
 		/// Many-To-One association with <see cref="Tzdb_Zones"/> associated
 		/// with <see cref="CanonicalZoneId"/>. MSSQL:FK_Links_Zones_2
 		/// </summary>
-		[Association(ThisKey=nameof(CanonicalZoneId), OtherKey=nameof(Tzdb_Zones.Id), CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_Links_Zones_2", BackReferenceName=nameof(Tzdb_Zones.Links))]
+		[Association(ThisKey=nameof(CanonicalZoneId), OtherKey=nameof(Tzdb_Zones.Id), CanBeNull=false)]
 		public Tzdb_Zones Zones { get; set; } = null!;
 
 		#endregion

@@ -19,19 +19,19 @@ public class Tzdb_Zones
 	/// <summary>
 	/// FK_Links_Zones (reverse association backreference)
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="Id", OtherKey="LinkZoneId", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.OneToOne, IsBackReference=true)]
+	[LinqToDB.Mapping.Association(ThisKey="Id", OtherKey="LinkZoneId", CanBeNull=true)]
 	public Tzdb_Links? FKLinks { get; set; }
 
 	/// <summary>
 	/// FK_Intervals_Zones (reverse association backreference)
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="Id", OtherKey="ZoneId", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+	[LinqToDB.Mapping.Association(ThisKey="Id", OtherKey="ZoneId", CanBeNull=true)]
 	public IEnumerable<Tzdb_Intervals>? Intervals { get; set; }
 
 	/// <summary>
 	/// FK_Links_Zones1 (reverse association backreference)
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="Id", OtherKey="CanonicalZoneId", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+	[LinqToDB.Mapping.Association(ThisKey="Id", OtherKey="CanonicalZoneId", CanBeNull=true)]
 	public IEnumerable<Tzdb_Links>? Links { get; set; }
 
 	#endregion

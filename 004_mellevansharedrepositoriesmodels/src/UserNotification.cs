@@ -52,7 +52,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__UserNotif__Engin__5A6F5FCC
 		/// </summary>
-		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true, Relationship = Relationship.ManyToOne, KeyName="FK__UserNotif__Engin__5A6F5FCC", BackReferenceName="UserNotifications")]
+		[Association(ThisKey="EngineerID", OtherKey="EngineerID", CanBeNull=true)]
 		public Engineer? Engineer { get; set; }
 
 		#endregion
@@ -62,7 +62,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK__UserNotif__SiteI__5B638405
 		/// </summary>
-		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true, Relationship = Relationship.ManyToOne, KeyName="FK__UserNotif__SiteI__5B638405", BackReferenceName="UserNotifications")]
+		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true)]
 		public Site? Site { get; set; }
 
 		#endregion

@@ -56,28 +56,28 @@ public class Vendor
 
   // Associations
 
-  [Association(ThisKey = "VendorID", OtherKey = "VendorID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+  [Association(ThisKey = "VendorID", OtherKey = "VendorID", CanBeNull = true)]
   public IEnumerable<InvoiceLine> InvoiceLines { get; set; }
 
-  [Association(ThisKey = "VendorID", OtherKey = "VendorID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+  [Association(ThisKey = "VendorID", OtherKey = "VendorID", CanBeNull = true)]
   public IEnumerable<JobInvoiceLine> JobInvoiceLines { get; set; }
 
-  [Association(ThisKey = "VendorID", OtherKey = "VendorID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+  [Association(ThisKey = "VendorID", OtherKey = "VendorID", CanBeNull = true)]
   public IEnumerable<QuoteLine> QuoteLines { get; set; }
 
-  [Association(ThisKey = "VendorID", OtherKey = "VendorID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+  [Association(ThisKey = "VendorID", OtherKey = "VendorID", CanBeNull = true)]
   public IEnumerable<VendorProduct> VendorProducts { get; set; }
 
   /// <summary>
   /// An inner join, since CanBeNull = false; a VendorStatusID with no matching row drops the vendor
   /// from the results.
   /// </summary>
-  [Association(ThisKey = "VendorStatusID", OtherKey = "VendorStatusID", CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_Vendor_VendorStatus", BackReferenceName = "Vendors")]
+  [Association(ThisKey = "VendorStatusID", OtherKey = "VendorStatusID", CanBeNull = false)]
   public VendorStatus VendorStatus { get; set; }
 
   /// <summary>
   /// Same inner-join behaviour as VendorStatus, enforced by FK_Vendor_VendorType.
   /// </summary>
-  [Association(ThisKey = "VendorTypeID", OtherKey = "VendorTypeID", CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_Vendor_VendorType", BackReferenceName = "Vendors")]
+  [Association(ThisKey = "VendorTypeID", OtherKey = "VendorTypeID", CanBeNull = false)]
   public VendorType VendorType { get; set; }
 }

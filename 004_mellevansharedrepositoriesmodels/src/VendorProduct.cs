@@ -41,21 +41,21 @@ public class VendorProduct
 
   // Associations
 
-  [Association(ThisKey = "CustomerID", OtherKey = "CustomerID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_VendorProduct_CustomerID", BackReferenceName = "VendorProducts")]
+  [Association(ThisKey = "CustomerID", OtherKey = "CustomerID", CanBeNull = true)]
   public Customer Customer { get; set; }
 
   /// <summary>
   /// Product and Vendor are required joins; a dangling key removes the row from joined queries.
   /// </summary>
-  [Association(ThisKey = "ProductID", OtherKey = "ProductID", CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_VendorProduct_ProductID", BackReferenceName = "VendorProducts")]
+  [Association(ThisKey = "ProductID", OtherKey = "ProductID", CanBeNull = false)]
   public Product Product { get; set; }
 
   /// <summary>
   /// Outer join; Site is null when SiteID is null.
   /// </summary>
-  [Association(ThisKey = "SiteID", OtherKey = "SiteID", CanBeNull = true, Relationship = Relationship.ManyToOne, KeyName = "FK_VendorProduct_SiteID", BackReferenceName = "VendorProducts")]
+  [Association(ThisKey = "SiteID", OtherKey = "SiteID", CanBeNull = true)]
   public Site Site { get; set; }
 
-  [Association(ThisKey = "VendorID", OtherKey = "VendorID", CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_VendorProduct_VendorID", BackReferenceName = "VendorProducts")]
+  [Association(ThisKey = "VendorID", OtherKey = "VendorID", CanBeNull = false)]
   public Vendor Vendor { get; set; }
 }

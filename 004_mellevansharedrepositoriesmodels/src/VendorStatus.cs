@@ -33,6 +33,6 @@ public class VendorStatus
 
   // Associations
 
-  [Association(ThisKey = "VendorStatusID", OtherKey = "VendorStatusID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+  [Association(ThisKey = "VendorStatusID", OtherKey = "VendorStatusID", CanBeNull = true)]
   public IEnumerable<Vendor> Vendors { get; set; }
 }

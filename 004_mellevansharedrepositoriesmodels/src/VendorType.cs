@@ -35,9 +35,9 @@ public class VendorType
 
   // Associations
 
-  [Association(ThisKey = "DepotID", OtherKey = "DepotID", CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_VendorType_Depot", BackReferenceName = "VendorTypes")]
+  [Association(ThisKey = "DepotID", OtherKey = "DepotID", CanBeNull = false)]
   public AxDepot AxDepot { get; set; }
 
-  [Association(ThisKey = "VendorTypeID", OtherKey = "VendorTypeID", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+  [Association(ThisKey = "VendorTypeID", OtherKey = "VendorTypeID", CanBeNull = true)]
   public IEnumerable<Vendor> Vendors { get; set; }
 }

@@ -32,6 +32,6 @@ public partial class WebReport
     /// <summary>
     /// Back-reference to WebReportType rows, filled only when explicitly loaded in a query.
     /// </summary>
-    [Association(ThisKey = nameof(ReportID), OtherKey = nameof(WebReportType.WebReportID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+    [Association(ThisKey = nameof(ReportID), OtherKey = nameof(WebReportType.WebReportID), CanBeNull = true)]
     public IEnumerable<WebReportType> WebReportTypes { get; set; }
 }

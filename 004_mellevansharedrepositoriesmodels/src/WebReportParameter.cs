@@ -23,7 +23,7 @@ public partial class WebReportParameter
     /// <summary>
     /// Every parameter must belong to a group, enforced by the named foreign key.
     /// </summary>
-    [Association(ThisKey = nameof(WebReportParameterGroupID), OtherKey = nameof(WebReportParameterGroup.WebReportParameterGroupID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_WebReportParameter_WebReportParameterGroup", BackReferenceName = "WebReportParameters")]
+    [Association(ThisKey = nameof(WebReportParameterGroupID), OtherKey = nameof(WebReportParameterGroup.WebReportParameterGroupID), CanBeNull = false)]
     public WebReportParameterGroup WebReportParameterGroup { get; set; }
 
 }

@@ -17,6 +17,6 @@ public partial class WebReportParameterGroup
     /// <summary>
     /// Collection is only populated when loaded with the query.
     /// </summary>
-    [Association(ThisKey = nameof(WebReportParameterGroupID), OtherKey = nameof(WebReportParameter.WebReportParameterGroupID), CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+    [Association(ThisKey = nameof(WebReportParameterGroupID), OtherKey = nameof(WebReportParameter.WebReportParameterGroupID), CanBeNull = true)]
     public IEnumerable<WebReportParameter> WebReportParameters { get; set; }
 }

@@ -20,6 +20,6 @@ public partial class WebReportType
     /// <summary>
     /// Each type row must point to an existing report through the named foreign key.
     /// </summary>
-    [Association(ThisKey = nameof(WebReportID), OtherKey = nameof(WebReport.ReportID), CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "FK_WebReportType_WebReport", BackReferenceName = nameof(WebReport.WebReportTypes))]
+    [Association(ThisKey = nameof(WebReportID), OtherKey = nameof(WebReport.ReportID), CanBeNull = false)]
     public WebReport WebReport { get; set; }
 }

@@ -377,331 +377,331 @@ namespace mellevan.shared.repositories.models {
     /// <summary>
     /// FK_AxAssetDef_User_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true)]
     public IEnumerable<AxAssetDef> AxAssetDefs { get; set; }
 
     /// <summary>
     /// FK_AxAsset_User_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true)]
     public IEnumerable<AxAsset> AxAssets { get; set; }
 
     /// <summary>
     /// AxDepotWebUser_AxDepot_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true)]
     public IEnumerable<AxDepotWebuser> AxDepotWebusers { get; set; }
 
     /// <summary>
     /// FK_SumoCRM_User_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="ModifyWebuserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="ModifyWebuserID", CanBeNull = true)]
     public IEnumerable<ClientPortal> ClientPortals { get; set; }
 
     /// <summary>
     /// FK_WebUser_ClientPortalUser
     /// </summary>
-    [Association(ThisKey="ClientPortalUserID", OtherKey="ClientPortalUserID", CanBeNull = true, Relationship=Relationship.ManyToOne, KeyName = "FK_WebUser_ClientPortalUser", BackReferenceName = "WebUsers")]
+    [Association(ThisKey="ClientPortalUserID", OtherKey="ClientPortalUserID", CanBeNull = true)]
     public ClientPortalUser ClientPortalUser { get; set; }
 
     /// <summary>
     /// FK_SumoCRMPortalUser_User_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true)]
     public IEnumerable<ClientPortalUser> ClientPortalUsers { get; set; }
 
     /// <summary>
     /// FK_EmbeddableContentLink_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true)]
     public IEnumerable<EmbeddableContentLink> EmbeddableContentLinks { get; set; }
 
     /// <summary>
     /// FK_SumoCRM_CreateUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="CreateWebuserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="CreateWebuserID", CanBeNull = true)]
     public IEnumerable<ClientPortal> FKClientPortals { get; set; }
 
     /// <summary>
     /// FK_SumoCRMPortalUser_CreateUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="CreateWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="CreateWebUserID", CanBeNull = true)]
     public IEnumerable<ClientPortalUser> FKClientPortalUsers { get; set; }
 
     /// <summary>
     /// FK_FUA_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="CompleteWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="CompleteWebUserID", CanBeNull = true)]
     public IEnumerable<FollowUpAction> FKFollowUpActions { get; set; }
 
     /// <summary>
     /// FK_FUA_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="CreateWebuserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="CreateWebuserID", CanBeNull = true)]
     public IEnumerable<FollowUpAction> FKFollowUpActions1 { get; set; }
 
     /// <summary>
     /// FK_FUA_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="StartWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="StartWebUserID", CanBeNull = true)]
     public IEnumerable<FollowUpAction> FKFollowUpActions2 { get; set; }
 
     /// <summary>
     /// FK_FUA_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="CancelWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="CancelWebUserID", CanBeNull = true)]
     public IEnumerable<FollowUpAction> FKFollowUpActions3 { get; set; }
 
     /// <summary>
     /// FK_WebUser_FollowUpAction_AssignedWebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="AssignedWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="AssignedWebUserID", CanBeNull = true)]
     public IEnumerable<FollowUpAction> FKFollowUpActions4 { get; set; }
 
     /// <summary>
     /// FK_Invoice_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="CreateUser", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="CreateUser", CanBeNull = true)]
     public IEnumerable<Invoice> FKInvoices { get; set; }
 
     /// <summary>
     /// FK_JobNote_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="CreateWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="CreateWebUserID", CanBeNull = true)]
     public IEnumerable<JobNote> FKJobNotes { get; set; }
 
     /// <summary>
     /// FK_Job_User_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true)]
     public IEnumerable<Job> FKJobs { get; set; }
 
     /// <summary>
     /// FK_Quote_User_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="AcceptedWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="AcceptedWebUserID", CanBeNull = true)]
     public IEnumerable<Quote> FKQuotes { get; set; }
 
     /// <summary>
     /// FK_Quote_User_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="RejectedWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="RejectedWebUserID", CanBeNull = true)]
     public IEnumerable<Quote> FKQuotes1 { get; set; }
 
     /// <summary>
     /// FK_Quote_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="CreateWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="CreateWebUserID", CanBeNull = true)]
     public IEnumerable<Quote> FKQuotes2 { get; set; }
 
     /// <summary>
     /// FK_Quote_WebUser_ModifyWebUserId
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true)]
     public IEnumerable<Quote> FKQuotes3 { get; set; }
 
     /// <summary>
     /// FK_Referential_CreateUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="CreateWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="CreateWebUserID", CanBeNull = true)]
     public IEnumerable<ReferentialDataLinkChild> FKReferentialDataLinkChilds { get; set; }
 
     /// <summary>
     /// FK_Referential_CreateUser_WebUserID_00
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="CreateWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="CreateWebUserID", CanBeNull = true)]
     public IEnumerable<ReferentialDataLinkParent> FKReferentialDataLinkParents { get; set; }
 
     /// <summary>
     /// FK_RequestNote_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="CreateWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="CreateWebUserID", CanBeNull = true)]
     public IEnumerable<RequestNote> FKRequestNotes { get; set; }
 
     /// <summary>
     /// FK_Request_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="SubmitWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="SubmitWebUserID", CanBeNull = true)]
     public IEnumerable<Request> FKRequests { get; set; }
 
     /// <summary>
     /// FK_Request_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true)]
     public IEnumerable<Request> FKRequests1 { get; set; }
 
     /// <summary>
     /// FK_RequestType_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="CreateWebuserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="CreateWebuserID", CanBeNull = true)]
     public IEnumerable<RequestType> FKRequestTypes { get; set; }
 
     /// <summary>
     /// FK_TA_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="ApprovedWebuserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="ApprovedWebuserID", CanBeNull = true)]
     public IEnumerable<TAShiftUserHoliday> FKTAShiftUserHolidays { get; set; }
 
     /// <summary>
     /// FK_TA_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="RejectedWebuserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="RejectedWebuserID", CanBeNull = true)]
     public IEnumerable<TAShiftUserHoliday> FKTAShiftUserHolidays1 { get; set; }
 
     /// <summary>
     /// FK_RVTWebUserLookup_User_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true)]
     public IEnumerable<WebUserRelationship> FKWebUserRelationships { get; set; }
 
     /// <summary>
     /// FK_FUA_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true)]
     public IEnumerable<FUAJournal> FUAJournals { get; set; }
 
     /// <summary>
     /// FK_FUA_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true)]
     public IEnumerable<FUAStateEvent> FUAStateEvents { get; set; }
 
     /// <summary>
     /// FK_Invoice_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="ModifyUser", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="ModifyUser", CanBeNull = true)]
     public IEnumerable<Invoice> Invoices { get; set; }
 
     /// <summary>
     /// FK_EditAfterCompletion_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true)]
     public IEnumerable<JobEditAfterCompletionLog> JobEditAfterCompletionLogs { get; set; }
 
     /// <summary>
     /// FK_JobNote_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true)]
     public IEnumerable<JobNote> JobNotes { get; set; }
 
     /// <summary>
     /// FK_WebUser_LanguagePackID__LanguagePack_LanguagePackID
     /// </summary>
-    [Association(ThisKey="LanguagePackID", OtherKey="LanguagePackID", CanBeNull = true, Relationship=Relationship.ManyToOne, KeyName = "FK_WebUser_LanguagePackID__LanguagePack_LanguagePackID", BackReferenceName = "WebUsers")]
+    [Association(ThisKey="LanguagePackID", OtherKey="LanguagePackID", CanBeNull = true)]
     public LanguagePack? LanguagePack { get; set; }
 
     /// <summary>
     /// FK_QxAuditEditJournal_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true)]
     public IEnumerable<QxAuditEditJournal> QxAuditEditJournals { get; set; }
 
     /// <summary>
     /// FK_QxAuditQuestion_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="LastModifiedWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="LastModifiedWebUserID", CanBeNull = true)]
     public IEnumerable<QxAuditQuestion> QxAuditQuestions { get; set; }
 
     /// <summary>
     /// FK_QxAudit_WebUser_LastModifiedWebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="LastModifiedWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="LastModifiedWebUserID", CanBeNull = true)]
     public IEnumerable<QxAudit> QxAudits { get; set; }
 
     /// <summary>
     /// FK_QxAuditSection_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="LastModifiedWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="LastModifiedWebUserID", CanBeNull = true)]
     public IEnumerable<QxAuditSection> QxAuditSections { get; set; }
 
     /// <summary>
     /// FK_Referential_ModifyUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true)]
     public IEnumerable<ReferentialDataLinkChild> ReferentialDataLinkChilds { get; set; }
 
     /// <summary>
     /// FK_Referential_ModifyUser_WebUserID_00
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true)]
     public IEnumerable<ReferentialDataLinkParent> ReferentialDataLinkParents { get; set; }
 
     /// <summary>
     /// FK_RequestNote_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true)]
     public IEnumerable<RequestNote> RequestNotes { get; set; }
 
     /// <summary>
     /// FK_RequestType_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="ModifyWebUserID", CanBeNull = true)]
     public IEnumerable<RequestType> RequestTypes { get; set; }
 
     /// <summary>
     /// FK_TA_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="EntryWebuserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="EntryWebuserID", CanBeNull = true)]
     public IEnumerable<TAShiftUserHolidayJournal> TAShiftUserHolidayJournals { get; set; }
 
     /// <summary>
     /// FK_TA_WebUser_WebUserID_00
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="CreateWebuserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="CreateWebuserID", CanBeNull = true)]
     public IEnumerable<TAShiftUserHoliday> TAShiftUserHolidays { get; set; }
 
     /// <summary>
     /// FK_WebUserDisplayUserGroup_User_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true)]
     public IEnumerable<WebUserDisplayUserGroup> WebUserDisplayUserGroups { get; set; }
 
     /// <summary>
     /// FK_WUIUC_WebUser_WebUserID_WUIUC
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="UserId", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="UserId", CanBeNull = true)]
     public IEnumerable<WebUserIdentityUserClaim> WebUserIdentityUserClaims { get; set; }
 
     /// <summary>
     /// FK_WUIUL_WebUser_WebUserId
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="UserId", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="UserId", CanBeNull = true)]
     public IEnumerable<WebUserIdentityUserLogin> WebUserIdentityUserLogins { get; set; }
 
     /// <summary>
     /// FK_WUIUR_WebUser_WebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="UserId", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="UserId", CanBeNull = true)]
     public IEnumerable<WebUserIdentityUserRole> WebUserIdentityUserRoles { get; set; }
 
     /// <summary>
     /// FK__WebUser_WebUserPermissionID__WebUserPermission_WebUserPermissionID
     /// </summary>
-    [Association(ThisKey="WebUserPermissionID", OtherKey="WebUserPermissionID", CanBeNull = true, Relationship=Relationship.ManyToOne, KeyName = "FK__WebUser_WebUserPermissionID__WebUserPermission_WebUserPermissionID", BackReferenceName = "WebUsers")]
+    [Association(ThisKey="WebUserPermissionID", OtherKey="WebUserPermissionID", CanBeNull = true)]
     public WebUserPermission? WebUserPermission { get; set; }
 
     /// <summary>
     /// FK_WebUser_WebUserProfile
     /// </summary>
-    [Association(ThisKey="WebUserProfileID", OtherKey="WebUserProfileID", CanBeNull = true, Relationship=Relationship.ManyToOne, KeyName = "FK_WebUser_WebUserProfile", BackReferenceName = "WebUsers")]
+    [Association(ThisKey="WebUserProfileID", OtherKey="WebUserProfileID", CanBeNull = true)]
     public WebUserProfile? WebUserProfile { get; set; }
 
     /// <summary>
     /// FK_RVTWebUserLookup_Manager_ManagerWebUserID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="ManagerWebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="ManagerWebUserID", CanBeNull = true)]
     public IEnumerable<WebUserRelationship> WebUserRelationships { get; set; }
 
     /// <summary>
     /// RequestWebUserRequestType_Request_RequestID
     /// </summary>
-    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+    [Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull = true)]
     public IEnumerable<WebUserRequestType> WebUserRequestTypes { get; set; }
 
     /// <summary>
     /// FK_WEBUSER_RELATIONS_WEBUSERR
     /// </summary>
-    [Association(ThisKey="WebUserRoleID", OtherKey="WebUserRoleID", CanBeNull = false, Relationship=Relationship.ManyToOne, KeyName = "FK_WEBUSER_RELATIONS_WEBUSERR", BackReferenceName = "WebUsers")]
+    [Association(ThisKey="WebUserRoleID", OtherKey="WebUserRoleID", CanBeNull = false)]
     public WebUserRole WebUserRole { get; set; }
 
     #endregion

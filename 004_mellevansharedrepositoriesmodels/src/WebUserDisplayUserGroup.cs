@@ -24,7 +24,7 @@ public class WebUserDisplayUserGroup
 	/// <summary>
 	/// FK__WebUserDi__WebUs__62CF9BA3
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=false, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__WebUserDi__WebUs__62CF9BA3", BackReferenceName="WebUserDisplayUserGroups")]
+	[LinqToDB.Mapping.Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=false)]
 	public WebUser WebUser { get; set; } = null!;
 
 	#endregion

@@ -23,7 +23,7 @@ public class WebUserIdentityRole
 	/// <summary>
 	/// FK_dbo.WebUserIdentityUserRole_dbo.WebUserIdentityRole_RoleId
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="Id", OtherKey="RoleId", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+	[LinqToDB.Mapping.Association(ThisKey="Id", OtherKey="RoleId", CanBeNull=true)]
 	public IEnumerable<WebUserIdentityUserRole>? WebUserIdentityUserRoles { get; set; }
 
 	#endregion

@@ -28,7 +28,7 @@ public class WebUserIdentityUserClaim
 	/// <summary>
 	/// FK_dbo.WebUserIdentityUserClaim_dbo.WebUser_UserId
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="UserId", OtherKey="WebUserID", CanBeNull=false, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_dbo.WebUserIdentityUserClaim_dbo.WebUser_UserId", BackReferenceName="WebUserIdentityUserClaims")]
+	[LinqToDB.Mapping.Association(ThisKey="UserId", OtherKey="WebUserID", CanBeNull=false)]
 	public WebUser WebUser { get; set; } = null!;
 
 	#endregion

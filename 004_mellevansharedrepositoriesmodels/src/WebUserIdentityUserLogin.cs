@@ -24,7 +24,7 @@ public class WebUserIdentityUserLogin
 	/// <summary>
 	/// FK_dbo.WebUserIdentityUserLogin_dbo.WebUser_UserId
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="UserId", OtherKey="WebUserID", CanBeNull=false, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_dbo.WebUserIdentityUserLogin_dbo.WebUser_UserId", BackReferenceName="WebUserIdentityUserLogins")]
+	[LinqToDB.Mapping.Association(ThisKey="UserId", OtherKey="WebUserID", CanBeNull=false)]
 	public WebUser WebUser { get; set; } = null!;
 
 	#endregion

@@ -22,13 +22,13 @@ public class WebUserIdentityUserRole
 	/// <summary>
 	/// FK_dbo.WebUserIdentityUserRole_dbo.WebUserIdentityRole_RoleId
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="RoleId", OtherKey="Id", CanBeNull=false, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_dbo.WebUserIdentityUserRole_dbo.WebUserIdentityRole_RoleId", BackReferenceName="WebUserIdentityUserRoles")]
+	[LinqToDB.Mapping.Association(ThisKey="RoleId", OtherKey="Id", CanBeNull=false)]
 	public WebUserIdentityRole WebUserIdentityRole { get; set; } = null!;
 
 	/// <summary>
 	/// FK_dbo.WebUserIdentityUserRole_dbo.WebUserIdentityRole_UserId
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="UserId", OtherKey="WebUserID", CanBeNull=false, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_dbo.WebUserIdentityUserRole_dbo.WebUserIdentityRole_UserId", BackReferenceName="WebUserIdentityUserRoles")]
+	[LinqToDB.Mapping.Association(ThisKey="UserId", OtherKey="WebUserID", CanBeNull=false)]
 	public WebUser WebUser { get; set; } = null!;
 
 	#endregion

@@ -37,55 +37,55 @@ public class WebUserPermission
 	/// <summary>
 	/// FK__WebUserPermission_JobBlobConfigurationID__JobBlobConfiguration_JobBlobConfigurationID
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="JobBlobConfigurationID", OtherKey="JobBlobConfigurationID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__WebUserPermission_JobBlobConfigurationID__JobBlobConfiguration_JobBlobConfigurationID", BackReferenceName="WebUserPermissions")]
+	[LinqToDB.Mapping.Association(ThisKey="JobBlobConfigurationID", OtherKey="JobBlobConfigurationID", CanBeNull=true)]
 	public JobBlobConfiguration JobBlobConfiguration { get; set; } = null!;
 
 	/// <summary>
 	/// FK__WebUserPermission_PermissionAssetGroupID__PermissionAssetGroup_PermissionAssetGroupID
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="PermissionAssetGroupID", OtherKey="PermissionAssetGroupID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__WebUserPermission_PermissionAssetGroupID__PermissionAssetGroup_PermissionAssetGroupID", BackReferenceName="WebUserPermissions")]
+	[LinqToDB.Mapping.Association(ThisKey="PermissionAssetGroupID", OtherKey="PermissionAssetGroupID", CanBeNull=true)]
 	public PermissionAssetGroup PermissionAssetGroup { get; set; } = null!;
 
 	/// <summary>
 	/// FK__WebUserPermission_PermissionAuditGroupID__PermissionAuditGroup_PermissionAuditGroupID
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="PermissionAuditGroupID", OtherKey="PermissionAuditGroupID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__WebUserPermission_PermissionAuditGroupID__PermissionAuditGroup_PermissionAuditGroupID", BackReferenceName="WebUserPermissions")]
+	[LinqToDB.Mapping.Association(ThisKey="PermissionAuditGroupID", OtherKey="PermissionAuditGroupID", CanBeNull=true)]
 	public PermissionAuditGroup PermissionAuditGroup { get; set; } = null!;
 
 	/// <summary>
 	/// FK__WebUserPermission_PermissionCrmContactGroupID__PermissionCrmContactGroup_PermissionCrmContactGroupID
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="PermissionCrmContactGroupID", OtherKey="PermissionCrmContactGroupID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__WebUserPermission_PermissionCrmContactGroupID__PermissionCrmContactGroup_PermissionCrmContactGroupID", BackReferenceName="WebUserPermissions")]
+	[LinqToDB.Mapping.Association(ThisKey="PermissionCrmContactGroupID", OtherKey="PermissionCrmContactGroupID", CanBeNull=true)]
 	public PermissionCrmContactGroup PermissionCrmContactGroup { get; set; } = null!;
 
 	/// <summary>
 	/// FK__WebUserPermission_PermissionFollowUpActionGroupID__PermissionFollowUpActionGroup_PermissionFollowUpActionGroupID
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="PermissionFollowUpActionGroupID", OtherKey="PermissionFollowUpActionGroupID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__WebUserPermission_PermissionFollowUpActionGroupID__PermissionFollowUpActionGroup_PermissionFollowUpActionGroupID", BackReferenceName="WebUserPermissions")]
+	[LinqToDB.Mapping.Association(ThisKey="PermissionFollowUpActionGroupID", OtherKey="PermissionFollowUpActionGroupID", CanBeNull=true)]
 	public PermissionFollowUpActionGroup PermissionFollowUpActionGroup { get; set; } = null!;
 
 	/// <summary>
 	/// FK__WebUserPermission_PermissionIoTGroupID__PermissionIoTGroup_PermissionIoTGroupID
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="PermissionIoTGroupID", OtherKey="PermissionIoTGroupID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__WebUserPermission_PermissionIoTGroupID__PermissionIoTGroup_PermissionIoTGroupID", BackReferenceName="WebUserPermissions")]
+	[LinqToDB.Mapping.Association(ThisKey="PermissionIoTGroupID", OtherKey="PermissionIoTGroupID", CanBeNull=true)]
 	public PermissionIoTGroup PermissionIoTGroup { get; set; } = null!;
 
 	/// <summary>
 	/// FK__WebUserPermission_PermissionJobGroupID__PermissionJobGroup_PermissionJobGroupID
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="PermissionJobGroupID", OtherKey="PermissionJobGroupID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__WebUserPermission_PermissionJobGroupID__PermissionJobGroup_PermissionJobGroupID", BackReferenceName="WebUserPermissions")]
+	[LinqToDB.Mapping.Association(ThisKey="PermissionJobGroupID", OtherKey="PermissionJobGroupID", CanBeNull=true)]
 	public PermissionJobGroup PermissionJobGroup { get; set; } = null!;
 
 	/// <summary>
 	/// FK__WebUserPermission_PermissionSystemGroupID__PermissionSystemGroup_PermissionSystemGroupID
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="PermissionSystemGroupID", OtherKey="PermissionSystemGroupID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK__WebUserPermission_PermissionSystemGroupID__PermissionSystemGroup_PermissionSystemGroupID", BackReferenceName="WebUserPermissions")]
+	[LinqToDB.Mapping.Association(ThisKey="PermissionSystemGroupID", OtherKey="PermissionSystemGroupID", CanBeNull=true)]
 	public PermissionSystemGroup PermissionSystemGroup { get; set; } = null!;
 
 	/// <summary>
 	/// FK_WebUser_WebUserPermission
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="WebUserPermissionID", OtherKey="WebUserPermissionID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+	[LinqToDB.Mapping.Association(ThisKey="WebUserPermissionID", OtherKey="WebUserPermissionID", CanBeNull=true)]
 	public IEnumerable<WebUser>? WebUsers { get; set; }
 
 	#endregion

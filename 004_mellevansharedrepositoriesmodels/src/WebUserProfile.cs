@@ -32,37 +32,37 @@ public class WebUserProfile
 	/// <summary>
 	/// FK_WebUserProfile_ProductVendorConfig
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="ProductVendorConfigID", OtherKey="ProductVendorConfigID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_WebUserProfile_ProductVendorConfig", BackReferenceName="WebUserProfiles")]
+	[LinqToDB.Mapping.Association(ThisKey="ProductVendorConfigID", OtherKey="ProductVendorConfigID", CanBeNull=true)]
 	public ProductVendorConfig ProductVendorConfig { get; set; } = null!;
 
 	/// <summary>
 	/// FK_WebUserProfile_WebUserProfile
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="QuoteConfigID", OtherKey="QuoteConfigID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_WebUserProfile_WebUserProfile", BackReferenceName="WebUserProfiles")]
+	[LinqToDB.Mapping.Association(ThisKey="QuoteConfigID", OtherKey="QuoteConfigID", CanBeNull=true)]
 	public QuoteConfig QuoteConfig { get; set; } = null!;
 
 	/// <summary>
 	/// FK_WebUserProfile_RequestConfig
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="RequestConfigID", OtherKey="RequestConfigID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_WebUserProfile_RequestConfig", BackReferenceName="WebUserProfiles")]
+	[LinqToDB.Mapping.Association(ThisKey="RequestConfigID", OtherKey="RequestConfigID", CanBeNull=true)]
 	public RequestConfig RequestConfig { get; set; } = null!;
 
 	/// <summary>
 	/// FK_WebuserProfile_ScheduledConfig
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="ScheduledConfigID", OtherKey="ScheduledConfigID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_WebuserProfile_ScheduledConfig", BackReferenceName="WebUserProfiles")]
+	[LinqToDB.Mapping.Association(ThisKey="ScheduledConfigID", OtherKey="ScheduledConfigID", CanBeNull=true)]
 	public ScheduledConfig ScheduledConfig { get; set; } = null!;
 
 	/// <summary>
 	/// FK_WebUserProfileRequestType_WebUserProfile
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="WebUserProfileID", OtherKey="WebUserProfileID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+	[LinqToDB.Mapping.Association(ThisKey="WebUserProfileID", OtherKey="WebUserProfileID", CanBeNull=true)]
 	public IEnumerable<WebUserProfileRequestType>? WebUserProfileRequestTypes { get; set; }
 
 	/// <summary>
 	/// FK_WebUser_WebUserProfile
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="WebUserProfileID", OtherKey="WebUserProfileID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+	[LinqToDB.Mapping.Association(ThisKey="WebUserProfileID", OtherKey="WebUserProfileID", CanBeNull=true)]
 	public IEnumerable<WebUser>? WebUsers { get; set; }
 
 	#endregion

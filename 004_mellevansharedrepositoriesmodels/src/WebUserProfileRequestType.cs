@@ -23,13 +23,13 @@ public class WebUserProfileRequestType
 	/// <summary>
 	/// FK_WebUserProfileRequestType_RequestType
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=false, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_WebUserProfileRequestType_RequestType", BackReferenceName="WebUserProfileRequestTypes")]
+	[LinqToDB.Mapping.Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=false)]
 	public RequestType RequestType { get; set; } = null!;
 
 	/// <summary>
 	/// FK_WebUserProfileRequestType_WebUserProfile
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="WebUserProfileID", OtherKey="WebUserProfileID", CanBeNull=false, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_WebUserProfileRequestType_WebUserProfile", BackReferenceName="WebUserProfileRequestTypes")]
+	[LinqToDB.Mapping.Association(ThisKey="WebUserProfileID", OtherKey="WebUserProfileID", CanBeNull=false)]
 	public WebUserProfile WebUserProfile { get; set; } = null!;
 
 	#endregion

@@ -20,13 +20,13 @@ public class WebUserRelationship
 	/// <summary>
 	/// FK_WebUserRelationship_WebUser
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_WebUserRelationship_WebUser", BackReferenceName="FKWebUserRelationships")]
+	[LinqToDB.Mapping.Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=true)]
 	public WebUser FKWebUser { get; set; } = null!;
 
 	/// <summary>
 	/// FK_WebUserRelationship_WebUser1
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="ManagerWebUserID", OtherKey="WebUserID", CanBeNull=false, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_WebUserRelationship_WebUser1", BackReferenceName="WebUserRelationships")]
+	[LinqToDB.Mapping.Association(ThisKey="ManagerWebUserID", OtherKey="WebUserID", CanBeNull=false)]
 	public WebUser WebUser { get; set; } = null!;
 
 	#endregion

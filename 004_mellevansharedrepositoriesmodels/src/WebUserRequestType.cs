@@ -19,13 +19,13 @@ public class WebUserRequestType
 	/// <summary>
 	/// FK_WebUserRequestType_RequestType
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=false, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_WebUserRequestType_RequestType", BackReferenceName="WebUserRequestTypes")]
+	[LinqToDB.Mapping.Association(ThisKey="RequestTypeID", OtherKey="RequestTypeID", CanBeNull=false)]
 	public RequestType RequestType { get; set; } = null!;
 
 	/// <summary>
 	/// FK_WebUserRequestType_WebUser
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=false, Relationship = LinqToDB.Mapping.Relationship.ManyToOne, KeyName="FK_WebUserRequestType_WebUser", BackReferenceName="WebUserRequestTypes")]
+	[LinqToDB.Mapping.Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=false)]
 	public WebUser WebUser { get; set; } = null!;
 
 	#endregion

@@ -20,7 +20,7 @@ public class WebUserRole
 	/// <summary>
 	/// FK_WebUser_WebUserRole
 	/// </summary>
-	[LinqToDB.Mapping.Association(ThisKey="WebUserRoleID", OtherKey="WebUserRoleID", CanBeNull=true, Relationship = LinqToDB.Mapping.Relationship.OneToMany, IsBackReference=true)]
+	[LinqToDB.Mapping.Association(ThisKey="WebUserRoleID", OtherKey="WebUserRoleID", CanBeNull=true)]
 	public IEnumerable<WebUser>? WebUsers { get; set; }
 
 	#endregion

@@ -28,19 +28,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_InvoiceLine_InvoiceLineType backreference
 		/// </summary>
-		[Association(ThisKey="InvoiceLineTypeID", OtherKey="InvoiceLineTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="InvoiceLineTypeID", OtherKey="InvoiceLineTypeID", CanBeNull=true)]
 		public System.Collections.Generic.IEnumerable<mellevan.shared.repositories.models.InvoiceLine> InvoiceLines { get; set; } // FK_InvoiceLine_InvoiceLineType
 
 		/// <summary>
 		/// FK_JobInvoiceLine_InvoiceLineType backreference
 		/// </summary>
-		[Association(ThisKey="InvoiceLineTypeID", OtherKey="InvoiceLineTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="InvoiceLineTypeID", OtherKey="InvoiceLineTypeID", CanBeNull=true)]
 		public System.Collections.Generic.IEnumerable<mellevan.shared.repositories.models.JobInvoiceLine> JobInvoiceLines { get; set; } // FK_JobInvoiceLine_InvoiceLineType
 
 		/// <summary>
 		/// FK_QuoteLine_InvoiceLineType backreference
 		/// </summary>
-		[Association(ThisKey="InvoiceLineTypeID", OtherKey="InvoiceLineTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="InvoiceLineTypeID", OtherKey="InvoiceLineTypeID", CanBeNull=true)]
 		public System.Collections.Generic.IEnumerable<mellevan.shared.repositories.models.QuoteLine> QuoteLines { get; set; } // FK_QuoteLine_InvoiceLineType
 
 		#endregion

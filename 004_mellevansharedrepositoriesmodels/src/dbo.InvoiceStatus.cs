@@ -26,7 +26,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_Invoice_InvoiceStatus backreference
 		/// </summary>
-		[Association(ThisKey="InvoiceStatusID", OtherKey="StatusID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="InvoiceStatusID", OtherKey="StatusID", CanBeNull=true)]
 		public System.Collections.Generic.IEnumerable<mellevan.shared.repositories.models.Invoice> Invoices { get; set; } // FK_Invoice_InvoiceStatus
 
 		#endregion

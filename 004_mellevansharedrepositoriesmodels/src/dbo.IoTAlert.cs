@@ -69,49 +69,49 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_IoTAlert_AxAsset
 		/// </summary>
-		[Association(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_IoTAlert_AxAsset", BackReferenceName="IoTAlerts")]
+		[Association(ThisKey="AssetID", OtherKey="AssetID", CanBeNull=true)]
 		public AxAsset AxAsset { get; set; } // FK_IoTAlert_AxAsset
 
 		/// <summary>
 		/// FK_IoTAlert_Customer
 		/// </summary>
-		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_IoTAlert_Customer", BackReferenceName="IoTAlerts")]
+		[Association(ThisKey="CustomerID", OtherKey="CustomerID", CanBeNull=true)]
 		public Customer Customer { get; set; } // FK_IoTAlert_Customer
 
 		/// <summary>
 		/// FK_IoTAlert_Job
 		/// </summary>
-		[Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_IoTAlert_Job", BackReferenceName="IoTAlerts")]
+		[Association(ThisKey="JobID", OtherKey="JobID", CanBeNull=true)]
 		public Job Job { get; set; } // FK_IoTAlert_Job
 
 		/// <summary>
 		/// FK_IoTAlert_Location
 		/// </summary>
-		[Association(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_IoTAlert_Location", BackReferenceName="IoTAlerts")]
+		[Association(ThisKey="LocationID", OtherKey="LocationID", CanBeNull=true)]
 		public Location Location { get; set; } // FK_IoTAlert_Location
 
 		/// <summary>
 		/// FK_ReferentialDataLink_Child_IoTAlert backreference
 		/// </summary>
-		[Association(ThisKey="AlertID", OtherKey="IoTAlertID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="AlertID", OtherKey="IoTAlertID", CanBeNull=true)]
 		public System.Collections.Generic.IEnumerable<mellevan.shared.repositories.models.ReferentialDataLinkChild> ReferentialDataLinkChilds { get; set; } // FK_ReferentialDataLink_Child_IoTAlert
 
 		/// <summary>
 		/// FK_ReferentialDataLink_Parent_IoTAlert backreference
 		/// </summary>
-		[Association(ThisKey="AlertID", OtherKey="IoTAlertID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="AlertID", OtherKey="IoTAlertID", CanBeNull=true)]
 		public System.Collections.Generic.IEnumerable<mellevan.shared.repositories.models.ReferentialDataLinkParent> ReferentialDataLinkParents { get; set; } // FK_ReferentialDataLink_Parent_IoTAlert
 
 		/// <summary>
 		/// FK_IoTAlert_Site
 		/// </summary>
-		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_IoTAlert_Site", BackReferenceName="IoTAlerts")]
+		[Association(ThisKey="SiteID", OtherKey="SiteID", CanBeNull=true)]
 		public Site Site { get; set; } // FK_IoTAlert_Site
 
 		/// <summary>
 		/// FK_IoTAlert_SubLocation
 		/// </summary>
-		[Association(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_IoTAlert_SubLocation", BackReferenceName="IoTAlerts")]
+		[Association(ThisKey="SubLocationID", OtherKey="SubLocationID", CanBeNull=true)]
 		public SubLocation SubLocation { get; set; } // FK_IoTAlert_SubLocation
 
 		#endregion

@@ -25,13 +25,13 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_JobCategory_JobArea backreference
 		/// </summary>
-		[Association(ThisKey="JobAreaID", OtherKey="JobAreaID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="JobAreaID", OtherKey="JobAreaID", CanBeNull=true)]
 		public System.Collections.Generic.IEnumerable<mellevan.shared.repositories.models.JobCategory> JobCategories { get; set; } // FK_JobCategory_JobArea
 
 		/// <summary>
 		/// FK_Job_JobArea backreference
 		/// </summary>
-		[Association(ThisKey="JobAreaID", OtherKey="JobAreaID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="JobAreaID", OtherKey="JobAreaID", CanBeNull=true)]
 		public System.Collections.Generic.IEnumerable<mellevan.shared.repositories.models.Job> Jobs { get; set; } // FK_Job_JobArea
 
 		#endregion

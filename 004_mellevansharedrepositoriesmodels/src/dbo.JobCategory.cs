@@ -30,19 +30,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_JobCategory_JobArea
 		/// </summary>
-		[Association(ThisKey="JobAreaID", OtherKey="JobAreaID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_JobCategory_JobArea", BackReferenceName="JobCategories")]
+		[Association(ThisKey="JobAreaID", OtherKey="JobAreaID", CanBeNull=false)]
 		public mellevan.shared.repositories.models.JobArea JobArea { get; set; } // FK_JobCategory_JobArea
 
 		/// <summary>
 		/// FK_JobIssue_JobCategory backreference
 		/// </summary>
-		[Association(ThisKey="JobCategoryID", OtherKey="JobCategoryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="JobCategoryID", OtherKey="JobCategoryID", CanBeNull=true)]
 		public System.Collections.Generic.IEnumerable<mellevan.shared.repositories.models.JobIssue> JobIssues { get; set; } // FK_JobIssue_JobCategory
 
 		/// <summary>
 		/// FK_Job_JobCategory backreference
 		/// </summary>
-		[Association(ThisKey="JobCategoryID", OtherKey="JobCategoryID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="JobCategoryID", OtherKey="JobCategoryID", CanBeNull=true)]
 		public System.Collections.Generic.IEnumerable<mellevan.shared.repositories.models.Job> Jobs { get; set; } // FK_Job_JobCategory
 
 		#endregion

@@ -22,7 +22,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_JobEditAfterCompletionLog_JobEditAfterCompletionJobEntityField backreference
 		/// </summary>
-		[Association(ThisKey="FieldID", OtherKey="JobEntityFieldID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="FieldID", OtherKey="JobEntityFieldID", CanBeNull=true)]
 		public System.Collections.Generic.IEnumerable<mellevan.shared.repositories.models.JobEditAfterCompletionLog> JobEditAfterCompletionLogs { get; set; } // FK_JobEditAfterCompletionLog_JobEditAfterCompletionJobEntityField
 
 		#endregion

@@ -21,7 +21,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_JobEditAfterCompletionLog_JobEditAfterCompletionJobEntityType backreference
 		/// </summary>
-		[Association(ThisKey="JobEntityTypeID", OtherKey="JobEntityTypeID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="JobEntityTypeID", OtherKey="JobEntityTypeID", CanBeNull=true)]
 		public System.Collections.Generic.IEnumerable<mellevan.shared.repositories.models.JobEditAfterCompletionLog> JobEditAfterCompletionLogs { get; set; } // FK_JobEditAfterCompletionLog_JobEditAfterCompletionJobEntityType
 
 		#endregion

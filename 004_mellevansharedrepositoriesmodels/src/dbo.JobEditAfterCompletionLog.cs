@@ -44,19 +44,19 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_JobEditAfterCompletionLog_JobEditAfterCompletionJobEntityField
 		/// </summary>
-		[Association(ThisKey="JobEntityFieldID", OtherKey="FieldID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_JobEditAfterCompletionLog_JobEditAfterCompletionJobEntityField", BackReferenceName="JobEditAfterCompletionLogs")]
+		[Association(ThisKey="JobEntityFieldID", OtherKey="FieldID", CanBeNull=false)]
 		public mellevan.shared.repositories.models.JobEditAfterCompletionJobEntityField JobEditAfterCompletionJobEntityField { get; set; } // FK_JobEditAfterCompletionLog_JobEditAfterCompletionJobEntityField
 
 		/// <summary>
 		/// FK_JobEditAfterCompletionLog_JobEditAfterCompletionJobEntityType
 		/// </summary>
-		[Association(ThisKey="JobEntityTypeID", OtherKey="JobEntityTypeID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_JobEditAfterCompletionLog_JobEditAfterCompletionJobEntityType", BackReferenceName="JobEditAfterCompletionLogs")]
+		[Association(ThisKey="JobEntityTypeID", OtherKey="JobEntityTypeID", CanBeNull=false)]
 		public mellevan.shared.repositories.models.JobEditAfterCompletionJobEntityType JobEditAfterCompletionJobEntityType { get; set; } // FK_JobEditAfterCompletionLog_JobEditAfterCompletionJobEntityType
 
 		/// <summary>
 		/// FK_JobEditAfterCompletionLog_WebUser
 		/// </summary>
-		[Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=false, Relationship=Relationship.ManyToOne, KeyName="FK_JobEditAfterCompletionLog_WebUser", BackReferenceName="JobEditAfterCompletionLogs")]
+		[Association(ThisKey="WebUserID", OtherKey="WebUserID", CanBeNull=false)]
 		public mellevan.shared.repositories.models.WebUser WebUser { get; set; } // FK_JobEditAfterCompletionLog_WebUser
 
 		#endregion

@@ -20,7 +20,7 @@ namespace mellevan.shared.repositories.models
 		/// <summary>
 		/// FK_JobEngineer_JobEngineerRole backreference
 		/// </summary>
-		[Association(ThisKey="JobEngineerRoleID", OtherKey="JobEngineerRoleID", CanBeNull=true, Relationship=Relationship.OneToMany, IsBackReference=true)]
+		[Association(ThisKey="JobEngineerRoleID", OtherKey="JobEngineerRoleID", CanBeNull=true)]
 		public System.Collections.Generic.IEnumerable<mellevan.shared.repositories.models.JobEngineer> JobEngineers { get; set; } // FK_JobEngineer_JobEngineerRole
 
 		#endregion

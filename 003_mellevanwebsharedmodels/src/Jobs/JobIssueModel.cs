@@ -1,4 +1,3 @@
-using mellevan.web.shared.models.Interfaces;
 using System;
 using System.ComponentModel.DataAnnotations;
 using mellevan.web.shared.models.Attributes;

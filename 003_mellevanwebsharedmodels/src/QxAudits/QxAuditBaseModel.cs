@@ -10,8 +10,8 @@ namespace mellevan.web.shared.models.QxAudits
 	/// above 41 that no member here uses.
 	/// </summary>
 	[ProtoContract]
-	[ProtoInclude(42, typeof(Jobs.AuditJobModel))]
-	[ProtoInclude(43, typeof(QxAssets.AuditAssetModel))]
+	[ProtoInclude(42, typeof(AuditJobModel))]
+	[ProtoInclude(43, typeof(AuditAssetModel))]
 	[ProtoInclude(44, typeof(AdHocAuditModel))]
 	[ProtoInclude(45, typeof(QxAudits.QxAuditModel))]
 	public class QxAuditBaseModel

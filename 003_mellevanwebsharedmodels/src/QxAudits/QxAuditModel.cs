@@ -1,7 +1,6 @@
 using mellevan.web.shared.models.Jobs;
 using ProtoBuf;
 using System;
-using mellevan.web.shared.models.QxAssets;
 using mellevan.web.shared.models.QxForms;
 
 namespace mellevan.web.shared.models.QxAudits

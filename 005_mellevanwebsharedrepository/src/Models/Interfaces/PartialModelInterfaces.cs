@@ -1,5 +1,5 @@
 using LinqToDB.Mapping;
-namespace mellevan.web.shared.repository.Models.Interfaces;
+namespace mellevan.shared.repositories.models.interfaces;
 
 public partial interface IJobRequiredChildEntity
 {

@@ -3,7 +3,7 @@ using AutoMapper;
 using core.extensions.Mapping;
 using mellevan.web.shared.contracts.models;
 using mellevan.web.shared.models.QxAudits;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles;
 
@@ -76,6 +76,7 @@ public class AuditAssetModelProfile : ModelProfileBase
             .Ignore(dest => dest.TrendScoringEnabled)
             .Ignore(dest => dest.TrendScoringAuditScore)
             .Ignore(dest => dest.QxJobForm)
+            .Ignore(dest => dest.QxJobForms)
             .Ignore(dest => dest.LastModifiedWebUserID)
             .Ignore(dest => dest.EditableAfterSubmit)
             .Ignore(dest => dest.SysStartTime)

@@ -8,7 +8,7 @@ using core.extensions.Mapping;
 
 using mellevan.web.shared.models.QxAudits;
 using mellevan.web.shared.models.QxForms;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 /// <summary>
 /// Each mapping is declared in the constructor, which AutoMapper runs once when it scans profiles.
@@ -110,6 +110,7 @@ public class AuditJobModelProfile : ModelProfileBase
             .Ignore(dest => dest.TrendScoringEnabled)
             .Ignore(dest => dest.TrendScoringAuditScore)
             .Ignore(dest => dest.QxJobForm)
+            .Ignore(dest => dest.QxJobForms)
             .Ignore(dest => dest.LastModifiedWebUserID)
             .Ignore(dest => dest.EditableAfterSubmit)
             .Ignore(dest => dest.SysStartTime)

@@ -19,7 +19,7 @@ namespace mellevan.web.shared.contracts.profiles
             // dereferenced directly, so every asset is expected to carry a model with a
             // manufacturer. In a LINQ projection the database may tolerate a null here; in memory
             // it would throw.
-            CreateMap<mellevan.web.shared.repository.Models.AxAsset, AxAssetModel>()
+            CreateMap<mellevan.shared.repositories.models.AxAsset, AxAssetModel>()
                 .ForMember(dest =>dest.AxAssetType, opt => opt.MapFrom(src => src.AxAssetType))
                 .ForMember((dest => dest.DepotName), opt => opt.MapFrom(src => (src.AxDepot != null) ? src.AxDepot.DepotName : null ))
                 .ForMember((dest => dest.ModelName), opt => opt.MapFrom(src => src.AxModel.ModelName ))

@@ -9,7 +9,7 @@ namespace mellevan.web.shared.contracts.profiles
         {
             // Entity and model spell the PDA and ID members with different casing, so each pair is
             // mapped explicitly in both directions.
-            CreateMap<mellevan.web.shared.repository.Models.AxAssetStatus, AxAssetStatusModel>()
+            CreateMap<mellevan.shared.repositories.models.AxAssetStatus, AxAssetStatusModel>()
                 .ForMember((dest => dest.AssetStatusId), opt => opt.MapFrom(src => src.AssetStatusID))
                 .ForMember((dest => dest.SelectableOnPda), opt => opt.MapFrom(src => src.SelectableOnPDA))
                 .ForMember((dest => dest.DownloadOnPda), opt => opt.MapFrom(src => src.DownloadOnPDA));
@@ -18,7 +18,7 @@ namespace mellevan.web.shared.contracts.profiles
 
             // The AxAdHocAssets collection is never written from a model, so mapping onto a
             // tracked entity leaves its related ad-hoc assets as they were.
-            CreateMap<AxAssetStatusModel, mellevan.web.shared.repository.Models.AxAssetStatus>()
+            CreateMap<AxAssetStatusModel, mellevan.shared.repositories.models.AxAssetStatus>()
                 .Ignore(dest => dest.AxAdHocAssets)
                 .ForMember((dest => dest.AssetStatusID), opt => opt.MapFrom(src => src.AssetStatusId))
                 .ForMember((dest => dest.SelectableOnPDA), opt => opt.MapFrom(src => src.SelectableOnPda))

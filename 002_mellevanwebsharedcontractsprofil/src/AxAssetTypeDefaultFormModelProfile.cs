@@ -9,7 +9,7 @@ namespace mellevan.web.shared.contracts.profiles
         {
             // QxForm is dereferenced without a null check, so every default form is expected to
             // have its form loaded.
-            CreateMap<mellevan.web.shared.repository.Models.AxAssetTypeDefaultForm, AxAssetTypeDefaultFormModel>()
+            CreateMap<mellevan.shared.repositories.models.AxAssetTypeDefaultForm, AxAssetTypeDefaultFormModel>()
                 .ForMember((dest => dest.FormDescription), opt => opt.MapFrom(src => src.QxForm.Description ));
         }
     }

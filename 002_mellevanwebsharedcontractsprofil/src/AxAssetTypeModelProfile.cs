@@ -3,7 +3,7 @@ using AutoMapper;
 using core.extensions.Mapping;
 
 using mellevan.web.shared.models.AxAssets.AxAssetTypes;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles;
 

@@ -7,7 +7,7 @@
 // Web specific
 using core.extensions.Mapping;
 using mellevan.web.shared.models.Jobs;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 #endregion
 

@@ -1,5 +1,5 @@
 using mellevan.web.shared.models.Jobs;
-using AM = mellevan.web.shared.repository.Models.FollowUpAction;
+using AM = mellevan.shared.repositories.models.FollowUpAction;
 using core.extensions.Mapping;
 
 namespace mellevan.web.shared.contracts.profiles

@@ -1,6 +1,6 @@
 using core.extensions.Mapping;
 using mellevan.web.shared.models.Jobs;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles
 {
@@ -33,6 +33,8 @@ namespace mellevan.web.shared.contracts.profiles
                 .Ignore(dest => dest.Customer)
                 .Ignore(dest => dest.Location)
                 .Ignore(dest => dest.Site)
+                .Ignore(dest => dest.Title)
+                .Ignore(dest => dest.Description)
                 .Ignore(dest => dest.SubLocation);
         }
     }

@@ -12,7 +12,7 @@ namespace mellevan.web.shared.contracts.profiles
         {
             // Contact details live on the linked customer contact, not on the job contact itself;
             // with no linked contact AutoMapper leaves these fields null.
-            CreateMap<repository.Models.JobContact, JobContactModel>()
+            CreateMap<mellevan.shared.repositories.models.JobContact, JobContactModel>()
                         .ForMember(dest => dest.ContactName, opt => opt.MapFrom(src => src.CRMContact.Name))
                         .ForMember(dest => dest.Email, opt => opt.MapFrom(src => src.CRMContact.Email))
                         .ForMember(dest => dest.Mobile, opt => opt.MapFrom(src => src.CRMContact.Mobile))
@@ -21,8 +21,8 @@ namespace mellevan.web.shared.contracts.profiles
 
             // Saving builds a new contact object from the flat fields every time, and CrmContactId
             // decides which stored contact it stands for. The job link is skipped.
-            CreateMap<JobContactModel, repository.Models.JobContact>()
-                .ForMember(dest => dest.CRMContact, opt => opt.MapFrom(src => new repository.Models.CRMContact
+            CreateMap<JobContactModel, mellevan.shared.repositories.models.JobContact>()
+                .ForMember(dest => dest.CRMContact, opt => opt.MapFrom(src => new mellevan.shared.repositories.models.CRMContact
                 {
                     CRMContactID = src.CrmContactId,
                     Name = src.ContactName,

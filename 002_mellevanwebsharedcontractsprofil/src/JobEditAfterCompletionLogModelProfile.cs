@@ -1,7 +1,7 @@
 using AutoMapper;
 
 using mellevan.web.shared.models.Jobs;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 using static core.extensions.Mapping.AutoMapperExtensions;
 

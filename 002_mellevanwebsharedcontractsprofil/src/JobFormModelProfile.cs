@@ -1,5 +1,5 @@
 using mellevan.web.shared.models.Jobs;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using core.extensions.Mapping;
 
 namespace mellevan.web.shared.contracts.profiles;
@@ -27,6 +27,6 @@ public class JobFormModelProfile : ModelProfileBase
         CreateMap<JobFormModel, QxJobForm>()
             .Ignore(dest => dest.QxForm)
             .Ignore(dest => dest.Job)
-            .Ignore(dest => dest.QxAudits);
+            .Ignore(dest => dest.QxAudit);
     }
 }

@@ -1,7 +1,7 @@
 using AutoMapper;
 using core.extensions.Mapping;
 using mellevan.web.shared.models.Jobs;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using System;
 using System.Linq;
 
@@ -190,7 +190,6 @@ public class JobModelProfile : ModelProfileBase
         .Ignore(dest => dest.FollowUpActionStateEvents)
         .Ignore(dest => dest.JobEditAfterCompletionLogs)
         .Ignore(dest => dest.PriorityName)
-        .Ignore(dest => dest.JobTimeSheet)
         .Ignore(dest => dest.DurationUnit)
         .Ignore(dest => dest.ExceptionDates)
         .Ignore(dest => dest.IsEventSchema)

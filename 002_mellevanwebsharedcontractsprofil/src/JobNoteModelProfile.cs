@@ -2,7 +2,7 @@ using System;
 using AutoMapper;
 using core.extensions.Mapping;
 using mellevan.web.shared.models.Jobs;
-using RepositoryModels = mellevan.web.shared.repository.Models;
+using RepositoryModels = mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles;
 

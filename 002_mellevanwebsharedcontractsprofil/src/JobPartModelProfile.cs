@@ -1,6 +1,6 @@
 using core.extensions.Mapping;
 using mellevan.web.shared.models.Jobs;
-using RepositoryModels = mellevan.web.shared.repository.Models;
+using RepositoryModels = mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles;
 

@@ -1,7 +1,7 @@
 using AutoMapper;
 using core.extensions.Mapping;
 using mellevan.web.shared.models.Jobs;
-using RepositoryModels = mellevan.web.shared.repository.Models;
+using RepositoryModels = mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles;
 

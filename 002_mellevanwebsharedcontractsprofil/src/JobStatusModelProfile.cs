@@ -1,6 +1,6 @@
 using AutoMapper;
 using core.extensions.Mapping;
-using Db = mellevan.web.shared.repository.Models;
+using Db = mellevan.shared.repositories.models;
 using mellevan.web.shared.models.Jobs;
 
 namespace mellevan.web.shared.contracts.profiles

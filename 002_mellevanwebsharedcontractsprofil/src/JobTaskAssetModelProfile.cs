@@ -2,7 +2,7 @@ using AutoMapper;
 using core.extensions.Mapping;
 using mellevan.web.shared.models.AxAssets;
 using mellevan.web.shared.models.Jobs;
-using Db = mellevan.web.shared.repository.Models;
+using Db = mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles
 {

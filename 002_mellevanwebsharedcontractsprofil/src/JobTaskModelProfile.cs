@@ -1,7 +1,7 @@
 using AutoMapper;
 using core.extensions.Mapping;
 using mellevan.web.shared.models.Jobs;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles;
 

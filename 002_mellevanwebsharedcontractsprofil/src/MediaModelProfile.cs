@@ -1,5 +1,5 @@
 using core.models.mapping.Profiles;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.models.Media;
 using core.extensions.Mapping;
 
@@ -48,6 +48,10 @@ namespace mellevan.web.shared.contracts.profiles
                 .Ignore(dest => dest.FUAPrioritys)
                 .Ignore(dest => dest.FUAStatuses)
                 .Ignore(dest => dest.FUATypes)
+                .Ignore(dest => dest.QxAuditGridCellAnswers)
+                .Ignore(dest => dest.QxAuditGridCells)
+                .Ignore(dest => dest.QxAuditQuestionAnswers)
+                .Ignore(dest => dest.QxAuditQuestions)
                 ;
         }
     }

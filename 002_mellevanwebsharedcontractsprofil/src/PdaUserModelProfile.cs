@@ -1,6 +1,6 @@
 using core.models.mapping.Profiles;
 using mellevan.web.shared.contracts.models.PdaUsers;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles
 {

@@ -1,5 +1,5 @@
 using core.models.mapping.Profiles;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.models.PermissionCrmContactGroups;
 using core.extensions.Mapping;
 

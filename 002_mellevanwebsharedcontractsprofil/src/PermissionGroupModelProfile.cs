@@ -1,6 +1,6 @@
 using AutoMapper;
 using mellevan.web.shared.contracts.models.PermissionGroup;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles
 {

@@ -1,5 +1,5 @@
 using mellevan.web.shared.contracts.models.PermissionGroup;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles;
 /// <summary>

@@ -1,6 +1,6 @@
 using core.extensions.Mapping;
 using mellevan.web.shared.models.PermissionSystemGroups;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles;
 /// <summary>

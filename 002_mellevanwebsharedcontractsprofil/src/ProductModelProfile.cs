@@ -1,6 +1,6 @@
 using AutoMapper;
 using core.extensions.Mapping;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using DomainModel = mellevan.web.shared.models.Products.ProductModel;
 
 namespace mellevan.web.shared.contracts.profiles;

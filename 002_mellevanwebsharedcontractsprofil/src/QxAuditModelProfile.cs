@@ -1,8 +1,7 @@
 using System;
 using System.Linq;
 using core.extensions.Mapping;
-using mellevan.web.shared.repository;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.contracts.models;
 using mellevan.web.shared.models.Jobs;
 
@@ -93,6 +92,7 @@ namespace mellevan.web.shared.contracts.profiles
                 .Ignore(dest => dest.TrendScoringEnabled)
                 .Ignore(dest => dest.TrendScoringAuditScore)
                 .Ignore(dest => dest.QxJobForm)
+                .Ignore(dest => dest.QxJobForms)
                 .Ignore(dest => dest.LastModifiedWebUserID)
                 .Ignore(dest => dest.EditableAfterSubmit)
                 .Ignore(dest => dest.SysStartTime)

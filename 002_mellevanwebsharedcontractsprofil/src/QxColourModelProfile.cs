@@ -2,7 +2,7 @@ using AutoMapper;
 using core.extensions.Mapping;
 using core.models.mapping.Profiles;
 using mellevan.web.shared.models.Jobs;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 
 namespace mellevan.web.shared.contracts.profiles
@@ -42,6 +42,14 @@ namespace mellevan.web.shared.contracts.profiles
                 .Ignore(dest => dest.FKCustomerConfigs)
                 .Ignore(dest => dest.FKGridColumns)
                 .Ignore(dest => dest.FKQxAnswerTypes)
+                .Ignore(dest => dest.FKQxAuditGridCellAnswers)
+                .Ignore(dest => dest.FKQxAuditGridCells)
+                .Ignore(dest => dest.FKQxAuditQuestionAnswers)
+                .Ignore(dest => dest.FKQxAuditQuestions)
+                .Ignore(dest => dest.QxAuditGridCellAnswers)
+                .Ignore(dest => dest.QxAuditGridCells)
+                .Ignore(dest => dest.QxAuditQuestionAnswers)
+                .Ignore(dest => dest.QxAuditQuestions)
                 ;
 
         }

@@ -1,7 +1,7 @@
 using AutoMapper;
 using core.models.mapping.Profiles;
 using mellevan.web.shared.models.QxForms.QxQuestionTypes;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles
 {

@@ -3,7 +3,7 @@ namespace mellevan.web.shared.contracts.profiles
     using AutoMapper;
     using core.extensions.Mapping;
     using mellevan.web.shared.models.Jobs;
-    using mellevan.web.shared.repository.Models;
+    using mellevan.shared.repositories.models;
 
 
     /// <summary>

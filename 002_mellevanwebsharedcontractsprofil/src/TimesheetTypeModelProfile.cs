@@ -1,5 +1,5 @@
 using mellevan.web.shared.models.Jobs;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles
 {

@@ -1,7 +1,7 @@
 using core.extensions.Mapping;
 using mellevan.web.shared.contracts.models.WebUserPermissions;
 using mellevan.web.shared.models.WebUserPermissions;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.contracts.profiles;
 

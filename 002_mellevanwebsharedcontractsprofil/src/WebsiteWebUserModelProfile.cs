@@ -1,6 +1,6 @@
 #nullable disable
 using mellevan.web.shared.models.WebUser;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 using core.extensions.Mapping;
 

@@ -20,7 +20,7 @@ public class LocationServiceClient : ServiceContractClientBase<ILocationServiceC
         LocationGetAllRequestModel requestModel)
     {
         // A null response returns null, so callers must check for null before using the result.
-        var result = (await ServiceContract.GetAllByWebUserAsync(requestModel))?.Locations.ToList() ?? null;
+        var result = (await ServiceContract.GetAllByWebUserAsync(requestModel))?.Locations?.ToList() ?? null;
 
         return result;
     }
@@ -28,7 +28,7 @@ public class LocationServiceClient : ServiceContractClientBase<ILocationServiceC
     public async Task<IList<LocationModel>> GetCascadingAsync(LocationGetCascadingRequestModel locationGetCascadingRequestModel)
     {
         // Same rule as GetLocationsAsync: a null response yields null rather than an empty list.
-        var result = (await ServiceContract.GetCascadingAsync(locationGetCascadingRequestModel))?.Locations.ToList() 
+        var result = (await ServiceContract.GetCascadingAsync(locationGetCascadingRequestModel))?.Locations?.ToList() 
             ?? null;
 
         return result;

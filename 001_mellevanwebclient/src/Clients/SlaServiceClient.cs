@@ -3,7 +3,6 @@ using mellevan.web.client.Services.Interfaces;
 using mellevan.web.shared.contracts.models.Slas;
 using mellevan.web.shared.contracts.Services.Interfaces;
 using mellevan.web.shared.models.Jobs;
-using mellevan.web.shared.models.Responses;
 using System.Net.Http.Headers;
 
 namespace mellevan.web.client.Clients;

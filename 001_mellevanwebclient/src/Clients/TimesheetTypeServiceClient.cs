@@ -1,6 +1,5 @@
 using mellevan.web.shared.contracts.Services.Interfaces;
 using mellevan.web.shared.models.Jobs;
-using mellevan.web.shared.models.Responses;
 
 namespace mellevan.web.client.Clients;
 

@@ -2,7 +2,6 @@ using Microsoft.AspNetCore.Components;
 using mellevan.web.client.Services.Interfaces;
 using mellevan.web.shared.contracts.models.UserSettingProfile;
 using mellevan.web.shared.contracts.Services.Interfaces;
-using mellevan.web.shared.models.UserSettingProfile;
 
 namespace mellevan.web.client.Clients;
 

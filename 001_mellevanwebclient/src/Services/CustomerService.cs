@@ -4,8 +4,6 @@ using System.Net.Http;
 using System.Net.Http.Json;
 using System.Security.Claims;
 using System.Threading.Tasks;
-using BlazorApplicationInsights;
-using BlazorApplicationInsights.Interfaces;
 using core.extensions.DataTypes;
 using core.extensions.Security;
 using Microsoft.AspNetCore.Components.Authorization;

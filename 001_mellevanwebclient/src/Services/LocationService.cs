@@ -87,7 +87,7 @@ public class LocationService : ServiceBase<LocationService>, ILocationService
             {
                 WebUserId = guid.Value,
                 SiteIds = siteIds,
-                LocationId = StringExtensions.GetGuid(locationId),
+                LocationId = locationId.GetGuid(),
             };
 
             using var LocationClient = await GetServiceContractAsync<LocationServiceClient>();

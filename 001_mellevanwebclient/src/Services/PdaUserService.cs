@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Components.Authorization;
 using Microsoft.JSInterop;
 using mellevan.web.client.Services.Interfaces;
-using mellevan.web.shared.models.Pdas;
 
 namespace mellevan.web.client.Services;
 

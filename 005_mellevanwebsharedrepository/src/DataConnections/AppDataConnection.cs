@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using LinqToDB;
-using LinqToDB.Configuration;
 using LinqToDB.Data;
 using Microsoft.Extensions.Options;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
 
 namespace mellevan.web.shared.repository.DataConnections

@@ -1,8 +1,7 @@
 using System.Threading.Tasks;
 using LinqToDB;
-using LinqToDB.Configuration;
 using LinqToDB.Data;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
 
 namespace mellevan.web.shared.repository.DataConnections

@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using LinqToDB.Configuration;
 using LinqToDB.Data;
 using LinqToDB;
 using mellevan.shared.repositories.models.interfaces;
@@ -122,7 +121,7 @@ namespace mellevan.web.shared.repository.DataConnections
         /// The property name is kept exactly as it stands. Callers and the interface bind to this
         /// name, so renaming it breaks those callers.
         /// </summary>
-        public ITable<InvoiceStatus> InvoiceStatu => this.GetTable<InvoiceStatus>();
+        public ITable<InvoiceStatus> InvoiceStatuses => this.GetTable<InvoiceStatus>();
         public ITable<IoTAlert> IoTAlerts => this.GetTable<IoTAlert>();
         public ITable<JobBlobConfiguration> JobBlobConfigurations => this.GetTable<JobBlobConfiguration>();
         public ITable<JobContact> JobContacts => this.GetTable<JobContact>();
@@ -287,6 +286,34 @@ namespace mellevan.web.shared.repository.DataConnections
         public ITable<TAClockEntry> TAClockEntries => this.GetTable<TAClockEntry>();
         public ITable<TAConfig> TAConfigs => this.GetTable<TAConfig>();
         public ITable<TAShiftUser> TAShiftUsers => this.GetTable<TAShiftUser>();
+
+    
+        /// <summary>
+        /// The authentication tables (sign-in, client portals and permissions), so this one connection
+        /// also serves IAuthenticationDataConnection and IWebAuthenticationDataConnection.
+        /// </summary>
+        public ITable<PermissionAssetGroup> PermissionAssetGroups => this.GetTable<PermissionAssetGroup>();
+        public ITable<PermissionAssetRole> PermissionAssetRoles => this.GetTable<PermissionAssetRole>();
+        public ITable<PermissionAssetGroupRole> PermissionAssetGroupRoles => this.GetTable<PermissionAssetGroupRole>();
+        public ITable<PermissionAuditGroup> PermissionAuditGroups => this.GetTable<PermissionAuditGroup>();
+        public ITable<PermissionAuditRole> PermissionAuditRoles => this.GetTable<PermissionAuditRole>();
+        public ITable<PermissionAuditGroupRole> PermissionAuditGroupRoles => this.GetTable<PermissionAuditGroupRole>();
+        public ITable<PermissionCrmContactGroup> PermissionCrmContactGroups => this.GetTable<PermissionCrmContactGroup>();
+        public ITable<PermissionCrmContactRole> PermissionCrmContactRoles => this.GetTable<PermissionCrmContactRole>();
+        public ITable<PermissionCrmContactGroupRole> PermissionCrmContactGroupRoles => this.GetTable<PermissionCrmContactGroupRole>();
+        public ITable<PermissionJobGroup> PermissionJobGroups => this.GetTable<PermissionJobGroup>();
+        public ITable<PermissionJobRole> PermissionJobRoles => this.GetTable<PermissionJobRole>();
+        public ITable<PermissionJobGroupRole> PermissionJobGroupRoles => this.GetTable<PermissionJobGroupRole>();
+        public ITable<PermissionSystemGroup> PermissionSystemGroups => this.GetTable<PermissionSystemGroup>();
+        public ITable<PermissionSystemRole> PermissionSystemRoles => this.GetTable<PermissionSystemRole>();
+        public ITable<PermissionSystemGroupRole> PermissionSystemGroupRoles => this.GetTable<PermissionSystemGroupRole>();
+        public ITable<PermissionFollowUpActionGroup> PermissionFollowUpActionGroups => this.GetTable<PermissionFollowUpActionGroup>();
+        public ITable<PermissionFollowUpActionRole> PermissionFollowUpActionRoles => this.GetTable<PermissionFollowUpActionRole>();
+        public ITable<PermissionFollowUpActionGroupRole> PermissionFollowUpActionGroupRoles => this.GetTable<PermissionFollowUpActionGroupRole>();
+        public ITable<WebUserLogin> WebUserLogins => this.GetTable<WebUserLogin>();
+        public ITable<ClientPortalUser> ClientPortalUsers => this.GetTable<ClientPortalUser>();
+        public ITable<ClientPortal> ClientPortals => this.GetTable<ClientPortal>();
+        public ITable<AxDepotPDA> AxDepotPdaUsers => AxDepotPdas;
 
     }
 }

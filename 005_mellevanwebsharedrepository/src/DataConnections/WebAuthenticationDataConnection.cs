@@ -1,5 +1,4 @@
 using LinqToDB;
-using LinqToDB.Configuration;
 using LinqToDB.Data;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.repositories.dataconnections.interfaces;

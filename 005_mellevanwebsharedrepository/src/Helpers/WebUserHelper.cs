@@ -1,4 +1,4 @@
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Helpers;
 

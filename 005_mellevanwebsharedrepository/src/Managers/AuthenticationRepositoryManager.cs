@@ -4,7 +4,7 @@ using LinqToDB;
 using LinqToDB.Data;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
 using mellevan.web.shared.repository.Managers.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Managers

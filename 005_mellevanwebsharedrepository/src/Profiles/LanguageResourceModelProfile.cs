@@ -1,5 +1,5 @@
 using AutoMapper;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.resources.Models;
 
 namespace mellevan.web.shared.repository.Profiles

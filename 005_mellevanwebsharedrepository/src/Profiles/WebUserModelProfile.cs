@@ -1,6 +1,6 @@
 using AutoMapper;
 using mellevan.web.shared.models.Authentication;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Profiles
 {

@@ -1,7 +1,8 @@
 using LinqToDB;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
+using mellevan.web.shared.repository.Exceptions;
 
 namespace mellevan.web.shared.repository.Repositories
 {
@@ -48,8 +49,6 @@ namespace mellevan.web.shared.repository.Repositories
         /// </summary>
         public async Task<IEnumerable<AxAsset>> GetAllByCustomerSiteWebUserAsync(Guid webUserId, Guid? customerId, Guid? siteId)
         {
-            // Passing only a customer narrows the site ids; passing only a site, with no customer,
-            // leaves them unnarrowed.
             var queryableAssets = await GetDepotisedAssetsAsync(webUserId, customerId, siteId);
 
             return LoadAllForeignKeyReferencesForAxAssetModel(queryableAssets)
@@ -70,35 +69,23 @@ namespace mellevan.web.shared.repository.Repositories
             if (webUser == null)
                 throw new EntityNotFoundException(nameof(WebUser), webUserId);
 
-            // Depot ids linked to the user through the by-site mapping.
-            var depots = _appDataConnection.UserDepotsBySite.Where(details => details.WebUserId == webUserId)
-                .Select(details => details.DepotId);
+            // Depot ids linked to the user.
+            var depots = _appDataConnection.AxDepotWebUsers.Where(details => details.WebUserID == webUserId)
+                .Select(details => details.DepotID);
+            var showAllDepots = webUser.ShowAllDepot.GetValueOrDefault();
 
-            // Sites are matched on their customer id against the depot ids and kept only when
-            // enabled and when their customer equals the given customer id, so a null customer id
-            // compares against null.
-            IQueryable<Site> sites = _appDataConnection.Sites.Join(depots, (site => site.CustomerId), (depotId => depotId),
-                (site, depotId) => site).Where(details => details.Enabled && details.CustomerId == customerId).OrderBy(details => details.Name);
+            // Enabled sites whose own or customer's depot is one of the user's (sites with neither
+            // depot set only when the user sees all depots), narrowed to the customer and the
+            // site when they are given.
+            var siteIds = _appDataConnection.Sites
+                .Where(site => site.Enabled == true
+                    && ((site.DepotID == null && site.Customer.DepotID == null && showAllDepots)
+                        || depots.Contains(site.DepotID.Value) || depots.Contains(site.Customer.DepotID.Value))
+                    && (customerId == null || site.CustomerID == customerId)
+                    && (siteId == null || site.SiteID == siteId))
+                .Select(site => site.SiteID);
 
-            // Ordering by name does not carry into the final asset join.
-            var siteIds = sites.Select(details => details.SiteId);
-
-            //if site and customer id are null then load all the depots for the web user 
-            //otherwise load all the axassets for the web user within that particular site/customer
-            if (customerId != null && siteId == null)
-            {
-                //return axassets within only this customer/client
-                siteIds = siteIds.Where(details => details == customerId.Value);
-            }
-            else if (customerId != null && siteId != null)
-            {
-                //return axassets within only this site/customer/client
-                siteIds = siteIds.Where(details => details == siteId.Value);
-            }
-
-            // Assets are joined to the chosen site ids through the site navigation; a site id
-            // listed more than once returns the asset more than once.
-            return _appDataConnection.AxAssets.Join(siteIds, (asset => asset.Site.SiteId), (siteId => siteId), (asset, siteId) => asset);
+            return _appDataConnection.AxAssets.Where(asset => siteIds.Contains(asset.SiteID.Value));
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using LinqToDB;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
+using mellevan.web.shared.repositories.dataconnections.interfaces;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -16,6 +17,11 @@ namespace mellevan.web.shared.repository.Repositories
         /// afterwards.
         /// </summary>
         protected IAppDataConnection _appDataConnection;
+
+        /// <summary>
+        /// The same connection seen as the web app connection, as the newer repositories read it.
+        /// </summary>
+        protected IWebAppDataConnection _baseAppDataConnection => _appDataConnection as IWebAppDataConnection;
 
         public BaseAppRepository(IAppDataConnection appDataConnection)
         {
@@ -55,6 +61,8 @@ namespace mellevan.web.shared.repository.Repositories
     public abstract class BaseAuthenticationRepository<TEntity>
     {
         protected IAuthenticationDataConnection _authenticationDataConnection;
+
+        protected IWebAuthenticationDataConnection _baseAuthenticationDataConnection => _authenticationDataConnection as IWebAuthenticationDataConnection;
 
         public BaseAuthenticationRepository(IAuthenticationDataConnection authenticationDataConnection)
         {

@@ -4,7 +4,7 @@ using Microsoft.Extensions.Options;
 using mellevan.web.shared.models.BlobStorage;
 using mellevan.web.shared.models.Configuration;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using mellevan.web.shared.repository.Services.Interfaces;
 using System;

@@ -1,10 +1,7 @@
 using mellevan.shared.repositories.dataconnections.interfaces;
 using mellevan.shared.repositories.models;
-using mellevan.shared.repositories.models.Queries;
-using mellevan.shared.repositories.models.Views;
 using mellevan.web.shared.repositories.dataconnections.interfaces;
 using mellevan.web.shared.repository.Repositories.Interfaces;
-using mellevan.web.shared.repository.Repositories.Queries.DataProvider;
 
 namespace mellevan.web.shared.repository.Repositories;
 

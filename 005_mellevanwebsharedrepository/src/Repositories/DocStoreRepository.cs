@@ -1,16 +1,13 @@
 using AutoMapper;
 using core.extensions.DataTypes;
-using core.extensions.Exceptions;
 using core.repositories.Interfaces;
 using HeyRed.Mime;
 using LinqToDB;
 using mellevan.web.shared.models.BlobStorage;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
-using mellevan.web.shared.repository.Models.InsightTables;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using mellevan.web.shared.repository.Services.Interfaces;
-using mellevan.web.shared.resources.Properties;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using LinqToDB;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories

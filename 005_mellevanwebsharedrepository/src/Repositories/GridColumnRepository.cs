@@ -2,7 +2,6 @@ using mellevan.shared.repositories.dataconnections.interfaces;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.repositories.dataconnections.interfaces;
 using mellevan.web.shared.repository.Repositories.Interfaces;
-using mellevan.web.shared.repository.Repositories.Queries.DataProvider;
 
 namespace mellevan.web.shared.repository.Repositories;
 

@@ -1,4 +1,3 @@
-using core.repositories.Extensions;
 using core.repositories.Interfaces;
 using LinqToDB;
 using mellevan.shared.repositories.models;

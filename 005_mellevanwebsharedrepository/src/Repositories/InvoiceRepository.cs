@@ -1,5 +1,3 @@
-using core.models.Configuration;
-using core.repositories.Extensions;
 using core.repositories.Interfaces;
 using LinqToDB;
 using mellevan.shared.repositories.models;

@@ -4,7 +4,7 @@ using core.extensions.DataTypes;
 using core.repositories.Interfaces;
 using LinqToDB;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 
 #endregion

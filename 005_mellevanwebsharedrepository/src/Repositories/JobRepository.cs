@@ -1,16 +1,13 @@
 using System.Linq.Expressions;
 using AutoMapper;
 using Azure.Storage.Blobs;
-using core.repositories;
 using core.repositories.Interfaces;
 using LinqToDB;
 using mellevan.web.shared.constants;
 using mellevan.web.shared.models;
-using mellevan.web.shared.resources;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
-using mellevan.web.shared.services.interfaces.Repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories
 {
@@ -632,8 +629,8 @@ namespace mellevan.web.shared.repository.Repositories
       // Convert.ToInt32 is applied to each one. The match uses Contains rather than StartsWith, so
       // the stem may appear anywhere in a reference.
       var number = await _appDataConnection.Jobs
-        .Where(job => job.JobClientRef.Contains(userPrefix))
-        .Select(job => Convert.ToInt32(job.JobClientRef.Replace(userPrefix, "0")))
+        .Where(job => job.ClientRefNo.Contains(userPrefix))
+        .Select(job => Convert.ToInt32(job.ClientRefNo.Replace(userPrefix, "0")))
         .MaxAsync();
 
       // The increment runs on the maximum of the matching rows, so the first number issued under a

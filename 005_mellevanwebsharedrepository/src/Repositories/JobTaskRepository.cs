@@ -5,7 +5,7 @@ using core.extensions.DataTypes;
 using LinqToDB;
 using LinqToDB.Data;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using System.Linq;
 
 namespace mellevan.web.shared.repository.Repositories

@@ -1,12 +1,11 @@
 using onpoint.net.framework.services.interfaces;
-using core.repositories;
-using core.repositories.Models;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using LinqToDB;
 using LinqToDB.Async;
 using core.extensions;
+using core.extensions.DataTypes;
 
 
 namespace mellevan.web.shared.repository.Repositories

@@ -1,9 +1,7 @@
 using AutoMapper;
 using onpoint.net.framework.services.interfaces;
-using core.repositories;
-using core.repositories.Models;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using LinqToDB;
 using LinqToDB.Async;

@@ -2,7 +2,7 @@ using AutoMapper;
 using LinqToDB;
 using mellevan.web.shared.models.Settings;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using Newtonsoft.Json.Linq;
 using System.Globalization;
 using Microsoft.Extensions.Options;

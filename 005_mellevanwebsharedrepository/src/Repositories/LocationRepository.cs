@@ -1,8 +1,7 @@
-using core.repositories.Abstractions;
 using LinqToDB;
 using LinqToDB.Tools;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using System.Linq.Expressions;
 

@@ -44,20 +44,15 @@ namespace mellevan.web.shared.repository.Repositories
         /// </summary>
         public async Task<IList<PermissionAuditRole>> GetByWebUserIdAsync(Guid webUserId)
         {
-            var permissionAuditRolesTask = await _baseAuthenticationDataConnection.PermissionAuditUserRoles
-                .InnerJoin
-                (
-                    _baseAuthenticationDataConnection.PermissionAuditRoles,
-                    (permissionAuditUserRole, permissionAuditRole) =>
-                        permissionAuditUserRole.PermissionAuditRoleID == permissionAuditRole.PermissionAuditRoleID &&
-                        permissionAuditUserRole.WebUserID == webUserId &&
-                        permissionAuditRole.IsDeleted == false &&
-                        permissionAuditUserRole.IsDeleted == false,
-                    (permissionAuditUserRole, permissionAuditRole) => permissionAuditRole
-                )
-                .ToListAsync();
+            // The roles of the audit group that the user's web user permission names.
+            var groupIds = _baseAuthenticationDataConnection.WebUsers
+                .Where(webUser => webUser.WebUserID == webUserId)
+                .Select(webUser => webUser.WebUserPermission.PermissionAuditGroupID);
 
-            return permissionAuditRolesTask;
+            return await _baseAuthenticationDataConnection.PermissionAuditRoles
+                .Where(role => _baseAuthenticationDataConnection.PermissionAuditGroupRoles
+                    .Any(groupRole => groupRole.PermissionAuditRoleID == role.PermissionAuditRoleID && groupIds.Contains((Guid?)groupRole.PermissionAuditGroupID)))
+                .ToListAsync();
         }
     }
 }

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using LinqToDB;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories
@@ -32,32 +32,15 @@ namespace mellevan.web.shared.repository.Repositories
 
         public async Task<IList<PermissionJobRole>> GetByWebUserIdAsync(Guid webUserId)
         {
-            // Every permission entry is loaded into memory once, and each assignment is then
-            // matched in memory rather than by a separate query.
-            IList<PermissionJobRole> existingPermissionJobRoles = await _authenticationDataConnection.PermissionJobRoles.ToListAsync();
-            List<PermissionJobRole> matchingRoles = new List<PermissionJobRole>();
-            IList<WebUserRoleJob> webUserRoles = await _authenticationDataConnection.WebUserRoleJobs
-                .Where(webUserRoleJob => webUserRoleJob.WebUserID == webUserId)
-                .ToListAsync();
-            // Results follow the order of the user's assignments, and duplicate assignments add
-            // the same entry twice.
-            foreach (var role in webUserRoles)
-            {
-                // SingleOrDefault throws if more than one entry shares this Role_ID and Job_ID
-                // pair, so each role and job combination must appear at most once.
-                PermissionJobRole permissionJobRole = existingPermissionJobRoles
-                    .Where(existingPermissionJobRole =>
-                        existingPermissionJobRole.Role_ID == role.Role_ID &&
-                        existingPermissionJobRole.Job_ID == role.Job_ID).SingleOrDefault();
-                // An assignment with no matching permission entry is skipped. A user with no
-                // assignments gets an empty list, never null.
-                if (permissionJobRole != null)
-                {
-                    matchingRoles.Add(permissionJobRole);
-                }
-            }
+            // The roles of the group that the user's web user permission names for this area.
+            var groupIds = _authenticationDataConnection.WebUsers
+                .Where(webUser => webUser.WebUserID == webUserId)
+                .Select(webUser => webUser.WebUserPermission.PermissionJobGroupID);
 
-            return matchingRoles;
+            return await _authenticationDataConnection.PermissionJobRoles
+                .Where(role => _authenticationDataConnection.PermissionJobGroupRoles
+                    .Any(groupRole => groupRole.PermissionJobRoleID == role.PermissionJobRoleID && groupIds.Contains((Guid?)groupRole.PermissionJobGroupID)))
+                .ToListAsync();
         }
     }
 }

@@ -1,7 +1,7 @@
 using LinqToDB;
 using mellevan.web.shared.permissions.Models;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using System;
 using System.Linq;
@@ -185,7 +185,7 @@ namespace mellevan.web.shared.repository.Repositories
                 AdminForms = webUser.AdminForms,
                 AdminJobs = webUser.AdminJobs,
                 AdminAssets = webUser.AdminAssets,
-                AdminGarnonia = webUser.AdminGarnonia,
+                AdminGarnonia = webUser.AdminOnpoint,
                 ManageSSO = webUser.ManageSSO,
                 SingleUseLoginKeyExpirationDate = webUser.SingleUseLoginKeyExpirationDate,
                 JobEditTimesheets = webUser.JobEditTimesheets,

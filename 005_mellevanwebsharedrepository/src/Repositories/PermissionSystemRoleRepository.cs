@@ -1,6 +1,6 @@
 using LinqToDB;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories
@@ -28,19 +28,15 @@ namespace mellevan.web.shared.repository.Repositories
 
         public async Task<IList<PermissionSystemRole>> GetByWebUserIdAsync(Guid webUserId)
         {
-            // Returns only roles linked to the user through a WebUserRoles row, with children,
-            // features, group, permissions and user links loaded alongside. A user with no roles
-            // gets an empty list.
-            var response = await _authenticationDataConnection.Queryable<PermissionSystemRole>(@override: true)
-                                                                .LoadWith(permissionSystemRole => permissionSystemRole.ChildPermissionSystemRoles)
-                                                                .LoadWith(permissionSystemRole => permissionSystemRole.PermissionSystemFeatures)
-                                                                .LoadWith(permissionSystemRole => permissionSystemRole.PermissionSystemGroup)
-                                                                .LoadWith(permissionSystemRole => permissionSystemRole.PermissionSystemRolePermissions)
-                                                                .LoadWith(permissionSystemRole => permissionSystemRole.WebUserRoles)
-                                                                .Where(permissionSystemRole => permissionSystemRole.WebUserRoles
-                                                                                                                   .Any(webUserRole => webUserRole.WebUserID == webUserId))
-                                                                .ToListAsync();
-            return response;
+            // The roles of the group that the user's web user permission names for this area.
+            var groupIds = _authenticationDataConnection.WebUsers
+                .Where(webUser => webUser.WebUserID == webUserId)
+                .Select(webUser => webUser.WebUserPermission.PermissionSystemGroupID);
+
+            return await _authenticationDataConnection.PermissionSystemRoles
+                .Where(role => _authenticationDataConnection.PermissionSystemGroupRoles
+                    .Any(groupRole => groupRole.PermissionSystemRoleID == role.PermissionSystemRoleID && groupIds.Contains((Guid?)groupRole.PermissionSystemGroupID)))
+                .ToListAsync();
         }
     }
 }

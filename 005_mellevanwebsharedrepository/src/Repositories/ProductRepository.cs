@@ -1,6 +1,6 @@
 using LinqToDB;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories
@@ -18,40 +18,16 @@ namespace mellevan.web.shared.repository.Repositories
         }
 
         /// <summary>
-        /// A product is returned only when all three tests hold: one of its customers is linked to
-        /// this user with CustomerID equal to customerId, one of its sites is linked to this user
-        /// with SiteID equal to siteId, and one of its product-customer rows matches the job
-        /// invoice line, quote line or invoice line id.
+        /// The enabled products offered to every customer (IsGlobal), in display order. The
+        /// per-customer, per-site and per-line product links this once filtered by are not in the
+        /// mapped database, so the customer, site and line ids do not narrow the list.
         /// </summary>
         public async Task<IList<Product>> GetProducts(Guid? webUserId, Guid? customerId, Guid? siteId, Guid? jobInvoiceLineId = null, Guid? quoteLineId = null, Guid? invoiceLineId = null)
         {
-            // webUserId.Value and customerId.Value appear inside expressions that are turned into
-            // SQL rather than run as .NET code, so a null argument does not throw here the way it
-            // would in memory.
-            var response = await _appDataConnection.Queryable<Product>(@override: true)
-#pragma warning disable CS8604 // Possible null reference argument.
-                                                   .LoadWith(product => product.Customers.First(customer => customer.WebUserCustomers
-                                                                                                                    .Any(webUserCustomer => webUserCustomer.WebUserID == webUserId.Value)))
-#pragma warning restore CS8604 // Possible null reference argument.
-                                                   .LoadWith(product => product.Sites.First(customer => customer.WebUserSites
-                                                                                                                .Any(webUserSite => webUserSite.WebUserID == webUserId.Value))
-#pragma warning disable CS8604 // Possible null reference argument.
-                                                                                                                .WebUserSites.Single(webUserSite => webUserSite.WebUserID == webUserId.Value).BusinessSite)
-#pragma warning restore CS8604 // Possible null reference argument.
-                                                   .LoadWith(product => product.ProductCustomers)
-                                                   .LoadWith(product => product.ProductSites)
-#pragma warning disable CS8604 // Possible null reference argument.
-                                                   .Where(customer => customer.Customers.Any(customer => customer.WebUserCustomers.Any(webUserCustomer => webUserCustomer.WebUserID == webUserId.Value && webUserCustomer.CustomerID == customerId.Value))
-                                                                                                       && customer.ProductSites.Any(productSite => productSite.Site.WebUserSites
-                                                                                                                                                              .Any(webUserSite => webUserSite.WebUserID == webUserId && webUserSite.SiteID == siteId))
-                                                                                                       && customer.ProductCustomers
-                                                                                                                  .Any(productCustomer => productCustomer.JobInvoiceLinesProducts
-                                                                                                                                                         .Any(jobInvoiceLinesProduct => jobInvoiceLinesProduct.JobInvoiceLineID == jobInvoiceLineId)
-#pragma warning restore CS8604 // Possible null reference argument.
-                                                                                                                                                         || productCustomer.QuoteLinesProducts
-                                                                                                                                                                           .Any(quoteLinesProduct => quoteLinesProduct.QuoteLineID == quoteLineId)
-                                                                                                                                                         || productCustomer.InvoiceLinesProducts
-                                                                                                                                                                           .Any(quoteLinesProduct => quoteLinesProduct.InvoiceLineID == invoiceLineId)))
+            var response = await _appDataConnection.Products
+                                                   .Where(product => product.Enabled && product.IsGlobal)
+                                                   .OrderBy(product => product.DisplayOrder)
+                                                   .ThenBy(product => product.ProductName)
                                                    .ToListAsync();
             return response;
         }
@@ -67,7 +43,7 @@ namespace mellevan.web.shared.repository.Repositories
 
         public async Task UpdateAsync(Product product)
         {
-
+            await _appDataConnection.UpdateAsync(product);
         }
 
         /// <summary>

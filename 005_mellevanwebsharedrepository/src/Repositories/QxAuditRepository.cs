@@ -1,6 +1,6 @@
 using LinqToDB;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories;
@@ -200,5 +200,19 @@ public class QxAuditRepository : BaseAppRepository<QxAudit>, IQxAuditRepository
             .Select(axDepotWebUser => axDepotWebUser.DepotID)
             .Distinct()
             .AsCte("DepotCTE");
+    }
+
+    /// <summary>
+    /// Ids of the sites visible through the user's depots, as JobRepository filters its jobs.
+    /// </summary>
+    private IQueryable<Guid> GetDepotisedSiteIdsCTE(Guid webUserId, bool showAllDepots)
+    {
+        var depotIdQueryable = this.GetWebUserDepotIdsCTE(webUserId);
+
+        return _appDataConnection.Sites
+            .Where(site => (site.DepotID == null && site.Customer.DepotID == null && showAllDepots) || (site.DepotID == null && depotIdQueryable.Contains(site.Customer.DepotID.Value)) || (site.Customer.DepotID == null && depotIdQueryable.Contains(site.DepotID.Value)) || (depotIdQueryable.Contains(site.DepotID.Value) && depotIdQueryable.Contains(site.Customer.DepotID.Value)))
+            .Select(site => site.SiteID)
+            .Distinct()
+            .AsCte("SiteCTE");
     }
 }

@@ -2,19 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using core.repositories;
 using LinqToDB;
 using LinqToDB.Common;
 using LinqToDB.Data;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories
 {
     /// <summary>
-    /// Lists forms a web user can see through the customers and sites of the depots they are
-    /// allocated to, plus forms allocated to no customer.
+    /// Lists forms a web user can see through the depots they are allocated to, plus forms
+    /// allocated to no depot.
     /// </summary>
     public class QxFormRepository : BaseAppRepository<QxForm>, IQxFormRepository
     {
@@ -41,44 +40,16 @@ namespace mellevan.web.shared.repository.Repositories
             Guid? customerId = null, 
             Guid? siteId     = null )
         {
-            // Depots, their customer and that customer's sites are loaded in one go because the id
-            // lists below are built in memory from this graph.
-            var webUser = await _appDataConnection.WebUsers
-                .LoadWith( wu => wu.Depots )
-                .ThenLoadWith( depot => depot.Customer )
-                .ThenLoadWith( customer => customer.Sites )
-                .FirstOrDefaultAsync( wu => wu.WebUserID == webUserId );
+            // Forms allocated to one of the user's depots, and forms allocated to no depot (global);
+            // with a customer, only the forms of no customer or of that customer. Sites carry no
+            // form allocation in the mapped database, so siteId does not narrow the list.
+            var depotIds = _appDataConnection.AxDepotWebUsers.Where( axDepotWebUser => axDepotWebUser.WebUserID == webUserId )
+                                                             .Select( axDepotWebUser => axDepotWebUser.DepotID );
+            var depotForms = _baseAppDataConnection.AxDepotForms;
 
-            // If no user matches, webUser is null and this line throws a NullReferenceException.
-            var depots      = webUser.Depots.AsQueryable();
-            // A given siteId replaces the sites reached through the user's depots, so a caller can
-            // name a site the user is not allocated to.
-            var siteIds     = siteId != null
-                ? new Guid[] { ( Guid )siteId }.AsQueryable()
-                : depots.Select( depot => depot.Customer.Sites.Select( site => site.SitesKey ) ).SelectMany( _ => _ );
-
-            // Likewise a given customerId replaces the depot customers rather than narrowing them.
-            var customerIds = customerId != null
-                ? new Guid[] { ( Guid )customerId }.AsQueryable()
-                : depots.Select( depot => depot.Customer.CustomerKey );
-
-            // Allocations with no customer key count as global and are visible to every user.
-            var globalFormIds = _appDataConnection.QxFormAllocations.Where( qxFormAllocation => qxFormAllocation.CustomerKey == null )
-                                                                    .Select( qxFormAllocation => qxFormAllocation.QxFormID );
-
-            // A null customer key becomes Guid.Empty so Contains gets a non-null value to compare.
-            var customerFormIds = _appDataConnection.QxFormAllocations.Where( qxFormAllocation => customerIds.Contains( qxFormAllocation.CustomerKey ?? default ) )
-                                                                      .Select( qxFormAllocation => qxFormAllocation.QxFormID );
-
-            // Same substitution for a null site key; new Guid() is also Guid.Empty.
-            var siteSpecificFormIds = _appDataConnection.QxFormAllocations.Where( qxFormAllocation => siteIds.Contains( qxFormAllocation.SiteKey ?? new Guid( ) ) )
-                                                                          .Select( qxFormAllocation => qxFormAllocation.QxFormID );
-
-            // The three sets are OR-ed, so a form allocated both globally and to a site still
-            // appears once here.
-            return _appDataConnection.QxForms.Where( qxForm => globalFormIds.Contains( qxForm.QxFormID ) || 
-                                                               customerFormIds.Contains( qxForm.QxFormID ) ||
-                                                               siteSpecificFormIds.Contains( qxForm.QxFormID ) );
+            return _appDataConnection.QxForms.Where( qxForm => ( depotForms.Any( depotForm => depotForm.FormID == qxForm.FormID && depotIds.Contains( depotForm.DepotID ) ) ||
+                                                                 !depotForms.Any( depotForm => depotForm.FormID == qxForm.FormID ) ) &&
+                                                               ( customerId == null || qxForm.CustomerID == null || qxForm.CustomerID == customerId ) );
         }
     }
 }

@@ -1,13 +1,9 @@
 using LinqToDB;
 using mellevan.shared.repositories;
 using mellevan.shared.repositories.models;
-using mellevan.shared.repositories.models.linqtodb;
 using mellevan.web.shared.repositories.dataconnections.interfaces;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using core.repositories.Interfaces;
-using core.repositories.Models;
-using mellevan.shared.models;
-using mellevan.shared.models.blobstorage;
 using mellevan.shared.repositories.dataconnections.interfaces;
 
 namespace mellevan.web.shared.repository.Repositories

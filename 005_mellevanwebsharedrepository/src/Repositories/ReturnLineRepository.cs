@@ -2,8 +2,8 @@ namespace mellevan.web.shared.repository.Repositories;
 
 using Interfaces;
 using models;
-using repositories.models;
-using repositories.dataconnections.interfaces;
+using mellevan.shared.repositories.models;
+using mellevan.web.shared.repositories.dataconnections.interfaces;
 
 /// <summary>
 /// Store for ReturnLine rows over the web data connection; for now it offers only construction.

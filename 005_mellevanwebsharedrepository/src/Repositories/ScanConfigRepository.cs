@@ -1,9 +1,7 @@
-using mellevan.shared.models;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.repositories.dataconnections.interfaces;
 using System.Threading.Tasks;
 using LinqToDB;
-using mellevan.shared.repositories.models.linqtodb;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories

@@ -1,6 +1,5 @@
 using LinqToDB;
 using mellevan.shared.repositories.models;
-using mellevan.shared.repositories.models.linqtodb;
 using mellevan.web.shared.repositories.dataconnections.interfaces;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 

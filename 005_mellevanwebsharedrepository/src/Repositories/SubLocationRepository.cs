@@ -1,5 +1,5 @@
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using LinqToDB;
 using System;
@@ -28,11 +28,11 @@ namespace mellevan.web.shared.repository.Repositories
 
             var subLocationQueryableWithAllForeignKeyReferences = LoadAllForeignKeyReferencesForSubLocationModel(_appDataConnection.SubLocations);
 
-            // A sub-location of the given location id is returned even when that location falls
-            // outside the user's depots.
+            // The sub-location with the given id is returned even when its location falls outside
+            // the user's depots.
             return await subLocationQueryableWithAllForeignKeyReferences
                 .Where(sublocation =>
-                id.HasValue && sublocation.LocationID == id || 
+                id.HasValue && sublocation.SubLocationID == id || 
                 depotisedLocationIds.Contains(sublocation.LocationID)).ToListAsync();
         }
 
@@ -52,15 +52,18 @@ namespace mellevan.web.shared.repository.Repositories
             var subLocationQueryableWithAllForeignKeyReferences = LoadAllForeignKeyReferencesForSubLocationModel(_appDataConnection.SubLocations);
 
             // Without subLocationId, results are the overlap of the user's depots and locationIds;
-            // an empty locationIds gives nothing. subLocationId is compared to LocationID, not
-            // SubLocationID.
+            // an empty locationIds gives nothing.
             return await subLocationQueryableWithAllForeignKeyReferences
-                .Where(subLocation => subLocationId.HasValue && subLocation.LocationID == subLocationId || (depotisedLocationIds.Contains(subLocation.LocationID) && locationIds.Contains(subLocation.LocationID)))
+                .Where(subLocation => subLocationId.HasValue && subLocation.SubLocationID == subLocationId || (depotisedLocationIds.Contains(subLocation.LocationID) && locationIds.Contains(subLocation.LocationID)))
                 .ToListAsync();
         }
 
         public async Task InsertAsync(SubLocation subLocation) {
             await _appDataConnection.InsertAsync(subLocation);
+        }
+
+        public async Task UpdateAsync(SubLocation subLocation) {
+            await _appDataConnection.UpdateAsync(subLocation);
         }
 
         /// <summary>

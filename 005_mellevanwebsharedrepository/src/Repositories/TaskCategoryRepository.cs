@@ -1,5 +1,5 @@
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using LinqToDB;
 using System;
 using System.Collections.Generic;

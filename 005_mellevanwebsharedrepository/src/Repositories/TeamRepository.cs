@@ -1,5 +1,5 @@
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using LinqToDB;
 using System;
@@ -60,22 +60,17 @@ namespace mellevan.web.shared.repository.Repositories
 
         public async Task<IEnumerable<Team>> GetAllByWebUserAndIdentifierAsync(Guid? webUserId, Guid? id)
         {
-            // Only rows tied to a customer or contract count; a user with none sees only the team
-            // matching id, or nothing when id is null.
-            var linkedCustomerAndContractIds = await _appDataConnection.WebUserDepots
-                    .Where(webUserDepot => webUserDepot.WebUserId == webUserId && (webUserDepot.CustomerId.HasValue || webUserDepot.ContractId.HasValue)) // get only entities linked to a customer or contract
-                    .Select(webuserdepot => new
-                    {
-                        CustomerId = webuserdepot.CustomerId,
-                        ContractId = webuserdepot.ContractId
-                    }).ToListAsync();
+            // A team is the user's when it holds an engineer whose PDA user is in one of the
+            // user's depots; with an id, only that team among them.
+            var engineerIds =
+                from axDepotWebUser in _appDataConnection.AxDepotWebUsers
+                join axDepotPdaUser in _appDataConnection.AxDepotPdaUsers on axDepotWebUser.DepotID equals axDepotPdaUser.DepotID
+                join pdaUser in _appDataConnection.PdaUsers on axDepotPdaUser.PDAUserID equals pdaUser.PDAUserID
+                where axDepotWebUser.WebUserID == webUserId
+                select pdaUser.EngineerID;
 
-            // The customer and contract pairs are held in memory and sent inside the team query,
-            // so its size grows with the user's links. A null id never matches TeamID, and a null
-            // pair member matches only a team whose value is also null.
             return await _appDataConnection.Teams
-                .Where(team => team.TeamID == id || (linkedCustomerAndContractIds.Any(id => id.CustomerId == team.Contract.CustomerID) || linkedCustomerAndContractIds.Any(id => id.ContractId == team.ContractID)))
-                .LoadWith(team => team.Contract)
+                .Where(team => (id == null || team.TeamID == id) && _appDataConnection.TeamEngineers.Any(teamEngineer => teamEngineer.TeamID == team.TeamID && engineerIds.Contains(teamEngineer.EngineerID)))
                 .ToListAsync();
         }
     }

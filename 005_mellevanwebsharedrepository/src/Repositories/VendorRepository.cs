@@ -1,6 +1,6 @@
 using LinqToDB;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories
@@ -15,9 +15,9 @@ namespace mellevan.web.shared.repository.Repositories
         {
         }
 
-        public Task<IList<Vendor>> GetAllAsync()
+        public async Task<IList<Vendor>> GetAllAsync()
         {
-            throw new NotImplementedException();
+            return await _appDataConnection.Vendors.ToListAsync();
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace mellevan.web.shared.repository.Repositories
 
         public async Task UpdateAsync(Vendor vendor)
         {
-            throw new NotImplementedException();
+            await _appDataConnection.UpdateAsync(vendor);
         }
 
         public async Task InsertAsync(Vendor vendor)

@@ -7,9 +7,8 @@ using LinqToDB.Data;
 using Microsoft.Extensions.Logging;
 using Microsoft.SqlServer.Types;
 using mellevan.web.shared.models.Authentication;
-using mellevan.web.shared.repository.Caches.Interfaces;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories

@@ -1,5 +1,6 @@
 using System;
 using AutoMapper;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.models.Authentication;
 using mellevan.web.shared.repository.Managers.Interfaces;
 using System.Threading.Tasks;
@@ -34,19 +35,19 @@ namespace mellevan.web.shared.repository.Services
         /// </summary>
         public async Task CreateUserAsync(WebUserModel webUserModel)
         {
-            var user = _mapper.Map<Models.WebUser>(webUserModel);
+            var user = _mapper.Map<WebUser>(webUserModel);
             await _authenticationRepositoryManager.WebUsers.InsertAsync(user);
         }
 
         public async Task UpdateUserAsync(WebUserModel webUserModel)
         {
-            var user = _mapper.Map<Models.WebUser>(webUserModel);
+            var user = _mapper.Map<WebUser>(webUserModel);
             await _authenticationRepositoryManager.WebUsers.UpdateAsync(user);
         }
 
         public async Task DeleteUserAsync(WebUserModel webUserModel)
         {
-            var user = _mapper.Map<Models.WebUser>(webUserModel);
+            var user = _mapper.Map<WebUser>(webUserModel);
             // Delete works from a mapped entity, so the model must carry the key the repository
             // matches on.
             await _authenticationRepositoryManager.WebUsers.DeleteAsync(user);
@@ -69,19 +70,19 @@ namespace mellevan.web.shared.repository.Services
 
         public async Task CreateWebUserPermissionAsync(WebUserPermissionModel webUserPermissionModel)
         {
-            var webUserPermission = _mapper.Map<Models.WebUserPermission>(webUserPermissionModel);
+            var webUserPermission = _mapper.Map<WebUserPermission>(webUserPermissionModel);
             await _authenticationRepositoryManager.WebUserPermissions.InsertAsync(webUserPermission);
         }
 
         public async Task UpdateWebUserPermissionAsync(WebUserPermissionModel webUserPermissionModel)
         {
-            var webUserPermission = _mapper.Map<Models.WebUserPermission>(webUserPermissionModel);
+            var webUserPermission = _mapper.Map<WebUserPermission>(webUserPermissionModel);
             await _authenticationRepositoryManager.WebUserPermissions.UpdateAsync(webUserPermission);
         }
 
         public async Task DeleteWebUserPermissionAsync(WebUserPermissionModel webUserPermissionModel)
         {
-            var webUserPermission = _mapper.Map<Models.WebUserPermission>(webUserPermissionModel);
+            var webUserPermission = _mapper.Map<WebUserPermission>(webUserPermissionModel);
             await _authenticationRepositoryManager.WebUserPermissions.DeleteAsync(webUserPermission);
         }
 

@@ -329,7 +329,7 @@ namespace mellevan.web.shared.repository.Services
         {
             var blobClient = await GetBlobClientAsync(blobUploadModel);
 
-            await blobClient.DeleteIfExistsAsync(DeleteSnapshotsOption.IncludeSnapshots);
+            await blobClient.DeleteIfExistsAsync(deleteSnapshotsOption);
         }
     }
 }

@@ -7,7 +7,7 @@ using mellevan.web.shared.models.CrudOperation.Job;
 using mellevan.web.shared.models.Jobs;
 using mellevan.web.shared.models.Settings;
 using mellevan.web.shared.repository.Managers.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using mellevan.web.shared.repository.Services.Interfaces;

@@ -6,7 +6,7 @@ using Microsoft.Extensions.Options;
 using mellevan.web.shared.contracts.models.PermissionGroup;
 using mellevan.web.shared.models.Settings;
 using mellevan.web.shared.repository.Managers.Interfaces;
-using mellevan.web.shared.repository.Models.Interfaces;
+using mellevan.shared.repositories.models.interfaces;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using mellevan.web.shared.repository.UnitOfWork.Interfaces;
 using mellevan.web.shared.services.interfaces;

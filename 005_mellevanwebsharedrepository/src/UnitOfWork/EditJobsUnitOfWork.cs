@@ -5,7 +5,7 @@ using mellevan.web.shared.models.CrudOperation.Job;
 using mellevan.web.shared.models.Jobs;
 using mellevan.web.shared.models.Settings;
 using mellevan.web.shared.repository.Managers.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Services.Interfaces;
 using mellevan.web.shared.repository.UnitOfWork.Interfaces;
 using mellevan.web.shared.repository.UnitOfWork.JobJournals.Interfaces;
@@ -121,7 +121,7 @@ namespace mellevan.web.shared.repository.UnitOfWork {
                 // Commit before sending the batched events, so they go out only for changes that
                 // were stored. If the commit throws, the catch block rolls back and nothing is
                 // sent.
-                await CommitTransactionAsync(ignoreGarnoNiaBatchedEvents: false);
+                await CommitTransactionAsync(force: false);
                 // This runs after the commit. If sending fails, the catch block still calls
                 // RollbackTransactionAsync and rethrows, even though the job edits are already
                 // committed.
@@ -152,8 +152,8 @@ namespace mellevan.web.shared.repository.UnitOfWork {
         /// </summary>
         private async Task<List<JobModel>> ReReadUpdatedJobs(IList<JobPatchOperationModel> jobPatchOperationModels) {
             //  List of unique Job Ids
-            var jobIds = jobPatchOperationModels.Where(jobPatchOperationModel => jobPatchOperationModel is not null && jobPatchOperationModel.jobId is not null && jobPatchOperationModel.jobId != Guid.Empty).Select(jobPatchOperationModel => jobPatchOperationModel.jobId.Value).Distinct().ToList();
-            List<Job> jobs = await JobRepository.GetByIdsAsync(jobIds, true);
+            var jobIds = jobPatchOperationModels.Where(jobPatchOperationModel => jobPatchOperationModel?.job is not null && jobPatchOperationModel.job.id != Guid.Empty).Select(jobPatchOperationModel => jobPatchOperationModel.job.id).Distinct().ToList();
+            List<Job> jobs = await _jobRepository.GetByIdsAsync(jobIds, true);
             return _mapper.Map<List<JobModel>>(jobs);
         }
     }

@@ -6,7 +6,7 @@ using mellevan.web.shared.constants;
 using mellevan.web.shared.contracts.models.PermissionGroup;
 using mellevan.web.shared.models.Settings;
 using mellevan.web.shared.repository.Managers.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using mellevan.web.shared.repository.UnitOfWork.Interfaces;
 using mellevan.web.shared.services.interfaces;

@@ -5,9 +5,10 @@ using mellevan.web.shared.repository.Managers.Interfaces;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Linq;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories;
 using mellevan.web.shared.repository.UnitOfWork.Interfaces;
+using mellevan.web.shared.repositories.dataconnections.interfaces;
 
 namespace mellevan.web.shared.repository.UnitOfWork
 {
@@ -19,6 +20,7 @@ namespace mellevan.web.shared.repository.UnitOfWork
         private IPermissionJobRoleRepository _permissionJobRoleRepository;
         private IPermissionSystemRoleRepository _permissionSystemRoleRepository;
         private IPermissionFollowUpActionRoleRepository _permissionFollowUpActionRoleRepository;
+        private IPermissionAuditRoleRepository _permissionAuditRoleRepository;
         private ILogger<GetUserPermissionsUnitOfWork> _logger;
         #endregion
 
@@ -42,13 +44,14 @@ namespace mellevan.web.shared.repository.UnitOfWork
             _permissionJobRoleRepository = new PermissionJobRoleRepository(_repositoryManager.Repository);
             _permissionSystemRoleRepository = new PermissionSystemRoleRepository(_repositoryManager.Repository);
             _permissionFollowUpActionRoleRepository = new PermissionFollowUpActionRoleRepository(_repositoryManager.Repository);
+            _permissionAuditRoleRepository = new PermissionAuditRoleRepository((IWebAuthenticationDataConnection)_repositoryManager.Repository);
             base.ConfigureRepositories();
         }
         #endregion
 
         #region Methods
         /// <summary>
-        /// Returns the names of every asset, contact, job, system and follow-up action role linked
+        /// Returns the names of every asset, contact, job, system, follow-up action and audit role linked
         /// to the web user, flattened into one list.
         /// </summary>
         public virtual async Task<IList<string>> GetAllUserPermissionsAsync(Guid webUserId)
@@ -57,14 +60,15 @@ namespace mellevan.web.shared.repository.UnitOfWork
             {
                 List<string> userPermissions = new List<string>();
 
-                // The five role kinds are read one after another, never in parallel, and each
+                // The six role kinds are read one after another, never in parallel, and each
                 // appends straight into the same list; the order here fixes the order of names in
-                // the result: asset, contact, job, system, then follow-up action.
+                // the result: asset, contact, job, system, follow-up action, then audit.
                 await AddPermissionAssetRolesAsync(webUserId, userPermissions);
                 await AddPermissionCrmContactRolesAsync(webUserId, userPermissions);
                 await AddPermissionJobRolesAsync(webUserId, userPermissions);
                 await AddPermissionSystemRolesAsync(webUserId, userPermissions);
                 await AddPermissionFollowUpActionRolesAsync(webUserId, userPermissions);
+                await AddPermissionAuditRolesAsync(webUserId, userPermissions);
 
                 return userPermissions;
             }
@@ -144,6 +148,16 @@ namespace mellevan.web.shared.repository.UnitOfWork
                 {
                     userPermissions.Add(followUpActionRole.Name);
                 }
+            }
+        }
+
+        private async Task AddPermissionAuditRolesAsync(Guid webUserId, IList<string> userPermissions)
+        {
+            IList<PermissionAuditRole> auditRoles = await _permissionAuditRoleRepository.GetByWebUserIdAsync(webUserId);
+
+            foreach (var auditRole in auditRoles.Where(auditRole => auditRole != null))
+            {
+                userPermissions.Add(auditRole.Name);
             }
         }
         #endregion

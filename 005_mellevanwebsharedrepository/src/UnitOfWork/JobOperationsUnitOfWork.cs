@@ -8,7 +8,7 @@ using mellevan.web.shared.models.Jobs;
 using mellevan.web.shared.models.Settings;
 using mellevan.web.shared.repository.Services.Interfaces;
 using mellevan.web.shared.repository.Managers.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using mellevan.web.shared.repository.UnitOfWork.Interfaces;
@@ -20,12 +20,8 @@ using System.Globalization;
 using core.extensions.DataTypes;
 using System;
 using System.Linq;
-using core.repositories.Interfaces.Queryable;
 using System.Collections.Generic;
-using core.extensions.Collections;
 using System.Threading.Tasks;
-using mellevan.web.shared.contracts.models.Responses.Jobs;
-using mellevan.web.shared.contracts.models.Requests.JsonPatchDocument;
 
 namespace mellevan.web.shared.repository.UnitOfWork
 {
@@ -65,7 +61,7 @@ namespace mellevan.web.shared.repository.UnitOfWork
         private IReferentialDataLinkParentRepository _referentialDataLinkParentRepository = null!;
 
         private IMapper _mapper;
-        private readonly ILogger<JobOperationsUnitOfWork<TRepositoryManager>> _logger;
+        private readonly ILogger<JobOperationsUnitOfWork<IAppRepositoryManager>> _logger;
         protected readonly IJsonPatchDocumentService _jsonPatchDocumentService;
         private readonly IDateService _dateService;
         private readonly ILanguageService _languageService;
@@ -1665,7 +1661,7 @@ namespace mellevan.web.shared.repository.UnitOfWork
         {
             // get the teams and engineer
             Team? currentTeam = existingJob.TeamID.HasValue ? await teamRepository.GetByIdAsync(existingJob.TeamID.Value) : null;
-            Team? newTeam = updatedJob.EngineerID.HasValue ? await teamRepository.GetByIdAsync(updatedJob.EngineerID.Value) : null;
+            Team? newTeam = updatedJob.TeamID.HasValue ? await teamRepository.GetByIdAsync(updatedJob.TeamID.Value) : null;
             Engineer? newEngineer = updatedJob.EngineerID.HasValue ? await engineerRepository.GetByIdAsync(updatedJob.EngineerID.Value) : null;
 
             // set update user log action
@@ -1724,7 +1720,7 @@ namespace mellevan.web.shared.repository.UnitOfWork
             return jobJournal;
         }
 
-        private async Task<mellevan.web.shared.repository.Models.Job> SetMissingProperties(mellevan.web.shared.repository.Models.Job updatedJob, bool isCreated)
+        private async Task<Job> SetMissingProperties(Job updatedJob, bool isCreated)
         {
             //set server create/modify date
             if (isCreated)

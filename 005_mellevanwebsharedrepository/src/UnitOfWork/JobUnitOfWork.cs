@@ -1,8 +1,7 @@
 namespace mellevan.web.shared.repository.UnitOfWork
 {
-    using core.repositories;
     using Managers.Interfaces;
-    using Models;
+    using mellevan.shared.repositories.models;
     using onpoint.net.framework.enumerations;
     using Repositories;
     using Repositories.Interfaces;
@@ -57,7 +56,7 @@ namespace mellevan.web.shared.repository.UnitOfWork
                 // The event is queued only after the commit, so a failed insert never announces a
                 // job. If queuing throws, the catch still runs after the commit has already
                 // happened.
-                await _onPointEventService.AddToBatchAsync(EntityName.Job, EntityEvent.Create, job.JobID, _serverApplicationSettingsModel.Value.InstanceName);
+                await _onPointEventService.AddToBatchAsync(EntityName.job, EntityEvent.create, job.JobID, _serverApplicationSettingsModel.Value.InstanceName);
             }
             catch (Exception ex)
             {

@@ -46,7 +46,7 @@ namespace mellevan.web.client.RazorComponents.NavigationMenu
             }
             catch (Exception ex)
             {
-                _logger.LogError("Failed to Register the NavigationMenuJsInteropBridge", ex);
+                _logger.LogError(ex, "Failed to Register the NavigationMenuJsInteropBridge");
             }
         }
 
@@ -73,7 +73,7 @@ namespace mellevan.web.client.RazorComponents.NavigationMenu
             }
             catch (Exception ex)
             {
-                _logger.LogError("Error getting navigation items", ex);
+                _logger.LogError(ex, "Error getting navigation items");
                 return string.Empty;
             }
         }
@@ -87,7 +87,7 @@ namespace mellevan.web.client.RazorComponents.NavigationMenu
             }
             catch (Exception ex)
             {
-                _logger.LogError("Error getting config navigation items", ex);
+                _logger.LogError(ex, "Error getting config navigation items");
                 return string.Empty;
             }
         }

@@ -1,6 +1,6 @@
 using LinqToDB;
 using LinqToDB.Data;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.DataConnections.Interfaces;
 

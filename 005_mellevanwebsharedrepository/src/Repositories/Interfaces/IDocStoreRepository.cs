@@ -1,5 +1,5 @@
 using core.repositories.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
@@ -7,7 +7,7 @@ namespace mellevan.web.shared.repository.Repositories.Interfaces;
 /// Built on the depotised base interface instead of the plain create, read, update and delete base.
 /// </summary>
 public interface IDocStoreRepository :
-    IRepositoryDepotisedCreateReadUpdateDelete<DocStore, Guid>
+    IRepositoryCreate<DocStore>
 {
     Task<IEnumerable<string>> GetDocStoreCategoriesAsync();
     /// <summary>

@@ -1,6 +1,6 @@
 using core.repositories.Interfaces;
-using mellevan.web.shared.repository.Models;
-using mellevan.web.shared.repository.Models.Interfaces;
+using mellevan.shared.repositories.models;
+using mellevan.shared.repositories.models.interfaces;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

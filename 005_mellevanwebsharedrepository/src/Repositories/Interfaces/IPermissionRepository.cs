@@ -1,6 +1,6 @@
 using core.repositories.Interfaces;
 using mellevan.web.shared.permissions.Models;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

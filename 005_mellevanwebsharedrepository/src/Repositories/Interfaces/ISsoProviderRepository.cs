@@ -1,17 +1,12 @@
 using core.repositories.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
 /// <summary>
 /// <inheritdoc cref="ISsoProviderRepository"/>
 /// </summary>
-public interface ISsoProviderRepository :
-    IRepositoryRead<SSOProvider, Guid>,
-    IRepositoryCreate<SSOProvider>,
-    IRepositoryUpdate<SSOProvider>,
-    IRepositoryDelete<SSOProvider, Guid>,
-    IRepositoryCreateReadUpdateDelete<SSOProvider, Guid>
+public interface ISsoProviderRepository
 {
     /// <summary>
     /// Gets all the active SSO Provider Names

@@ -19,5 +19,5 @@ public interface IAddRecurringChildUnitOfWork<TRepositoryManager> : IAppUnitOfWo
     /// <param name="cultureInfo">The cultureInfo of the browser setting the language.</param>
     /// <param name="addJobPatchOperations">All the jobs that will be added.</param>
     /// <param name="updateJobPatchOperations">All the jobs that be updated - the parent of the recurrence.</param>
-    Task<(JobAddedResult jobAddedResult, JobResult parentJobResult)> AddRecurringChildAsync(Guid webUserId, CultureInfo cultureInfo, IList<JobPatchOperationModel> addJobPatchOperations, IList<JobPatchOperationModel> updateJobPatchOperations);
+    Task<(JobAddedResult addResult, JobResult editResult)> AddRecurringChildAsync(Guid webUserId, CultureInfo cultureInfo, IList<JobPatchOperationModel> addJobPatchOperations, IList<JobPatchOperationModel> updateJobPatchOperations);
 }

@@ -2,7 +2,7 @@ using mellevan.web.shared.repository.Managers.Interfaces;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using mellevan.web.shared.services.interfaces;
 using System.Globalization;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.UnitOfWork.Interfaces;
 

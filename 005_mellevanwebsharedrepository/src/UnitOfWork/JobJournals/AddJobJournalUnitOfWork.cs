@@ -5,7 +5,7 @@ using AutoMapper;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using mellevan.web.shared.repository.Managers.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using mellevan.web.shared.repository.UnitOfWork.JobJournals.Interfaces;
 using mellevan.web.shared.services.interfaces;

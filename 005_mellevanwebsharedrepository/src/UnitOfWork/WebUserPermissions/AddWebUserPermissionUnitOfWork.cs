@@ -18,7 +18,7 @@ namespace mellevan.web.shared.repository.UnitOfWork.WebUserPermissions
     /// Class to add a web user permission
     /// </summary>
     public class AddWebUserPermissionUnitOfWork
-        : AppUnitOfWorkBase<IWebAppRepositoryManager>, IAddWebUserPermissionUnitOfWork<IWebAppRepositoryManager>
+        : AppUnitOfWorkBase<IAppRepositoryManager>, IAddWebUserPermissionUnitOfWork<IAppRepositoryManager>
     {
         private IMapper _mapper;
         private ILogger<AddWebUserPermissionUnitOfWork> _logger;
@@ -32,7 +32,7 @@ namespace mellevan.web.shared.repository.UnitOfWork.WebUserPermissions
         /// <param name="mapper"></param>
         /// <param name="logger"></param>
         public AddWebUserPermissionUnitOfWork(
-            IWebAppRepositoryManager webAppRepositoryManager,
+            IAppRepositoryManager webAppRepositoryManager,
             IWebUserPermissionRepository webUserPermissionRepository,
             IMapper mapper,
             ILogger<AddWebUserPermissionUnitOfWork> logger)

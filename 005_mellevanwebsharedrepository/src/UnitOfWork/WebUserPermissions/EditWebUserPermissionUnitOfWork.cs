@@ -2,7 +2,7 @@ using AutoMapper;
 using Microsoft.Extensions.Logging;
 using mellevan.web.shared.models.WebUserPermissions;
 using mellevan.web.shared.repository.Managers.Interfaces;
-using mellevan.web.shared.repository.Models;
+using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using mellevan.web.shared.repository.UnitOfWork.Interfaces;
 using mellevan.web.shared.repository.UnitOfWork.WebUserPermissions.Interfaces;

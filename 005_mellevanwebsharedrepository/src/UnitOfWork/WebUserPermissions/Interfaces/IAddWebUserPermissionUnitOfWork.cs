@@ -9,7 +9,7 @@ namespace mellevan.web.shared.repository.UnitOfWork.WebUserPermissions.Interface
     /// repositories.
     /// </summary>
     public interface IAddWebUserPermissionUnitOfWork<TRepositoryManager> : IAppUnitOfWork<TRepositoryManager>
-        where TRepositoryManager : IWebAppRepositoryManager
+        where TRepositoryManager : IAppRepositoryManager
     {
         #region AddAsync
         /// <summary>

@@ -1,0 +1,5 @@
+namespace mellevan.web.client.GlobalInteropBridges.Interfaces;
+
+public interface IEngineerInteropBridge : IApiInteropBridge
+{
+}

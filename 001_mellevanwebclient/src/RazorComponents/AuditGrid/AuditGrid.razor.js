@@ -1,0 +1,1 @@
+// The AuditGrid element needs no module calls; its bridge only loads this module.

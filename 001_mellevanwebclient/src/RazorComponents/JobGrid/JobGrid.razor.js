@@ -1,0 +1,16 @@
+// Hands the back end's add, edit and delete results to the job grid element.
+const grid = () => document.querySelector('selrerio-job-grid:not([is-recurrence-grid="true"])');
+
+export function addJobToStore(addJobResponseModel) {
+    grid()?.addJobs((addJobResponseModel?.jobAddedResults ?? []).map(result => result.jobModel));
+}
+
+export function updateJobsInStore(editJobsResponseModel) {
+    grid()?.updateJobs(editJobsResponseModel?.jobsUpdatedResult?.jobModels ?? []);
+}
+
+export function deleteJobsFromStore(deleteJobByIdResponseModel) {
+    const deletedJobId = deleteJobByIdResponseModel?.jobDeletedResult?.deletedJobId;
+    if (deletedJobId) grid()?.deleteJob(deletedJobId);
+    grid()?.updateJobs(deleteJobByIdResponseModel?.jobsUpdatedResult?.jobModels ?? []);
+}

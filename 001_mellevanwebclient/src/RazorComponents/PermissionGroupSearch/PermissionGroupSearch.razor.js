@@ -1,0 +1,1 @@
+// The PermissionGroupSearch element needs no module calls; its bridge only loads this module.

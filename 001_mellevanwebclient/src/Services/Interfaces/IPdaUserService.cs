@@ -1,0 +1,5 @@
+namespace mellevan.web.client.Services.Interfaces;
+
+public interface IPdaUserService
+{
+}

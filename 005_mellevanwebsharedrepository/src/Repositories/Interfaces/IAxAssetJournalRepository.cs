@@ -1,0 +1,7 @@
+
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IAxAssetJournalRepository
+{
+}

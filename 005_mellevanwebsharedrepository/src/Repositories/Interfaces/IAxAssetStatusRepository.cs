@@ -1,0 +1,11 @@
+using LinqToDB;
+using mellevan.web.shared.repository.DataConnections.Interfaces;
+using mellevan.shared.repositories.models;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IAxAssetStatusRepository
+{
+    Task<IList<AxAssetStatus>> GetAllAsync();
+    Task<AxAssetStatus> GetByIdAsync(int axAssetStatusId);
+}

@@ -1,0 +1,10 @@
+using LinqToDB;
+using mellevan.web.shared.repository.DataConnections.Interfaces;
+using mellevan.shared.repositories.models;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IAxDepotPdaUserRepository
+{
+    Task InsertAsync(AxDepotPDA axDepotPdaUser);
+}

@@ -1,0 +1,11 @@
+using core.extensions.DataTypes;
+using LinqToDB;
+using mellevan.web.shared.repository.DataConnections.Interfaces;
+using mellevan.shared.repositories.models;
+using core.repositories.Interfaces;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IAxJobPartRepository : IRepositoryCreateReadUpdateDeleteDeleteByJobId<AxJobPart, Guid>
+{
+}

@@ -1,0 +1,8 @@
+using mellevan.shared.repositories.models;
+using mellevan.web.shared.repositories.dataconnections.interfaces;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IAxModelRepository
+{
+}

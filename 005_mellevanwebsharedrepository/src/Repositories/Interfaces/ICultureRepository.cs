@@ -1,0 +1,12 @@
+using LinqToDB;
+using LinqToDB.Data;
+using mellevan.shared.repositories.models;
+using mellevan.web.shared.repositories.dataconnections.interfaces;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface ICultureRepository
+{
+    Task<IList<Culture>> GetAllAsync();
+    Task<Culture?> GetByIdAsync(Guid id);
+}

@@ -1,0 +1,9 @@
+using mellevan.shared.repositories.dataconnections.interfaces;
+using mellevan.shared.repositories.models;
+using mellevan.web.shared.repositories.dataconnections.interfaces;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface ICustomerPriceSheetRepository
+{
+}

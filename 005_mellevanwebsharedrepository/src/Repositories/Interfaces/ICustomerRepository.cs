@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using core.extensions.DataTypes;
+using LinqToDB;
+using LinqToDB.Data;
+using mellevan.web.shared.repository.DataConnections.Interfaces;
+using mellevan.web.shared.repository.Exceptions;
+using mellevan.shared.repositories.models;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface ICustomerRepository
+{
+    Task<IEnumerable<Customer>> GetAllByWebUserAndIdentifierAsync(Guid? webUserId, Guid? id);
+    Task<Customer> GetByIdAsync(Guid id);
+    Task InsertAsync(Customer customer);
+    Task DeleteAsync(Guid customerId);
+    Task DeleteAsync(Customer customer);
+}

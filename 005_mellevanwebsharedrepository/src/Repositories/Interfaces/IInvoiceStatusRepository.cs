@@ -1,0 +1,18 @@
+using core.repositories.Interfaces;
+using LinqToDB;
+using mellevan.shared.repositories.models;
+using mellevan.web.shared.constants;
+using mellevan.web.shared.repositories.dataconnections.interfaces;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IInvoiceStatusRepository
+{
+    Task InsertAsync(InvoiceStatus invoiceStatus);
+    Task<IList<InvoiceStatus>> GetAllAsync();
+    Task<InvoiceStatus> GetByIdAsync(Guid id);
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using core.extensions.DataTypes;
+using LinqToDB;
+using mellevan.web.shared.repository.DataConnections.Interfaces;
+using mellevan.shared.repositories.models;
+using core.repositories.Interfaces;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IIoTAlertRepository : IRepositoryCreateReadUpdateDeleteDeleteByJobId<IoTAlert, Guid>
+{
+}

@@ -1,0 +1,11 @@
+using core.extensions.DataTypes;
+using core.repositories.Interfaces;
+using LinqToDB;
+using mellevan.web.shared.repository.DataConnections.Interfaces;
+using mellevan.shared.repositories.models;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IJobNoteRepository : IRepositoryCreateReadUpdateDeleteDeleteByJobId<JobNote, Guid>
+{
+}

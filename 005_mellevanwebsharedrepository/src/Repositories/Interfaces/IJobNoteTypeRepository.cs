@@ -1,0 +1,16 @@
+using LinqToDB;
+using mellevan.web.shared.repository.DataConnections.Interfaces;
+using mellevan.shared.repositories.models;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IJobNoteTypeRepository
+{
+    Task InsertAsync(JobNoteType jobNoteType);
+    Task<IList<JobNoteType>> GetAllAsync();
+    Task<JobNoteType> GetByIdAsync(Guid id);
+}

@@ -1,0 +1,18 @@
+using core.repositories.Interfaces;
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using LinqToDB;
+using mellevan.web.shared.repository.DataConnections.Interfaces;
+using mellevan.shared.repositories.models;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IPartStatusRepository
+{
+    Task<IList<PartStatus>> GetAllAsync();
+    Task<PartStatus> GetByIdAsync(Guid partStatusId);
+    Task InsertAsync(PartStatus partStatus);
+    Task DeleteAsync(Guid partStatusId);
+    Task DeleteAsync(PartStatus partStatus);
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using mellevan.shared.repositories.models;
+using mellevan.web.shared.repositories.dataconnections.interfaces;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IQxAuditGridCellAnswerRepository
+{
+    Task InsertAsync(QxAuditGridCellAnswer entity);
+    Task<IList<QxAuditGridCellAnswer>> GetAllAsync();
+    Task<QxAuditGridCellAnswer> GetByIdAsync(Guid id);
+    Task UpdateAsync(QxAuditGridCellAnswer entity);
+    Task DeleteAsync(QxAuditGridCellAnswer entity);
+    Task DeleteAsync(Guid id);
+}

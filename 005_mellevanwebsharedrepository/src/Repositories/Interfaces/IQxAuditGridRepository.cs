@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using mellevan.shared.repositories.models;
+using mellevan.web.shared.repositories.dataconnections.interfaces;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IQxAuditGridRepository
+{
+    Task InsertAsync(QxAuditGrid entity);
+    Task<IList<QxAuditGrid>> GetAllAsync();
+    Task<QxAuditGrid> GetByIdAsync(Guid id);
+    Task UpdateAsync(QxAuditGrid entity);
+    Task DeleteAsync(QxAuditGrid entity);
+    Task DeleteAsync(Guid id);
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using mellevan.shared.repositories.models;
+using mellevan.web.shared.repositories.dataconnections.interfaces;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IQxAuditGridRowRepository
+{
+    Task InsertAsync(QxAuditGridRow entity);
+    Task<IList<QxAuditGridRow>> GetAllAsync();
+    Task<QxAuditGridRow> GetByIdAsync(Guid id);
+    Task UpdateAsync(QxAuditGridRow entity);
+    Task DeleteAsync(QxAuditGridRow entity);
+    Task DeleteAsync(Guid id);
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using LinqToDB;
+using mellevan.shared.repositories;
+using mellevan.shared.repositories.dataconnections.interfaces;
+using mellevan.shared.repositories.models;
+using mellevan.web.shared.repositories.dataconnections.interfaces;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IQxAuditSectionRepository
+{
+    Task<IList<QxAuditSection>> GetAllAsync();
+    Task<QxAuditSection> GetByIdAsync(Guid id);
+    Task InsertAsync(QxAuditSection entity);
+    Task InsertAsync(IEnumerable<QxAuditSection> entities);
+    Task UpdateAsync(QxAuditSection entity);
+    Task DeleteAsync(QxAuditSection entity);
+    Task DeleteAsync(Guid id);
+}

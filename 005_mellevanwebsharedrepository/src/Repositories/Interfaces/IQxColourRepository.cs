@@ -1,0 +1,5 @@
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IQxColourRepository
+{
+}

@@ -1,0 +1,11 @@
+using LinqToDB;
+using mellevan.shared.repositories.models;
+using mellevan.web.shared.repositories.dataconnections.interfaces;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IQxFormBoundaryRepository
+{
+    Task<IList<QxFormBoundary>> GetAllAsync();
+    Task<QxFormBoundary> GetByIdAsync(Guid id);
+}

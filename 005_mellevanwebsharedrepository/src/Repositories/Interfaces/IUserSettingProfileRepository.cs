@@ -1,0 +1,17 @@
+using Azure;
+using Azure.Storage.Blobs;
+using Microsoft.Extensions.Options;
+using mellevan.web.shared.models.BlobStorage;
+using mellevan.web.shared.models.Configuration;
+using mellevan.web.shared.models.Settings;
+using mellevan.web.shared.repository.Services.Interfaces;
+
+namespace mellevan.web.shared.repository.Repositories.Interfaces;
+
+public interface IUserSettingProfileRepository
+{
+    Task InsertAsync(UserSettingProfileModel userSettingProfileModel);
+    Task InsertAsync(IEnumerable<UserSettingProfileModel> userSettingProfileModels);
+    Task UpdateAsync(UserSettingProfileModel userSettingProfileModel);
+    Task DeleteAsync(UserSettingProfileModel userSettingProfileModel);
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using mellevan.web.shared.models.QxAudits;
+
+namespace mellevan.web.shared.contracts.models.QxAudits
+{
+    [DataContract]
+    public class QxAuditResponseModel
+    {
+        [DataMember(Order = 1)]
+        public List<QxAuditModel> QxAudits { get; set; }
+    }
+}

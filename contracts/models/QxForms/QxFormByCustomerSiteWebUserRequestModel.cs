@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace mellevan.web.shared.contracts.models.QxForms
+{
+    [DataContract]
+    public class QxFormByCustomerSiteWebUserRequestModel
+    {
+        [DataMember(Order = 1)]
+        public Guid WebUserId { get; set; }
+
+        [DataMember(Order = 2)]
+        public Guid? CustomerId { get; set; }
+
+        [DataMember(Order = 3)]
+        public Guid? SiteId { get; set; }
+    }
+}

@@ -1,0 +1,60 @@
+using mellevan.stubs.database;
+using mellevan.web.shared.contracts.models.Contracts;
+using mellevan.web.shared.contracts.models.Customers;
+using mellevan.web.shared.contracts.models.JobTypes;
+using mellevan.web.shared.contracts.models.Locations;
+using mellevan.web.shared.contracts.models.Sites;
+using mellevan.web.shared.contracts.Services.Interfaces;
+
+using Xunit;
+
+namespace mellevan.tests.Server;
+
+[Collection(ServerCollection.Name)]
+public class ReferenceListTests(ServerFixture server)
+{
+    [Fact]
+    public async Task Job_grid_reference_lists_come_from_the_database()
+    {
+        var statuses = (await server.Contract<IJobStatusServiceContract>().GetJobStatuses()).JobStatuses;
+        var types = (await server.Contract<IJobTypeServiceContract>().GetJobTypes(new JobTypeRequestModel { WebUserId = Seed.WebUserId })).JobTypes;
+        var areas = (await server.Contract<IJobAreaServiceContract>().GetJobAreas()).JobAreas;
+        var categories = (await server.Contract<IJobCategoryServiceContract>().GetJobCategories()).JobCategories;
+
+        Assert.Equal(new[] { "Open", "Scheduled", "Completed", "Cancelled" }, statuses.OrderBy(status => status.JobStatusId).Select(status => status.Description));
+        Assert.Equal(2, types.Count);
+        Assert.Equal(2, areas.Count);
+        Assert.Equal(2, categories.Count);
+        // Lists the seed leaves empty still answer through their repositories.
+        await server.Contract<IJobIssueServiceContract>().GetJobIssues();
+        await server.Contract<IJobNoteTypeServiceContract>().GetJobNoteTypes();
+        await server.Contract<ITaskCategoryServiceContract>().GetTaskCategories();
+        await server.Contract<ITimesheetTypeServiceContract>().GetTimesheetTypes();
+        await server.Contract<IExpenseTypeServiceContract>().GetExpenseTypes();
+        await server.Contract<IInvoiceLineTypeServiceContract>().GetInvoiceLineTypes();
+        await server.Contract<ISelrerioDefServiceContract>().GetSelrerioDefs();
+        await server.Contract<IPartStatusServiceContract>().GetPartStatuses();
+        await server.Contract<IAxPartServiceContract>().GetAxParts();
+        await server.Contract<IMediaServiceContract>().GetMedia();
+    }
+
+    [Fact]
+    public async Task Customer_site_and_location_cascade_with_contracts_and_slas()
+    {
+        var customers = (await server.Contract<ICustomerServiceContract>().GetCustomers(new CustomerRequestModel { WebUserId = Seed.WebUserId })).Customers;
+        var sites = (await server.Contract<ISiteServiceContract>().GetCascadingAsync(new SiteGetCascadingRequestModel { WebUserId = Seed.WebUserId, CustomerIds = new List<Guid> { Seed.CustomerId } })).Sites;
+        var locations = (await server.Contract<ILocationServiceContract>().GetCascadingAsync(new LocationGetCascadingRequestModel { WebUserId = Seed.WebUserId, SiteIds = new List<Guid> { Seed.SiteId } })).Locations;
+        var allLocations = (await server.Contract<ILocationServiceContract>().GetAllByWebUserAsync(new LocationGetAllRequestModel { WebUserId = Seed.WebUserId })).Locations;
+        var contracts = (await server.Contract<IContractServiceContract>().GetByCustomerIdsAsync(new List<Guid> { Seed.CustomerId })).Contracts;
+        var slas = (await server.Contract<ISlaServiceContract>().GetByContractIdsAsync(new List<Guid> { Seed.ContractId })).Slas;
+
+        Assert.Equal(Seed.CustomerId, Assert.Single(customers).CustomerId);
+        Assert.Equal(Seed.SiteId, Assert.Single(sites).SiteId);
+        Assert.Equal(2, locations.Count);
+        Assert.Equal(2, allLocations.Count);
+        Assert.Equal(Seed.ContractId, Assert.Single(contracts).ContractId);
+        Assert.Equal(Seed.SlaId, Assert.Single(slas).SlaId);
+        Assert.Single((await server.Contract<ISiteServiceContract>().GetAllByWebUserAsync(new SiteGetAllRequestModel { WebUserId = Seed.WebUserId })).Sites);
+        await server.Contract<ICrmContactServiceContract>().GetCrmContacts();
+    }
+}

@@ -1,4 +1,3 @@
-using onpoint.net.framework.services.interfaces;
 using core.extensions.Security;
 using LinqToDB;
 using mellevan.stubs.database;
@@ -8,6 +7,7 @@ using mellevan.web.shared.models.Configuration;
 using mellevan.web.shared.models.Settings;
 using mellevan.web.shared.repository.DataConnections;
 using mellevan.web.shared.repository.UnitOfWork.Interfaces;
+using onpoint.net.framework.services.interfaces;
 using ProtoBuf.Grpc.Server;
 
 var builder = WebApplication.CreateBuilder(args);
@@ -22,7 +22,7 @@ services.PostConfigure<ServerApplicationSettingsModel>(settings => settings.Lang
     Path.Combine(AppContext.BaseDirectory, settings.LanguagePackSettings.LanguagePackRootUri));
 services.AddSignInStandIn(builder.Configuration.GetSection("SignInStandIn"));
 services.AddHttpContextAccessor();
-services.AddAutoMapper(typeof(ModelProfileBase).Assembly);
+services.AddAutoMapper(typeof(ModelProfileBase).Assembly, typeof(WebAppDataConnection).Assembly);
 
 // One connection per request serves every connection interface of 005 (both generations).
 services.AddSingleton(new DataOptions<WebAppDataConnection>(SqlServerStandIn.Options(builder.Configuration.GetConnectionString("mprodb"))));

@@ -4,6 +4,9 @@ using LinqToDB;
 using LinqToDB.Data;
 using mellevan.stubs.database;
 
+// Every test shares the one seeded database, so test classes run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace mellevan.tests;
 
 public static class TestDatabase

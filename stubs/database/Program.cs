@@ -1,5 +1,6 @@
 // Sets up the stand-in for SQL Server (SelrerioControlIonicDB) on PostgreSQL: schemas and tables from the linq2db
-// mappings of SqlServerStandIn.DataConnections, the procedures of procedures.sql, then the seed.
+// mappings of SqlServerStandIn.DataConnections, the procedures of procedures.sql, then the seed and its blob templates.
+using Azure.Storage.Blobs;
 using LinqToDB;
 using LinqToDB.Data;
 
@@ -32,6 +33,12 @@ namespace mellevan.stubs.database
 
             db.Execute(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "procedures.sql")));
             Seed.Run(db);
+
+            // The templates the seed's JobBlobConfiguration names, uploaded to the blob stand-in (Azurite).
+            var container = new BlobContainerClient(Seed.BlobConnectionString, Seed.TemplateContainer);
+            container.CreateIfNotExists();
+            foreach (var file in new[] { Seed.SchedulerTemplateFile, Seed.TooltipTemplateFile })
+                container.GetBlobClient(file).Upload(Path.Combine(AppContext.BaseDirectory, "templates", file), overwrite: true);
             Console.WriteLine($"Stand-in database ready: {entityTypes.Count} tables, procedures and seed.");
         }
 

@@ -25,9 +25,16 @@ namespace mellevan.stubs.database
         public static readonly Guid ProductId = new("5e1e0000-0000-0000-0000-00000000000b");
         public static readonly Guid VendorId = new("5e1e0000-0000-0000-0000-00000000000c");
         public static readonly Guid JobBlobConfigurationId = new("5e1e0000-0000-0000-0000-00000000000d");
-        /// <summary>Blob names of the scheduler and tooltip templates (the blob stand-in holds the files).</summary>
-        public const string SchedulerTemplateBlob = "templates/job-scheduler-template.html";
-        public const string TooltipTemplateBlob = "templates/job-tooltip-template.html";
+        /// <summary>Azurite's well-known development storage account; MELLEVAN_BLOB overrides it.</summary>
+        public const string DefaultBlobConnectionString = "DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey=Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==;BlobEndpoint=http://127.0.0.1:10000/devstoreaccount1;";
+        public static string BlobConnectionString => Environment.GetEnvironmentVariable("MELLEVAN_BLOB") ?? DefaultBlobConnectionString;
+        /// <summary>The scheduler and tooltip templates (files under templates/, uploaded by the setup into this container), and their
+        /// blob URIs in the production form 005 reads the container and name from ({scheme}://{account host}/{container}/{name}).</summary>
+        public const string TemplateContainer = "templates";
+        public const string SchedulerTemplateFile = "job-scheduler-template.txt";
+        public const string TooltipTemplateFile = "job-tooltip-template.txt";
+        public const string SchedulerTemplateBlob = "http://devstoreaccount1.blob.localhost:10000/" + TemplateContainer + "/" + SchedulerTemplateFile;
+        public const string TooltipTemplateBlob = "http://devstoreaccount1.blob.localhost:10000/" + TemplateContainer + "/" + TooltipTemplateFile;
 
         public static readonly string[] SystemRoles = { "System.IsJobEnabled", "System.IsAuditEnabled", "Admin" };
         public static readonly string[] JobRoles = { "Job.CanRead", "Job.CanCreate", "Job.CanUpdate", "Job.CanDelete" };

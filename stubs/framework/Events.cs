@@ -18,7 +18,6 @@ namespace onpoint.net.framework.enumerations
     {
         create,
         update,
-        delete,
     }
 }
 

@@ -33,7 +33,7 @@
         Object.entries(attributes || {}).forEach(([key, value]) => {
             if (key.startsWith('on')) node.addEventListener(key.substring(2), value); else node.setAttribute(key, value);
         });
-        children.flat().forEach(child => node.append(child instanceof Node ? child : document.createTextNode(child ?? '')));
+        children.flat(Infinity).forEach(child => node.append(child instanceof Node ? child : document.createTextNode(child ?? '')));
         return node;
     }
     function table(rows, columns, actions) {
@@ -77,9 +77,65 @@
                 input('clientPO'), input('clientRefNo'), el('button', { type: 'submit' }, 'Search'));
             this._table = el('div', { class: 'selrerio-rows' });
             this._editor = el('div', { class: 'selrerio-editor' });
-            this.replaceChildren(this._form, el('button', { type: 'button', onclick: () => this.showAdd() }, 'New job'), this._editor, this._table);
+            this.replaceChildren(this._form, this.settingsPanel(), el('button', { type: 'button', onclick: () => this.showAdd() }, 'New job'), this._editor, this._table,
+                this.listsPanel());
             this.jobs = [];
             this.load();
+        }
+        // The grid's filter is kept as the user's setting profile file (grid/filter.json).
+        settingsPanel() {
+            const file = ['grid', 'filter.json'];
+            const message = el('span');
+            const run = async (label, work) => { try { message.textContent = label + ': ' + await work(); } catch (error) { message.textContent = label + ' failed: ' + error.message; } };
+            const filter = () => JSON.stringify(formValues(this._form));
+            return el('div', { class: 'selrerio-settings' },
+                el('button', { type: 'button', onclick: () => run('saved', async () => await api('UserSettingProfile').call('InsertAsync', ...file, filter()) || await api('UserSettingProfile').call('UpdateAsync', ...file, filter())) }, 'Save filter'),
+                el('button', { type: 'button', onclick: () => run('loaded', async () => {
+                    const saved = JSON.parse(await api('UserSettingProfile').call('GetFileContentsAsync', ...file) || '{}');
+                    Object.entries(saved).forEach(([key, value]) => { if (this._form[key]) this._form[key].value = value; });
+                    return Object.keys(saved).length + ' fields'; }) }, 'Load filter'),
+                el('button', { type: 'button', onclick: () => run('deleted', () => api('UserSettingProfile').call('DeleteAsync', ...file)) }, 'Delete filter'), message);
+        }
+        // The reference lists the grid's forms draw on.
+        listsPanel() {
+            const all = (name, method, ...args) => () => api(name).call(method, ...args);
+            const ids = (rows, key) => (rows || []).map(row => row[key]);
+            const customers = all('Customer', 'GetAllAsync', null), contracts = all('Contract', 'GetAllAsync'), areas = all('JobArea', 'GetAllAsync');
+            const sites = async () => api('Site').call('GetCascadingAsync', ids(await customers(), 'customerId'), null);
+            const locations = async () => api('Location').call('GetCascadingAsync', ids(await sites(), 'siteId'), null);
+            const lists = {
+                'Job statuses': all('JobStatus', 'GetAsync'), 'Job types': all('JobType', 'GetAsync'), 'Job areas': areas,
+                'Job categories of all areas': async () => api('JobCategory').call('GetByJobAreaIdsAsync', ids(await areas(), 'jobAreaId')),
+                'Job issues': all('JobIssue', 'GetAllAsync'), 'Job note types': all('JobNoteType', 'GetAsync'), 'Task categories': all('TaskCategory', 'GetAsync'),
+                'Timesheet types': all('TimesheetType', 'GetAsync'), 'Expense types': all('ExpenseType', 'GetAsync'), 'Invoice line types': all('InvoiceLineType', 'GetAsync'),
+                'Defs': all('SelrerioDef', 'GetAsync'), 'Part statuses': all('PartStatus', 'GetAsync'), 'Parts': all('AxPart', 'GetAsync'), 'Media': all('Media', 'GetAsync'),
+                'Customers': customers, 'Sites': sites, 'Locations': locations,
+                'Sub-locations': async () => api('SubLocation').call('GetCascadingAsync', ids(await locations(), 'locationId'), null),
+                'Contracts': contracts, 'Contracts of all customers': async () => api('Contract').call('GetByCustomerIdsAsync', ids(await customers(), 'customerId')),
+                'SLAs of all contracts': async () => api('Sla').call('GetByContractIdsAsync', ids(await contracts(), 'contractId')), 'CRM contacts': all('CrmContact', 'GetAsync'),
+                'Engineers': all('Engineer', 'GetAsync', null), 'Teams': all('Team', 'GetAsync', null), 'Website web users': all('WebUser', 'GetWebsiteWebUsersAsync'),
+                'Products': all('Product', 'GetAsync', null, null, null, null, null), 'Vendors': all('Vendor', 'GetAsync'),
+                'Vendor products': all('Vendor', 'GetVendorProductsAsync', null, null, null), 'Assets': all('AxAsset', 'GetAxAssetByWebUserAsync'),
+                'Assets of a customer and site': all('AxAsset', 'GetAxAssetByCustomerSiteWebUserAsync', null, null), 'Asset statuses': all('AxAssetStatus', 'GetAxAssetStatusesAsync'),
+                'Forms': all('QxForm', 'GetQxFormByWebUserAsync'), 'Question types': all('QxQuestionType', 'GetAsync'),
+                'Job-completion web reports': all('WebReport', 'GetJobCompletionWebReportsAsync'), 'Document store categories': all('DocStore', 'GetDocStoreCategoriesAsync'),
+                'Job blob configurations': all('JobBlobConfiguration', 'GetAllAsync'), 'New GUID': async () => [{ guid: await window.Selrerio.GuidService.call('GenerateGuid') }]
+            };
+            const rows = el('div');
+            const form = el('form', { onsubmit: async e => {
+                e.preventDefault();
+                try { const result = await lists[formValues(form).list](); rows.replaceChildren(table(result, Object.keys((result || [])[0] || {}).slice(0, 6))); }
+                catch (error) { showError(rows, error); }
+            } }, select('list', Object.keys(lists).map(name => ({ name })), 'name', 'name'), el('button', { type: 'submit' }, 'Show'));
+            // A resource for the document store: the file goes to blob storage under a new resource id.
+            const upload = el('form', { class: 'selrerio-upload', onsubmit: async e => {
+                e.preventDefault();
+                const file = upload.querySelector('input[type=file]').files[0];
+                if (!file) return;
+                try { rows.replaceChildren(table([await api('DocStore').call('UploadResourceAsync', newGuid(), new Uint8Array(await file.arrayBuffer()), file.type || 'application/octet-stream')], ['resourceId', 'resourceUri'])); }
+                catch (error) { showError(rows, error); }
+            } }, el('input', { type: 'file' }), el('button', { type: 'submit' }, 'Upload resource'));
+            return el('details', { class: 'selrerio-lists' }, el('summary', {}, 'Reference lists'), form, upload, rows);
         }
         get isRecurrenceGrid() { return this.getAttribute('is-recurrence-grid') === 'true'; }
         async load() {
@@ -95,28 +151,38 @@
             this._table.replaceChildren(table(rows, ['jobId', 'clientRefNo', 'clientPO', 'siteName', 'startDate', 'endDate', 'recurrenceRule'], job => [
                 el('button', { type: 'button', onclick: () => this.showEdit(job) }, 'Edit'),
                 el('button', { type: 'button', onclick: () => raise(this, 'jobdeleted', job.jobId) }, 'Delete'),
+                el('button', { type: 'button', onclick: () => this.showClone(job) }, 'Clone'),
                 this.isRecurrenceGrid && job.recurrenceRule ? [
                     el('button', { type: 'button', onclick: () => this.removeOccurrence(job) }, 'Remove occurrence'),
                     el('button', { type: 'button', onclick: () => this.occurrenceToJob(job) }, 'Make own job')] : []]));
         }
-        async showAdd() {
-            const [jobTypes, jobStatuses, contracts, slas, customers] = await Promise.all([api('JobType').call('GetAsync'),
-                api('JobStatus').call('GetAsync'), api('Contract').call('GetAllAsync'), api('Sla').call('GetAllAsync'), api('Customer').call('GetAllAsync', null)]);
+        // New job: reference numbers from the new-job (or clone-job) data, engineers from the job's assignees.
+        async showAdd(generated) {
+            const [jobTypes, jobStatuses, contracts, slas, customers, assignees, newJobData] = await Promise.all([api('JobType').call('GetAsync'),
+                api('JobStatus').call('GetAsync'), api('Contract').call('GetAllAsync'), api('Sla').call('GetAllAsync'), api('Customer').call('GetAllAsync', null),
+                api('Job').call('GetAssigneesForJobAsync'), generated ? null : api('Job').call('AutoGenerateNewJobDataAsync')]);
+            generated = generated || (newJobData && newJobData.newJobGeneratedData) || {};
             const sites = await api('Site').call('GetCascadingAsync', (customers || []).map(c => c.customerId), null);
             const form = el('form', { onsubmit: e => {
                 e.preventDefault();
                 const v = formValues(form);
                 raise(this, 'jobadded', [addJobPatch({ JobTypeId: +v.jobTypeId, JobStatusId: +v.jobStatusId, ContractId: v.contractId, SlaId: v.slaId,
-                    SiteId: v.siteId, StartDate: v.startDate, EndDate: v.endDate, ClientRefNo: v.clientRefNo, ClientPO: v.clientPO,
+                    SiteId: v.siteId, EngineerId: v.engineerId || null, StartDate: v.startDate, EndDate: v.endDate, ClientRefNo: v.clientRefNo, ClientPO: v.clientPO,
                     RecurrenceRule: v.recurrenceRule || null })]);
                 this._editor.replaceChildren();
             } }, select('jobTypeId', jobTypes, 'jobTypeId', 'description'), select('jobStatusId', jobStatuses, 'jobStatusId', 'description'),
                 select('contractId', contracts, 'contractId', 'contractName'), select('slaId', slas, 'slaId', 'slaName'),
-                select('siteId', sites, 'siteId', 'siteName'), input('startDate', 'datetime-local'), input('endDate', 'datetime-local'),
-                input('clientRefNo'), input('clientPO'), input('recurrenceRule'), el('button', { type: 'submit' }, 'Add'));
+                select('siteId', sites, 'siteId', 'siteName'), select('engineerId', assignees && assignees.engineers, 'engineerId', 'engineerName'),
+                input('startDate', 'datetime-local'), input('endDate', 'datetime-local'),
+                input('clientRefNo', 'text', generated.clientRefNo), input('clientPO', 'text', generated.clientPO), input('recurrenceRule'), el('button', { type: 'submit' }, 'Add'));
             this._editor.replaceChildren(form);
         }
-        showEdit(job) {
+        async showClone(job) {
+            const cloneData = await api('Job').call('AutoGenerateCloneJobDataAsync', job.jobId);
+            await this.showAdd((cloneData && cloneData.cloneJobGeneratedData) || {});
+        }
+        // Edit: a few fields, with the job and its child entities shown as read.
+        async showEdit(job) {
             const form = el('form', { onsubmit: e => {
                 e.preventDefault();
                 const v = formValues(form);
@@ -125,15 +191,20 @@
             } }, input('clientRefNo', 'text', job.clientRefNo), input('clientPO', 'text', job.clientPO), input('officeNotes', 'text', job.officeNotes),
                 el('button', { type: 'submit' }, 'Save'));
             this._editor.replaceChildren(form);
+            const detail = await api('Job').call('GetJobByIdWithChildEntitiesAsync', job.jobId);
+            if (this._editor.contains(form)) this._editor.append(el('details', {}, el('summary', {}, 'Job with child entities'), el('pre', {}, JSON.stringify(detail && detail.job, null, 1))));
         }
         async removeOccurrence(job) {
             await api('Job').call('RemoveRecurringJobInstanceAsync', job.jobId, job.startDate);
             await this.load();
         }
         async occurrenceToJob(job) {
-            const child = Object.assign({}, job, { RecurrenceParent: job.jobId, RecurrenceRule: null });
-            delete child.jobId;
-            await api('Job').call('CreateRecurringJobOccurrenceAsync', [addJobPatch(child)], []);
+            const child = { JobTypeId: job.jobTypeId, JobStatusId: job.jobStatusId, ContractId: job.contractId, SlaId: job.slaId, SiteId: job.siteId,
+                StartDate: job.startDate, EndDate: job.endDate, ClientRefNo: job.clientRefNo, ClientPO: job.clientPO, RecurrenceParent: job.jobId };
+            // The occurrence leaves the series: the parent gets it as a recurrence exception.
+            const stamp = new Date(job.startDate.replace(/Z?$/, 'Z')).toISOString().replace(/[-:]|\.\d{3}/g, '');
+            const exception = (job.recurrenceException || '') + stamp + ';';
+            await api('Job').call('CreateRecurringJobOccurrenceAsync', [addJobPatch(child)], [editJobPatch(job.jobId, { RecurrenceException: exception })]);
             await this.load();
         }
         // Called by the client's JobGrid / JobRecurrenceGrid modules with the back end's results.
@@ -192,7 +263,10 @@
 
     // selrerio-nav-menu: the menu items the client's NavigationMenu module hands it; choosing one raises roottemplatechange.
     class NavMenu extends HTMLElement {
+        static get observedAttributes() { return ['version-number']; }
+        attributeChangedCallback() { if (this._items) this.items = this._items; }
         set items(items) {
+            this._items = items;
             this.replaceChildren(el('span', {}, 'v' + (this.getAttribute('version-number') || '')),
                 el('ul', {}, (items || []).map(item => el('li', { class: item.CssClassName || '' },
                     el('a', { href: (item.Url || '').replace(/^\//, ''), onclick: () => raise(this, 'roottemplatechange', item.Url) }, item.Name))),
@@ -207,19 +281,19 @@
             try {
                 const areas = (await api('PermissionGroup').call('GetAsync')) || [];
                 this.replaceChildren(...areas.map(area => {
-                    const save = (group, remove) => api('PermissionGroup').call(remove ? 'DeleteAsync' : group.id ? 'UpdateAsync' : 'CreateAsync',
+                    const save = (group, method) => api('PermissionGroup').call(method,
                         { permissionGroupType: area.permissionGroupType, permissionGroup: group }).then(() => this.load());
                     const form = el('form', { onsubmit: e => {
                         e.preventDefault();
                         const v = formValues(form);
                         save({ id: '00000000-0000-0000-0000-000000000000', name: v.name, description: v.description,
-                            permissionRoleModels: area.availableGroupRoles.filter(r => form.querySelector(`[data-role="${r.id}"]`).checked) });
+                            permissionRoleModels: area.availableGroupRoles.filter(r => form.querySelector(`[data-role="${r.id}"]`).checked) }, 'CreateAsync');
                     } }, input('name'), input('description'), area.availableGroupRoles.map(r => el('label', {}, el('input', { type: 'checkbox', 'data-role': r.id }), r.name)),
                         el('button', { type: 'submit' }, 'Create'));
                     return el('section', {}, el('h3', {}, 'Group type ' + area.permissionGroupType),
                         table(area.permissionGroups, ['name', 'description'], group => [
-                            el('button', { type: 'button', onclick: () => { const name = prompt('Name', group.name); if (name) save(Object.assign({}, group, { name })); } }, 'Rename'),
-                            el('button', { type: 'button', onclick: () => save(group, true) }, 'Delete')]), form);
+                            el('button', { type: 'button', onclick: () => { const name = prompt('Name', group.name); if (name) save(Object.assign({}, group, { name }), 'UpdateAsync'); } }, 'Rename'),
+                            el('button', { type: 'button', onclick: () => save(group, 'DeleteAsync') }, 'Delete')]), form);
                 }));
             } catch (error) { showError(this, error); }
         }

@@ -58,6 +58,7 @@ public class JobUnitOfWorkTests
         var journal = await context.Connection.GetTable<JobJournal>().SingleAsync(j => j.JobID == jobId);
         Assert.Equal(Seed.UserName, journal.EntryUser);
         Assert.Equal("Web", journal.EntryClient);
+        Assert.Equal("Job status changed", journal.Description);
     }
 
     [Fact]
@@ -102,5 +103,38 @@ public class JobUnitOfWorkTests
         var result = await addException.AddRecurrenceException(parentId, new DateTime(2031, 5, 15, 9, 0, 0));
 
         Assert.Equal("20310508T090000Z;20310515T090000Z;", result.JobModel.RecurrenceException);
+    }
+}
+
+public class RecurringChildTests
+{
+    [Fact]
+    public async Task AddRecurringChild_adds_the_child_and_edits_the_parent_in_one_transaction()
+    {
+        using var context = new RepositoryContext();
+        var parentId = await context.AddJobAsync();
+        var update = new JobPatchOperationModel();
+        update.job.id = parentId;
+        update.job.operations.Add(new OperationModel { op = "replace", path = "/RecurrenceException", value = "20310508T090000Z;" });
+
+        var (added, edited) = await context.AddRecurringChild().AddRecurringChildAsync(Seed.WebUserId, new CultureInfo("en-GB"),
+            new List<JobPatchOperationModel> { RepositoryContext.NewJob(new DateTime(2031, 5, 8, 9, 0, 0), parentId) }, new List<JobPatchOperationModel> { update });
+
+        using var other = new RepositoryContext();
+        Assert.Equal(parentId, (await other.Connection.GetTable<Job>().SingleAsync(j => j.JobID == added.JobModel.JobId)).RecurrenceParent);
+        Assert.Equal("20310508T090000Z;", (await other.Connection.GetTable<Job>().SingleAsync(j => j.JobID == parentId)).Recurrenceexception);
+        Assert.Equal(parentId, edited.JobModel.JobId);
+    }
+
+    [Fact]
+    public async Task AddRecurringChild_rolls_the_added_child_back_when_the_parent_edit_fails()
+    {
+        using var context = new RepositoryContext();
+        var parentId = await context.AddJobAsync();
+
+        await Assert.ThrowsAsync<NullReferenceException>(() => context.AddRecurringChild().AddRecurringChildAsync(Seed.WebUserId, new CultureInfo("en-GB"),
+            new List<JobPatchOperationModel> { RepositoryContext.NewJob(new DateTime(2031, 5, 8, 9, 0, 0), parentId) }, new List<JobPatchOperationModel>()));
+
+        Assert.False(await context.Connection.GetTable<Job>().AnyAsync(j => j.RecurrenceParent == parentId));
     }
 }

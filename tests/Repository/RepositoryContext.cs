@@ -54,19 +54,26 @@ public sealed class RepositoryContext : IDisposable
     public EditJobsUnitOfWork EditJobs() => new(Manager, Events, Settings, Mapper, NullLogger<EditJobsUnitOfWork>.Instance,
         new JsonPatchDocumentService(), new DateService(), LanguageService, new ComparisonService(), JobJournals());
 
-    /// <summary>A new job on the seeded site, for the seeded engineer and team, added through AddJobUnitOfWork.</summary>
-    public async Task<Guid> AddJobAsync(int jobTypeId = 1, DateTime? start = null)
+    public AddRecurringChildUnitOfWork AddRecurringChild() => new(Manager, Events, Settings, Mapper, AddJob(), EditJobs(), NullLogger<AddRecurringChildUnitOfWork>.Instance);
+
+    /// <summary>The add operation of a job on the seeded site, for the seeded engineer and team.</summary>
+    public static JobPatchOperationModel NewJob(DateTime startDate, Guid? recurrenceParent = null, int jobTypeId = 1)
     {
-        var startDate = start ?? new DateTime(2031, 5, 1, 9, 0, 0);
         var jobModel = new JobModel
         {
             JobTypeId = jobTypeId, JobStatusId = 1, SiteId = Seed.SiteId, SlaId = Seed.SlaId, ContractId = Seed.ContractId,
             EngineerId = Seed.EngineerId, TeamId = Seed.TeamId, WebUserId = Seed.WebUserId,
-            StartDate = startDate, EndDate = startDate.AddHours(2), ClientRefNo = "TEST",
+            StartDate = startDate, EndDate = startDate.AddHours(2), ClientRefNo = "TEST", RecurrenceParent = recurrenceParent,
         };
         var add = new JobPatchOperationModel { phantomId = "phantom-1" };
         add.job.operations.Add(new OperationModel { op = "add", path = "/", value = JsonConvert.SerializeObject(jobModel) });
-        var result = await AddJob().AddJobAsync(add);
+        return add;
+    }
+
+    /// <summary>A new job on the seeded site, for the seeded engineer and team, added through AddJobUnitOfWork.</summary>
+    public async Task<Guid> AddJobAsync(int jobTypeId = 1, DateTime? start = null)
+    {
+        var result = await AddJob().AddJobAsync(NewJob(start ?? new DateTime(2031, 5, 1, 9, 0, 0), null, jobTypeId));
         return result.JobModel.JobId;
     }
 

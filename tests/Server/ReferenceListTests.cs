@@ -4,6 +4,7 @@ using mellevan.web.shared.contracts.models.Customers;
 using mellevan.web.shared.contracts.models.JobTypes;
 using mellevan.web.shared.contracts.models.Locations;
 using mellevan.web.shared.contracts.models.Sites;
+using mellevan.web.shared.contracts.models.SubLocations;
 using mellevan.web.shared.contracts.Services.Interfaces;
 
 using Xunit;
@@ -56,5 +57,7 @@ public class ReferenceListTests(ServerFixture server)
         Assert.Equal(Seed.SlaId, Assert.Single(slas).SlaId);
         Assert.Single((await server.Contract<ISiteServiceContract>().GetAllByWebUserAsync(new SiteGetAllRequestModel { WebUserId = Seed.WebUserId })).Sites);
         await server.Contract<ICrmContactServiceContract>().GetCrmContacts();
+        await server.Contract<ISubLocationServiceContract>().GetAllByWebUserAsync(new SubLocationGetAllRequestModel { WebUserId = Seed.WebUserId });
+        await server.Contract<ISubLocationServiceContract>().GetCascadingAsync(new SubLocationCascadingRequestModel { WebUserId = Seed.WebUserId, LocationIds = locations.Select(location => location.LocationId).ToList() });
     }
 }

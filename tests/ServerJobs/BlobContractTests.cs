@@ -1,21 +1,16 @@
 using System.Text;
-using Azure.Storage.Blobs;
-using LinqToDB;
-using mellevan.shared.repositories.models;
 using mellevan.stubs.database;
 using mellevan.tests.Server;
 using mellevan.web.shared.contracts.Models.JobBlobConfiguration;
 using mellevan.web.shared.contracts.models.UserSettingProfile;
 using mellevan.web.shared.contracts.Services.Interfaces;
-using Microsoft.Extensions.Configuration;
-using Microsoft.Extensions.DependencyInjection;
 
 using Xunit;
 
 namespace mellevan.tests.ServerJobs;
 
 /// <summary>
-/// The blob-backed contracts through the server, on Azurite (`bash stubs/azurite.sh`).
+/// The blob-backed contracts through the server, on Azurite (`bash stubs/azurite.sh`, then `bash stubs/database/start.sh`, which uploads the templates).
 /// </summary>
 [Collection(ServerCollection.Name)]
 public class BlobContractTests(ServerFixture server)
@@ -41,24 +36,13 @@ public class BlobContractTests(ServerFixture server)
     [Fact]
     public async Task Scheduler_and_tooltip_templates_come_from_the_users_blob_configuration()
     {
-        // Arrange: the configuration names each template by a production-style blob URI (https://{account host}/{container}/{path}),
-        // the form 005 reads the container and path from; the blobs are uploaded to Azurite here.
-        var connectionString = server.Factory.Services.GetRequiredService<IConfiguration>().GetConnectionString("selrerioProfileBlobStorage");
-        var container = new BlobContainerClient(connectionString, "templates");
-        await container.CreateIfNotExistsAsync();
-        await container.GetBlobClient("job-scheduler-template.html").UploadAsync(BinaryData.FromString("<div>scheduler</div>"), overwrite: true);
-        await container.GetBlobClient("job-tooltip-template.html").UploadAsync(BinaryData.FromString("<div>tooltip</div>"), overwrite: true);
-        using (var db = new SelrerioControlIonicDB(TestDatabase.Options()))
-            await db.GetTable<JobBlobConfiguration>().Where(configuration => configuration.JobBlobConfigurationID == Seed.JobBlobConfigurationId)
-                .Set(configuration => configuration.JobSchedulerTemplateBlobUri, "http://devstoreaccount1.blob.localhost:10000/templates/job-scheduler-template.html")
-                .Set(configuration => configuration.TooltipTemplateBlobUri, "http://devstoreaccount1.blob.localhost:10000/templates/job-tooltip-template.html")
-                .UpdateAsync();
         var configurations = server.Contract<IJobBlobConfigurationServiceContract>();
 
         var scheduler = await configurations.GetSchedulerTemplateConfigurationAsync(new SchedulerTemplateConfigurationRequestModel { WebUserId = Seed.WebUserId });
         var tooltip = await configurations.GetTooltipTemplateConfigurationAsync(new TooltipTemplateConfigurationRequestModel { WebUserId = Seed.WebUserId });
 
-        Assert.Equal("<div>scheduler</div>", scheduler.SchedulerTemplateConfiguration);
-        Assert.Equal("<div>tooltip</div>", tooltip.TooltipTemplateConfiguration);
+        // The seed's configuration names the template files the database setup uploaded.
+        Assert.Equal(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "templates", Seed.SchedulerTemplateFile)), scheduler.SchedulerTemplateConfiguration);
+        Assert.Equal(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "templates", Seed.TooltipTemplateFile)), tooltip.TooltipTemplateConfiguration);
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using LinqToDB;
+using LinqToDB.Configuration;
 using LinqToDB.Data;
 using Microsoft.Extensions.Options;
 using mellevan.shared.repositories.models;

@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using LinqToDB;
+using LinqToDB.Configuration;
 using LinqToDB.Data;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.DataConnections.Interfaces;

@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using LinqToDB;
+using LinqToDB.Configuration;
 using LinqToDB.Data;
 using mellevan.shared.repositories.dataconnections.interfaces;
 using mellevan.shared.repositories.models;

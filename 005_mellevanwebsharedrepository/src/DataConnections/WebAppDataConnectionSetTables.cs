@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using LinqToDB.Configuration;
 using LinqToDB.Data;
 using LinqToDB;
 using mellevan.shared.repositories.models.interfaces;

@@ -1,4 +1,5 @@
 using LinqToDB;
+using LinqToDB.Configuration;
 using LinqToDB.Data;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.repositories.dataconnections.interfaces;

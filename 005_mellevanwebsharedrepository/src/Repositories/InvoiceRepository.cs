@@ -1,3 +1,5 @@
+using core.models.Configuration;
+using core.repositories.Extensions;
 using core.repositories.Interfaces;
 using LinqToDB;
 using mellevan.shared.repositories.models;

@@ -1,10 +1,12 @@
 using System.Linq.Expressions;
 using AutoMapper;
 using Azure.Storage.Blobs;
+using core.repositories;
 using core.repositories.Interfaces;
 using LinqToDB;
 using mellevan.web.shared.constants;
 using mellevan.web.shared.models;
+using mellevan.web.shared.resources;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;

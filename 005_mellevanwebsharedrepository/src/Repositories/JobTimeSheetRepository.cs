@@ -1,4 +1,5 @@
 using onpoint.net.framework.services.interfaces;
+using core.repositories;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;

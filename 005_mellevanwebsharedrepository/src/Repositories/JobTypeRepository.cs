@@ -1,5 +1,6 @@
 using AutoMapper;
 using onpoint.net.framework.services.interfaces;
+using core.repositories;
 using mellevan.web.shared.repository.DataConnections.Interfaces;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Repositories.Interfaces;

@@ -71,7 +71,7 @@ public class LanguageRepository : BaseAppRepository<AspnetGlobalizationResources
     {
         // This assumes the data connection also implements IAuthenticationDataConnection;
         // otherwise the cast yields null.
-        var webUser = await (this._appDataConnection as IAuthenticationDataConnection).WebUsers.FirstOrDefaultAsync(webUser => webUser.WebUserID == webUserId);
+        var webUser = await (this._appDataConnection as IAuthenticationDataConnection).WebUsers.LoadWith(webUser => webUser.LanguagePack.LanguagePackResources).FirstOrDefaultAsync(webUser => webUser.WebUserID == webUserId);
 
         if (webUser == null)
         {

@@ -16,7 +16,7 @@ namespace mellevan.web.shared.repository.Repositories
         {
             return await _appDataConnection
                 .PdaUsers
-                .FirstOrDefaultAsync();
+                .FirstOrDefaultAsync(pdaUser => pdaUser.PDAUserID == id.ToString());
         }
 
         public async Task<IList<PDAUser>> GetAllAsync()

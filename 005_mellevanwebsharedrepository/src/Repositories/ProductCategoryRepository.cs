@@ -1,5 +1,6 @@
 using LinqToDB;
 using Microsoft.Extensions.Logging;
+using mellevan.shared.repositories.dataconnections;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.repositories.dataconnections.interfaces;
 using mellevan.web.shared.repository.Repositories.Interfaces;

@@ -4,6 +4,8 @@ using mellevan.shared.repositories.models;
 using mellevan.web.shared.repositories.dataconnections.interfaces;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 using core.repositories.Interfaces;
+using mellevan.shared.models;
+using mellevan.shared.models.blobstorage;
 using mellevan.shared.repositories.dataconnections.interfaces;
 
 namespace mellevan.web.shared.repository.Repositories

@@ -2,6 +2,7 @@ namespace mellevan.web.shared.repository.Repositories;
 
 using Interfaces;
 using models;
+using repositories.dataconnections.interfaces;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.repositories.dataconnections.interfaces;
 

@@ -1,3 +1,4 @@
+using mellevan.shared.models;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.repositories.dataconnections.interfaces;
 using System.Threading.Tasks;

@@ -4,6 +4,7 @@ using LinqToDB;
 using LinqToDB.Async;
 using mellevan.web.shared.repositories.dataconnections.interfaces;
 using mellevan.shared.repositories.models;
+using mellevan.web.shared.repositories.dataconnections;
 using mellevan.web.shared.repository.Repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories;

@@ -52,9 +52,12 @@ namespace mellevan.web.shared.repository.Repositories
             await UpdateAsync(userSettingProfileModel);
         }
 
-        public Task InsertAsync(IEnumerable<UserSettingProfileModel> userSettingProfileModels)
+        public async Task InsertAsync(IEnumerable<UserSettingProfileModel> userSettingProfileModels)
         {
-            throw new NotImplementedException();
+            foreach (var userSettingProfileModel in userSettingProfileModels)
+            {
+                await UpdateAsync(userSettingProfileModel);
+            }
         }
 
         public async Task UpdateAsync(UserSettingProfileModel userSettingProfileModel)

@@ -22,6 +22,8 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using mellevan.web.shared.contracts.models.Responses.Jobs;
+using mellevan.web.shared.contracts.models.Requests.JsonPatchDocument;
 
 namespace mellevan.web.shared.repository.UnitOfWork
 {

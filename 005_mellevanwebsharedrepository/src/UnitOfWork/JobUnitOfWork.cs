@@ -1,5 +1,6 @@
 namespace mellevan.web.shared.repository.UnitOfWork
 {
+    using core.repositories;
     using Managers.Interfaces;
     using mellevan.shared.repositories.models;
     using onpoint.net.framework.enumerations;

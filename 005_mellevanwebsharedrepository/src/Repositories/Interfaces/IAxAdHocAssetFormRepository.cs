@@ -1,5 +1,3 @@
-
-
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
 public interface IAxAdHocAssetFormRepository

@@ -1,6 +1,3 @@
-using core.extensions.DataTypes;
-using LinqToDB;
-using mellevan.web.shared.repository.DataConnections.Interfaces;
 using mellevan.shared.repositories.models;
 using core.repositories.Interfaces;
 

@@ -1,6 +1,5 @@
 using mellevan.shared.repositories.dataconnections.interfaces;
 using mellevan.shared.repositories.models;
-using mellevan.web.shared.repositories.dataconnections.interfaces;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

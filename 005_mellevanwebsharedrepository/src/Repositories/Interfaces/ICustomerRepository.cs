@@ -1,11 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Threading.Tasks;
-using core.extensions.DataTypes;
-using LinqToDB;
-using LinqToDB.Data;
-using mellevan.web.shared.repository.DataConnections.Interfaces;
 using mellevan.web.shared.repository.Exceptions;
 using mellevan.shared.repositories.models;
 
@@ -13,6 +5,7 @@ namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
 public interface ICustomerRepository
 {
+    Task<IEnumerable<Customer>> GetAllByWebUserAsync(Guid? webUserId);
     Task<IEnumerable<Customer>> GetAllByWebUserAndIdentifierAsync(Guid? webUserId, Guid? id);
     Task<Customer> GetByIdAsync(Guid id);
     Task InsertAsync(Customer customer);

@@ -1,7 +1,4 @@
-using core.repositories.Interfaces;
-using LinqToDB;
 using mellevan.shared.repositories.models;
-using mellevan.web.shared.repositories.dataconnections.interfaces;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

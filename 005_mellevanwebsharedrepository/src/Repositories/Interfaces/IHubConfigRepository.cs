@@ -1,11 +1,4 @@
-using core.repositories.Interfaces;
-using LinqToDB;
 using mellevan.shared.repositories.models;
-using mellevan.web.shared.repositories.dataconnections.interfaces;
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Threading.Tasks;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

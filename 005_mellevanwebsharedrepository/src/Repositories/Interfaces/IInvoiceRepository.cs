@@ -1,12 +1,5 @@
-using core.repositories.Interfaces;
-using LinqToDB;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.constants;
-using mellevan.web.shared.repositories.dataconnections.interfaces;
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Threading.Tasks;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

@@ -1,7 +1,3 @@
-using System;
-using System.Threading.Tasks;
-using LinqToDB;
-using mellevan.web.shared.repository.DataConnections.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;

@@ -1,13 +1,10 @@
-using core.extensions.DataTypes;
-using core.repositories.Interfaces;
-using LinqToDB;
-using mellevan.web.shared.repository.DataConnections.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
 public interface IJobJournalRepository
 {
-    Task InsertAsync(JobJournal entity);
+    Task InsertAsync(JobJournal jobJournal);
     Task DeleteByJobIdAsync(Guid jobId);
+    Task DeleteAsync(JobJournal jobJournal);
 }

@@ -1,7 +1,4 @@
-using core.extensions.DataTypes;
 using core.repositories.Interfaces;
-using LinqToDB;
-using mellevan.web.shared.repository.DataConnections.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;

@@ -1,13 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Linq.Expressions;
-using System.Threading.Tasks;
-using mellevan.web.shared.repository.DataConnections.Interfaces;
 using mellevan.shared.repositories.models;
-using LinqToDB;
-using core.repositories.Interfaces;
-using core.extensions.DataTypes;
-using System.Linq;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

@@ -1,9 +1,4 @@
-using AutoMapper;
-using onpoint.net.framework.services.interfaces;
-using mellevan.web.shared.repository.DataConnections.Interfaces;
 using mellevan.shared.repositories.models;
-using LinqToDB;
-using LinqToDB.Async;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

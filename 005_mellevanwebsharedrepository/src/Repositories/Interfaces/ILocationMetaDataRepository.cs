@@ -1,12 +1,6 @@
-using System;
-using System.Collections.Generic;
-using System.Threading.Tasks;
-using core.repositories.Interfaces;
-using LinqToDB;
 using mellevan.shared.repositories.dataconnections.interfaces;
 using mellevan.shared.repositories.managers.interfaces;
 using mellevan.shared.repositories.models;
-using mellevan.web.shared.repositories.dataconnections.interfaces;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

@@ -1,14 +1,5 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Linq.Expressions;
-using System.Threading.Tasks;
-using LinqToDB;
-using LinqToDB.Data;
-using LinqToDB.DataProvider.PostgreSQL;
 using mellevan.shared.repositories.models;
 using mellevan.shared.repositories;
-using mellevan.web.shared.repositories.dataconnections.interfaces;
 using OnlineQuery = mellevan.shared.repositories.models.OnlineQuery;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;

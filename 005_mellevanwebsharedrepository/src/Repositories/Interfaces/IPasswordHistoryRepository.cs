@@ -1,14 +1,6 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Threading.Tasks;
-using LinqToDB.Data;
-using LinqToDB.DataProvider.PostgreSQL;
 using mellevan.shared.repositories.dataconnections.interfaces;
 using mellevan.shared.repositories.models;
-using mellevan.web.shared.repositories.dataconnections.interfaces;
 using PasswordHistory = mellevan.shared.repositories.models.PasswordHistory;
-using LinqToDB;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

@@ -1,12 +1,5 @@
-using core.extensions.DataTypes;
 using core.repositories.Interfaces;
-using LinqToDB;
-using mellevan.web.shared.repository.DataConnections.Interfaces;
 using mellevan.shared.repositories.models;
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Threading.Tasks;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

@@ -1,9 +1,5 @@
-using core.repositories.Interfaces;
-using LinqToDB;
-using Microsoft.Extensions.Logging;
 using mellevan.shared.repositories;
 using mellevan.shared.repositories.models;
-using mellevan.web.shared.repositories.dataconnections.interfaces;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

@@ -1,9 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Threading.Tasks;
-using LinqToDB;
 using mellevan.shared.repositories.models;
-using mellevan.web.shared.repositories.dataconnections.interfaces;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

@@ -1,15 +1,9 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Threading.Tasks;
-using LinqToDB;
-using LinqToDB.Common;
-using LinqToDB.Data;
-using mellevan.web.shared.repository.DataConnections.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
 public interface IQxFormRepository
 {
+    Task<IEnumerable<QxForm>> GetAllByWebUserAsync(Guid? webUserId);
+    Task<IEnumerable<QxForm>> GetAllByCustomerSiteWebUserAsync(Guid webUserId, Guid? customerId, Guid? siteId);
 }

@@ -1,7 +1,4 @@
 using mellevan.shared.repositories.models;
-using mellevan.web.shared.repositories.dataconnections.interfaces;
-using System.Threading.Tasks;
-using LinqToDB;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

@@ -1,6 +1,4 @@
-using LinqToDB;
 using mellevan.shared.repositories.models;
-using mellevan.web.shared.repositories.dataconnections.interfaces;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 

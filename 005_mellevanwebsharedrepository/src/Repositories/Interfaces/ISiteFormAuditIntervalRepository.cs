@@ -1,11 +1,3 @@
-using System;
-using core.repositories.Interfaces;
-using System.Collections.Generic;
-using System.Linq;
-using System.Threading.Tasks;
-using LinqToDB;
-using LinqToDB.Async;
-using mellevan.web.shared.repositories.dataconnections.interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;

@@ -1,10 +1,4 @@
-using mellevan.web.shared.repository.DataConnections.Interfaces;
 using mellevan.shared.repositories.models;
-using LinqToDB;
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Threading.Tasks;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
@@ -12,6 +6,7 @@ public interface ITeamRepository
 {
     Task<IList<Team>> GetAllAsync();
     Task<Team> GetByIdAsync(Guid id);
+    Task<IEnumerable<Team>> GetAllByWebUserAsync(Guid? webUserId);
     Task InsertAsync(Team team);
     Task UpdateAsync(Team team);
     Task DeleteAsync(Team team);

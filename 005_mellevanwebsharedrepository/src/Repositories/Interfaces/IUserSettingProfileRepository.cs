@@ -1,6 +1,3 @@
-using Azure;
-using Azure.Storage.Blobs;
-using Microsoft.Extensions.Options;
 using mellevan.web.shared.models.BlobStorage;
 using mellevan.web.shared.models.Configuration;
 using mellevan.web.shared.models.Settings;
@@ -10,6 +7,7 @@ namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
 public interface IUserSettingProfileRepository
 {
+    Task<byte[]> GetFileContentsAsync(UserSettingProfileModel userSettingProfileModel);
     Task InsertAsync(UserSettingProfileModel userSettingProfileModel);
     Task InsertAsync(IEnumerable<UserSettingProfileModel> userSettingProfileModels);
     Task UpdateAsync(UserSettingProfileModel userSettingProfileModel);

@@ -93,6 +93,15 @@ public class JobUnitOfWorkTests
     }
 
     [Fact]
+    public async Task The_first_client_reference_under_a_new_prefix_is_number_one()
+    {
+        using var context = new RepositoryContext();
+        var prefix = Guid.NewGuid().ToString("N");
+
+        Assert.Equal($"{prefix}-WEB1", await new JobRepository(context.Connection).GetNextClientRefNumberPrefixToUseAsync(prefix));
+    }
+
+    [Fact]
     public async Task AddRecurrenceException_appends_the_occurrence_to_the_parents_exceptions()
     {
         using var context = new RepositoryContext();

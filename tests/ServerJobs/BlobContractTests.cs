@@ -44,5 +44,6 @@ public class BlobContractTests(ServerFixture server)
         // The seed's configuration names the template files the database setup uploaded.
         Assert.Equal(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "templates", Seed.SchedulerTemplateFile)), scheduler.SchedulerTemplateConfiguration);
         Assert.Equal(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "templates", Seed.TooltipTemplateFile)), tooltip.TooltipTemplateConfiguration);
+        Assert.Contains((await configurations.GetJobBlobConfigurationsAsync()).JobBlobConfigurations, configuration => configuration.JobBlobConfigurationId == Seed.JobBlobConfigurationId);
     }
 }

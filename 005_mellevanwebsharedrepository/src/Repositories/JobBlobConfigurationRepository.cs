@@ -13,9 +13,9 @@ namespace mellevan.web.shared.repository.Repositories
     {
         public JobBlobConfigurationRepository(IAppDataConnection appDataConnection) : base(appDataConnection) { }
 
-        public Task<IList<JobBlobConfiguration>> GetAllAsync()
+        public async Task<IList<JobBlobConfiguration>> GetAllAsync()
         {
-            throw new NotImplementedException();
+            return await _appDataConnection.JobBlobConfigurations.ToListAsync();
         }
 
         public async Task<JobBlobConfiguration> GetByIdAsync(Guid jobBlobConfigurationId)

@@ -632,11 +632,10 @@ namespace mellevan.web.shared.repository.Repositories
       // the stem may appear anywhere in a reference.
       var number = await _appDataConnection.Jobs
         .Where(job => job.ClientRefNo.Contains(userPrefix))
-        .Select(job => Convert.ToInt32(job.ClientRefNo.Replace(userPrefix, "0")))
-        .MaxAsync();
+        .Select(job => (int?)Convert.ToInt32(job.ClientRefNo.Replace(userPrefix, "0")))
+        .MaxAsync() ?? 0;
 
-      // The increment runs on the maximum of the matching rows, so the first number issued under a
-      // stem depends on how MaxAsync handles a query with no rows.
+      // The increment runs on the maximum of the matching rows; with none, the first number is 1.
       number++;
 
       return $"{userPrefix}{number}";

@@ -2,6 +2,7 @@ using System.Text;
 using mellevan.stubs.database;
 using mellevan.tests.Server;
 using mellevan.web.shared.contracts.Models.JobBlobConfiguration;
+using mellevan.web.shared.contracts.models.Resources;
 using mellevan.web.shared.contracts.models.UserSettingProfile;
 using mellevan.web.shared.contracts.Services.Interfaces;
 
@@ -31,6 +32,18 @@ public class BlobContractTests(ServerFixture server)
         Assert.Equal("{\"a\":2}", Encoding.UTF8.GetString(updated));
         Assert.True(deleted.Success);
         Assert.Null((await profiles.GetFileContentsAsync(new GetUserSettingProfileFileContentsRequestModel { WebUserId = Seed.WebUserId, SubfolderPath = "grids", FileName = fileName })).FileContents);
+    }
+
+    [Fact]
+    public async Task Doc_store_categories_list_and_a_resource_uploads_to_blob_storage()
+    {
+        var docStore = server.Contract<IDocStoreServiceContract>();
+        var resourceId = Guid.NewGuid();
+
+        await docStore.GetDocStoreCategoriesAsync();
+        var uploaded = await docStore.UploadAsync(new ResourceUploadRequestModel { ResourceId = resourceId, FileContents = Encoding.UTF8.GetBytes("logo"), MimeType = "image/png" });
+
+        Assert.EndsWith($"{resourceId}.png", uploaded.ResourceUri);
     }
 
     [Fact]

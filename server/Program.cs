@@ -2,6 +2,7 @@ using core.extensions.Security;
 using LinqToDB;
 using mellevan.stubs.database;
 using mellevan.stubs.signin;
+using mellevan.web.server.Services.Jobs;
 using mellevan.web.shared.contracts.profiles;
 using mellevan.web.shared.models.Configuration;
 using mellevan.web.shared.models.Settings;
@@ -27,19 +28,21 @@ services.AddAutoMapper(typeof(ModelProfileBase).Assembly, typeof(WebAppDataConne
 // One connection per request serves every connection interface of 005 (both generations).
 services.AddSingleton(new DataOptions<WebAppDataConnection>(SqlServerStandIn.Options(builder.Configuration.GetConnectionString("mprodb"))));
 services.AddScoped<WebAppDataConnection>();
+foreach (var contract in typeof(WebAppDataConnection).GetInterfaces().Where(contract => contract.Assembly == typeof(WebAppDataConnection).Assembly))
+    services.AddScoped(contract, provider => provider.GetRequiredService<WebAppDataConnection>());
 // 005's repositories, managers, units of work and services, and the framework's event service: each class as itself and under its own interfaces.
 var assemblies = new[] { typeof(WebAppDataConnection).Assembly, typeof(IOnPointEventService).Assembly };
 foreach (var type in assemblies.SelectMany(assembly => assembly.GetExportedTypes())
              .Where(type => type.IsClass && !type.IsAbstract && !type.IsGenericTypeDefinition
-                            && new[] { "Connection", "Repository", "Manager", "UnitOfWork", "Service" }.Any(type.Name.EndsWith)))
+                            && new[] { "Repository", "Manager", "UnitOfWork", "Service" }.Any(type.Name.EndsWith)))
 {
-    if (type != typeof(WebAppDataConnection)) services.AddScoped(type);
+    services.AddScoped(type);
     foreach (var contract in type.GetInterfaces().Where(contract => assemblies.Contains(contract.Assembly)))
-        if (type == typeof(WebAppDataConnection)) services.AddScoped(contract, provider => provider.GetRequiredService<WebAppDataConnection>());
-        else services.AddScoped(contract, type);
+        services.AddScoped(contract, type);
 }
 
-services.AddJobContracts();
+// The signed-in web user of the call, for the contract implementations.
+services.AddScoped<CurrentWebUser>();
 services.AddCodeFirstGrpc();
 
 var app = builder.Build();

@@ -28,5 +28,7 @@ public class WebUserPermissionModelProfile : ModelProfileBase
         // An edit request maps only to the model, and is then mapped to storage through the map
         // above.
         CreateMap<EditWebUserPermissionRequestModel, WebUserPermissionModel>();
+
+        CreateMap<AddWebUserPermissionRequestModel, WebUserPermissionModel>();
     }
 }

@@ -1,6 +1,5 @@
 using AutoMapper;
-using System.Globalization;
-using core.extensions.Security;
+using mellevan.web.server.Services.Jobs;
 using mellevan.web.shared.contracts.models.Navigation;
 using mellevan.web.shared.contracts.Services.Interfaces;
 using mellevan.web.shared.navigation.models;
@@ -25,22 +24,20 @@ namespace mellevan.web.server.Services
             ("page.permissions.webUserPermission.pageTitleLabel", "/Permissions/WebUserPermissions", true, new[] { "Admin" }),
         };
 
-        private readonly IHttpContextAccessor _httpContextAccessor;
+        private readonly CurrentWebUser _currentWebUser;
         private readonly IGetUserPermissionsUnitOfWork _getUserPermissionsUnitOfWork;
         private readonly ILanguageRepository _languageRepository;
         private readonly IMapper _mapper;
 
-        public NavigationService(IHttpContextAccessor httpContextAccessor, IGetUserPermissionsUnitOfWork getUserPermissionsUnitOfWork,
+        public NavigationService(CurrentWebUser currentWebUser, IGetUserPermissionsUnitOfWork getUserPermissionsUnitOfWork,
             ILanguageRepository languageRepository, IMapper mapper) =>
-            (_httpContextAccessor, _getUserPermissionsUnitOfWork, _languageRepository, _mapper) =
-            (httpContextAccessor, getUserPermissionsUnitOfWork, languageRepository, mapper);
+            (_currentWebUser, _getUserPermissionsUnitOfWork, _languageRepository, _mapper) =
+            (currentWebUser, getUserPermissionsUnitOfWork, languageRepository, mapper);
 
         public async Task<NavigationResponseModel> GetNavigationBySearchQueryAsync(NavigationRequestModel navigationRequestModel)
         {
-            var user = _httpContextAccessor.HttpContext.User;
-            var webUserId = user.GetUserId().Value;
-            var roles = await _getUserPermissionsUnitOfWork.GetAllUserPermissionsAsync(webUserId);
-            var resources = await _languageRepository.GetCultureLanguagePackByWebUserIdCultureInfoAsync(webUserId, user.GetCulture() is { Length: > 0 } culture ? new CultureInfo(culture) : null);
+            var roles = await _getUserPermissionsUnitOfWork.GetAllUserPermissionsAsync(_currentWebUser.Id);
+            var resources = await _languageRepository.GetCultureLanguagePackByWebUserIdCultureInfoAsync(_currentWebUser.Id, _currentWebUser.Culture);
 
             var navigationItems = Pages
                 .Where(page => (page.IsConfiguration ? navigationRequestModel.GetConfigurationNavigationItems : navigationRequestModel.GetUserNavigationItems)

@@ -25,6 +25,27 @@ namespace mellevan.stubs.database
         public static readonly Guid ProductId = new("5e1e0000-0000-0000-0000-00000000000b");
         public static readonly Guid VendorId = new("5e1e0000-0000-0000-0000-00000000000c");
         public static readonly Guid JobBlobConfigurationId = new("5e1e0000-0000-0000-0000-00000000000d");
+        // One row of each reference list the pages show (two web reports: one is left out by the job-completion filter).
+        public static readonly Guid JobIssueId = new("5e1e0000-0000-0000-0000-00000000000e");
+        public static readonly Guid JobNoteTypeId = new("5e1e0000-0000-0000-0000-00000000000f");
+        public static readonly Guid TaskCategoryId = new("5e1e0000-0000-0000-0000-000000000010");
+        public static readonly Guid TimesheetTypeId = new("5e1e0000-0000-0000-0000-000000000011");
+        public static readonly Guid ExpenseTypeId = new("5e1e0000-0000-0000-0000-000000000012");
+        public static readonly Guid InvoiceLineTypeId = new("5e1e0000-0000-0000-0000-000000000013");
+        public static readonly Guid SelrerioDefId = new("5e1e0000-0000-0000-0000-000000000014");
+        public static readonly Guid PartStatusId = new("5e1e0000-0000-0000-0000-000000000015");
+        public static readonly Guid PartId = new("5e1e0000-0000-0000-0000-000000000016");
+        public static readonly Guid MediaId = new("5e1e0000-0000-0000-0000-000000000017");
+        public static readonly Guid SubLocationId = new("5e1e0000-0000-0000-0000-000000000018");
+        public static readonly Guid CrmContactId = new("5e1e0000-0000-0000-0000-000000000019");
+        public const int AssetStatusId = 1;
+        public static readonly Guid AssetId = new("5e1e0000-0000-0000-0000-00000000001a");
+        public static readonly Guid FormId = new("5e1e0000-0000-0000-0000-00000000001b");
+        public static readonly Guid QuestionTypeId = new("5e1e0000-0000-0000-0000-00000000001c");
+        public static readonly Guid AuditId = new("5e1e0000-0000-0000-0000-00000000001d");
+        public static readonly Guid JobCompletionReportId = new("5e1e0000-0000-0000-0000-00000000001e");
+        public static readonly Guid OtherReportId = new("5e1e0000-0000-0000-0000-00000000001f");
+        public const string DocStoreCategory = "Manuals";
         /// <summary>Azurite's well-known development storage account; MELLEVAN_BLOB overrides it.</summary>
         public const string DefaultBlobConnectionString = "DefaultEndpointsProtocol=http;AccountName=devstoreaccount1;AccountKey=Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==;BlobEndpoint=http://127.0.0.1:10000/devstoreaccount1;";
         public static string BlobConnectionString => Environment.GetEnvironmentVariable("MELLEVAN_BLOB") ?? DefaultBlobConnectionString;
@@ -146,6 +167,42 @@ namespace mellevan.stubs.database
             db.Insert(new Contract { ContractID = ContractId, CustomerID = CustomerId, ContractName = "Maintenance", Enabled = true });
             db.Insert(new SLA { SLAID = SlaId, ContractID = ContractId, SLAName = "Next day", ResponseHours = 24, Enabled = true });
 
+            db.Insert(new SubLocation { SubLocationID = SubLocationId, LocationID = locationId, Description = "Reception", Barcode = "SL1", Code = "SL1", Enabled = true });
+            db.Insert(new CRMContact { CRMContactID = CrmContactId, ContactTypeID = Guid.NewGuid(), Name = "Pat Contact", CustomerID = CustomerId, SiteID = SiteId, DepotID = DepotId, Enabled = true, IsMain = true });
+            db.Insert(new JobIssue { JobIssueID = JobIssueId, JobCategoryID = categoryId, IssueName = "No power", Enabled = true });
+            db.Insert(new JobNoteType { JobNoteTypeID = JobNoteTypeId, Description = "Customer note", Enabled = true });
+            db.Insert(new TaskCategory { TaskCategoryID = TaskCategoryId, TaskCategoryDescription = "Inspection" });
+            db.Insert(new TimeSheetType { TimesheetTypeID = TimesheetTypeId, TypeDescription = "Normal time", Enabled = true });
+            db.Insert(new ExpenseType { ExpenseTypeID = ExpenseTypeId, ExpenseDescription = "Mileage", DefaultValue = 0.45m, Enabled = true });
+            db.Insert(new InvoiceLineType { InvoiceLineTypeID = InvoiceLineTypeId, Description = "Labour", Enabled = true });
+            db.Insert(new SelrerioDef { SelrerioDefID = SelrerioDefId, SelrerioDefName = "Custom1", SelrerioDefLabel = "Cost centre", SelrerioEntityName = "Job", Enabled = true });
+            db.Insert(new PartStatus { PartStatusID = PartStatusId, Description = "Fitted", Enabled = true });
+            db.Insert(new Media { MediaID = MediaId, Extension = ".png", Description = "Logo", MediaURI = "media/logo.png", CreateDate = DateTime.Today, Enabled = true });
+            db.Insert(new WebReport { ReportID = JobCompletionReportId, ReportName = "Job sheet", ReportURL = "reports/job-sheet", UseForJobCompletion = true, Enabled = true });
+            db.Insert(new WebReport { ReportID = OtherReportId, ReportName = "Audit sheet", ReportURL = "reports/audit-sheet", UseForJobCompletion = false, UseForAuditCompletion = true, Enabled = true });
+            db.Insert(new DocStore { DocStoreID = Guid.NewGuid(), Description = "Boiler manual", FileName = "boiler.pdf", UploadDate = DateTime.Today, Category = DocStoreCategory, Enabled = true, DepotID = DepotId });
+
+            // An asset (system-versioned: its period columns are written) of an enabled model at the site; a form of the
+            // user's depot with a question type; an ad-hoc audit of that form at the site today.
+            var manufacturerId = Guid.NewGuid();
+            var modelId = Guid.NewGuid();
+            db.Insert(new AxManufacturer { ManufacturerID = manufacturerId, ManufacturerName = "Boilers Inc", Enabled = true });
+            db.Insert(new AxModel { ModelID = modelId, ManufacturerID = manufacturerId, ModelName = "B-100", Enabled = true });
+            db.Insert(new AxPart { PartID = PartId, PartNumber = "P-1", PartName = "Valve", ModelID = modelId, TradeCost = 12.5m, Enabled = true });
+            db.Insert(new AxAssetStatus { AssetStatusID = AssetStatusId, AssetStatus = "In service", SelectableOnWeb = true, SelectableOnPDA = true });
+            db.Into(db.GetTable<AxAsset>()).Value(a => a.AssetID, AssetId).Value(a => a.ModelID, modelId).Value(a => a.SiteID, SiteId).Value(a => a.LocationID, locationId)
+                .Value(a => a.AssetNumber, "A-1").Value(a => a.Description, "Boiler").Value(a => a.Enabled, true)
+                .Value(a => a.SysStartTime, DateTime.UtcNow).Value(a => a.SysEndTime, DateTime.MaxValue).Insert();
+            db.Insert(new QxForm { FormID = FormId, Description = "Boiler check", Enabled = true });
+            db.Insert(new AxDepotForm { FormID = FormId, DepotID = DepotId });
+            var controlTypeId = Guid.NewGuid();
+            db.Insert(new QxQuestionControlType { ControlTypeID = controlTypeId, ControlType = "TextBox" });
+            db.Insert(new QxQuestionType { QuestionTypeID = QuestionTypeId, TypeName = "Text", ControlTypeID = controlTypeId, Mask = "", Step = 1 });
+            db.Into(db.GetTable<QxAudit>()).Value(a => a.AuditID, AuditId).Value(a => a.FormID, FormId).Value(a => a.PDAUserID, PdaUserId)
+                .Value(a => a.CustomerID, CustomerId).Value(a => a.SiteID, SiteId).Value(a => a.LocationID, locationId)
+                .Value(a => a.StartDateTime, DateTime.Today.AddHours(9)).Value(a => a.SubmitDateTime, DateTime.Today.AddHours(10)).Value(a => a.EditableAfterSubmit, false)
+                .Value(a => a.SysStartTime, DateTime.UtcNow).Value(a => a.SysEndTime, DateTime.MaxValue).Insert();
+
             // Products and a vendor for the two procedures.
             var vendorTypeId = Guid.NewGuid();
             var vendorStatusId = Guid.NewGuid();
@@ -169,6 +226,8 @@ namespace mellevan.stubs.database
                     CreateDate = monthStart, StartDate = monthStart.AddDays(i * 7), EndDate = monthStart.AddDays(i * 7).AddHours(2),
                 });
                 db.Insert(new JobEngineer { JobEngineerID = Guid.NewGuid(), JobID = jobId, EngineerID = EngineerId, JobEngineerRoleID = 1 });
+                if (i == 0) // the first job's form, its audit not done yet (AuditID null, as a new job's forms are added)
+                    db.Insert(new QxJobForm { JobFormID = Guid.NewGuid(), JobID = jobId, FormID = FormId, Required = true, Enabled = true, CreateDate = monthStart });
             }
         }
     }

@@ -57,17 +57,14 @@ namespace garnonia.net.framework.services
 
         public Task AddToBatchAsync(EntityName entityName, EntityEvent entityEvent, Guid id, string instanceName)
         {
-            lock (_batch) _batch.Add(new EntityChangeEvent(entityName, entityEvent, id, instanceName));
+            _batch.Add(new EntityChangeEvent(entityName, entityEvent, id, instanceName));
             return Task.CompletedTask;
         }
 
         public Task SendAllBatchedEventsAsync()
         {
-            lock (_batch)
-            {
-                SentEvents.AddRange(_batch);
-                _batch.Clear();
-            }
+            SentEvents.AddRange(_batch);
+            _batch.Clear();
             return Task.CompletedTask;
         }
     }

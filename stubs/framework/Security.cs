@@ -5,12 +5,9 @@ namespace core.extensions.Security
 {
     public static class ClaimsPrincipalExtensions
     {
-        /// <summary>The web user id: the "sub" claim (or the name-identifier claim) read as a Guid; null when absent or not a Guid.</summary>
-        public static Guid? GetUserId(this ClaimsPrincipal principal)
-        {
-            var value = principal?.FindFirst("sub")?.Value ?? principal?.FindFirst(ClaimTypes.NameIdentifier)?.Value;
-            return Guid.TryParse(value, out var userId) ? userId : null;
-        }
+        /// <summary>The web user id: the "sub" claim read as a Guid; null when absent or not a Guid.</summary>
+        public static Guid? GetUserId(this ClaimsPrincipal principal) =>
+            Guid.TryParse(principal?.FindFirst("sub")?.Value, out var userId) ? userId : null;
 
         /// <summary>The user's culture name from the "culture" claim; null when absent.</summary>
         public static string GetCulture(this ClaimsPrincipal principal) => principal?.FindFirst("culture")?.Value;

@@ -26,17 +26,17 @@ public class ReferenceListTests(ServerFixture server)
         Assert.Equal(2, types.Count);
         Assert.Equal(2, areas.Count);
         Assert.Equal(2, categories.Count);
-        // Lists the seed leaves empty still answer through their repositories.
-        await server.Contract<IJobIssueServiceContract>().GetJobIssues();
-        await server.Contract<IJobNoteTypeServiceContract>().GetJobNoteTypes();
-        await server.Contract<ITaskCategoryServiceContract>().GetTaskCategories();
-        await server.Contract<ITimesheetTypeServiceContract>().GetTimesheetTypes();
-        await server.Contract<IExpenseTypeServiceContract>().GetExpenseTypes();
-        await server.Contract<IInvoiceLineTypeServiceContract>().GetInvoiceLineTypes();
-        await server.Contract<ISelrerioDefServiceContract>().GetSelrerioDefs();
-        await server.Contract<IPartStatusServiceContract>().GetPartStatuses();
-        await server.Contract<IAxPartServiceContract>().GetAxParts();
-        await server.Contract<IMediaServiceContract>().GetMedia();
+        // The seed's row of each further list comes back mapped.
+        Assert.Contains((await server.Contract<IJobIssueServiceContract>().GetJobIssues()).JobIssues, issue => issue.JobIssueId == Seed.JobIssueId && issue.IssueName == "No power");
+        Assert.Contains((await server.Contract<IJobNoteTypeServiceContract>().GetJobNoteTypes()).JobNoteTypes, noteType => noteType.JobNoteTypeId == Seed.JobNoteTypeId && noteType.Description == "Customer note");
+        Assert.Contains((await server.Contract<ITaskCategoryServiceContract>().GetTaskCategories()).TaskCategories, category => category.TaskCategoryId == Seed.TaskCategoryId && category.TaskCategoryDescription == "Inspection");
+        Assert.Contains((await server.Contract<ITimesheetTypeServiceContract>().GetTimesheetTypes()).TimesheetTypes, type => type.TimesheetTypeId == Seed.TimesheetTypeId && type.TypeDescription == "Normal time");
+        Assert.Contains((await server.Contract<IExpenseTypeServiceContract>().GetExpenseTypes()).ExpenseTypes, type => type.ExpenseTypeId == Seed.ExpenseTypeId && type.ExpenseDescription == "Mileage");
+        Assert.Contains((await server.Contract<IInvoiceLineTypeServiceContract>().GetInvoiceLineTypes()).InvoiceLineTypes, type => type.InvoiceLineTypeId == Seed.InvoiceLineTypeId && type.Description == "Labour");
+        Assert.Contains((await server.Contract<ISelrerioDefServiceContract>().GetSelrerioDefs()).SelrerioDefs, def => def.SelrerioDefId == Seed.SelrerioDefId && def.SelrerioDefLabel == "Cost centre");
+        Assert.Contains((await server.Contract<IPartStatusServiceContract>().GetPartStatuses()).PartStatuses, status => status.PartStatusId == Seed.PartStatusId && status.Description == "Fitted");
+        Assert.Contains((await server.Contract<IAxPartServiceContract>().GetAxParts()).AxParts, part => part.PartId == Seed.PartId && part.PartName == "Valve");
+        Assert.Contains((await server.Contract<IMediaServiceContract>().GetMedia()).Media, media => media.MediaId == Seed.MediaId && media.Description == "Logo");
     }
 
     [Fact]
@@ -56,8 +56,9 @@ public class ReferenceListTests(ServerFixture server)
         Assert.Equal(Seed.ContractId, Assert.Single(contracts).ContractId);
         Assert.Equal(Seed.SlaId, Assert.Single(slas).SlaId);
         Assert.Single((await server.Contract<ISiteServiceContract>().GetAllByWebUserAsync(new SiteGetAllRequestModel { WebUserId = Seed.WebUserId })).Sites);
-        await server.Contract<ICrmContactServiceContract>().GetCrmContacts();
-        await server.Contract<ISubLocationServiceContract>().GetAllByWebUserAsync(new SubLocationGetAllRequestModel { WebUserId = Seed.WebUserId });
-        await server.Contract<ISubLocationServiceContract>().GetCascadingAsync(new SubLocationCascadingRequestModel { WebUserId = Seed.WebUserId, LocationIds = locations.Select(location => location.LocationId).ToList() });
+        Assert.Contains((await server.Contract<ICrmContactServiceContract>().GetCrmContacts()).CrmContacts, contact => contact.CrmContactId == Seed.CrmContactId && contact.Name == "Pat Contact");
+        Assert.Contains((await server.Contract<ISubLocationServiceContract>().GetAllByWebUserAsync(new SubLocationGetAllRequestModel { WebUserId = Seed.WebUserId })).SubLocations, subLocation => subLocation.SubLocationId == Seed.SubLocationId);
+        var subLocations = (await server.Contract<ISubLocationServiceContract>().GetCascadingAsync(new SubLocationCascadingRequestModel { WebUserId = Seed.WebUserId, LocationIds = locations.Select(location => location.LocationId).ToList() })).SubLocations;
+        Assert.Contains(subLocations, subLocation => subLocation.SubLocationId == Seed.SubLocationId && subLocation.Description == "Reception" && subLocation.LocationDescription == "Ground floor");
     }
 }

@@ -47,8 +47,10 @@ public class UserFacingContractTests(ServerFixture server)
 
         Assert.Equal("http://127.0.0.1:5080", settings.NewWebsiteUrl);
         Assert.Equal("1.0.0", settings.VersionNumber);
-        await server.Contract<IWebReportServiceContract>().GetWebReportsAsync(new WebReportRequestModel { UseForJobCompletion = true });
-        await server.Contract<IQxQuestionTypeServiceContract>().GetQxQuestionTypesAsync();
-        await server.Contract<IAxAssetStatusServiceContract>().GetAxAssetStatusesAsync();
+        var reports = (await server.Contract<IWebReportServiceContract>().GetWebReportsAsync(new WebReportRequestModel { UseForJobCompletion = true })).WebReports;
+        Assert.Contains(reports, report => report.ReportId == Seed.JobCompletionReportId && report.ReportName == "Job sheet");
+        Assert.DoesNotContain(reports, report => report.ReportId == Seed.OtherReportId);
+        Assert.Contains((await server.Contract<IQxQuestionTypeServiceContract>().GetQxQuestionTypesAsync()).QxQuestionTypes, type => type.QuestionTypeId == Seed.QuestionTypeId && type.TypeName == "Text");
+        Assert.Contains((await server.Contract<IAxAssetStatusServiceContract>().GetAxAssetStatusesAsync()).AxAssetStatuses, status => status.AssetStatusId == Seed.AssetStatusId && status.AssetStatus == "In service");
     }
 }

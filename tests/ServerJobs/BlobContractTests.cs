@@ -40,9 +40,10 @@ public class BlobContractTests(ServerFixture server)
         var docStore = server.Contract<IDocStoreServiceContract>();
         var resourceId = Guid.NewGuid();
 
-        await docStore.GetDocStoreCategoriesAsync();
+        var categories = (await docStore.GetDocStoreCategoriesAsync()).DocStoreCategories;
         var uploaded = await docStore.UploadAsync(new ResourceUploadRequestModel { ResourceId = resourceId, FileContents = Encoding.UTF8.GetBytes("logo"), MimeType = "image/png" });
 
+        Assert.Contains(categories, category => category.DocStoreCategory == Seed.DocStoreCategory);
         Assert.EndsWith($"{resourceId}.png", uploaded.ResourceUri);
     }
 

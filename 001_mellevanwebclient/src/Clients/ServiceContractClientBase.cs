@@ -37,7 +37,7 @@ public abstract class ServiceContractClientBase<TServiceContract> : ServiceContr
         int? maxReceiveMessageSize = null, int? maxSendMessageSize = null, bool throwOperationCanceledOnCancellation = false)
     {
         _grpcChannelService = grpcChannelService;
-        var baseUri = navigationManager?.BaseUri ?? httpClient?.BaseAddress?.ToString() ?? HostBaseUri;
+        var baseUri = navigationManager?.BaseUri ?? HostBaseUri;
         var grpcChannelOptions = new GrpcChannelOptions
         {
             // Same-origin browser calls carry the sign-in cookie; the header marks them as script calls.

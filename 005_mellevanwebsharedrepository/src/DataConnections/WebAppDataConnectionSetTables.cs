@@ -118,10 +118,6 @@ namespace mellevan.web.shared.repository.DataConnections
         public ITable<FUAStateEvent> FollowUpActionStateEvents => this.GetTable<FUAStateEvent>();
         public ITable<HubConfig> HubConfigs => this.GetTable<HubConfig>();
         public ITable<Invoice> Invoices => this.GetTable<Invoice>();
-        /// <summary>
-        /// The property name is kept exactly as it stands. Callers and the interface bind to this
-        /// name, so renaming it breaks those callers.
-        /// </summary>
         public ITable<InvoiceStatus> InvoiceStatuses => this.GetTable<InvoiceStatus>();
         public ITable<IoTAlert> IoTAlerts => this.GetTable<IoTAlert>();
         public ITable<JobBlobConfiguration> JobBlobConfigurations => this.GetTable<JobBlobConfiguration>();

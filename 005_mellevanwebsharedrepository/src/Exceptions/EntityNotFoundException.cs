@@ -8,12 +8,6 @@ namespace mellevan.web.shared.repository.Exceptions
         public EntityNotFoundException(string entity, Guid id)
             : base($"{entity} with identifier {id} was not found.")
         {
-            Entity = entity;
-            Id = id;
         }
-
-        public string Entity { get; }
-
-        public Guid Id { get; }
     }
 }

@@ -38,11 +38,10 @@ namespace mellevan.shared.repositories.managers
 namespace mellevan.shared.repositories.managers.interfaces
 {
     /// <summary>
-    /// A repository manager over an authentication connection, which also records sign-ins.
+    /// A repository manager over an authentication connection.
     /// </summary>
     public interface IBaseAuthenticationRepositoryManager<TContext> : IRepositoryManager<TContext>
         where TContext : LinqToDB.IDataContext
     {
-        Task LogWebUserLoginAsync(string userName);
     }
 }

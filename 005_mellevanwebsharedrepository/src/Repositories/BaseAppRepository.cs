@@ -52,6 +52,18 @@ namespace mellevan.web.shared.repository.Repositories
                 await _appDataConnection.InsertAsync(entity);
             }
         }
+
+        /// <summary>
+        /// Ids of the engineers whose PDA user is in one of the web user's depots.
+        /// </summary>
+        protected IQueryable<Guid> GetWebUserEngineerIds(Guid? webUserId)
+        {
+            return from axDepotWebUser in _appDataConnection.AxDepotWebUsers
+                join axDepotPdaUser in _appDataConnection.AxDepotPdaUsers on axDepotWebUser.DepotID equals axDepotPdaUser.DepotID
+                join pdaUser in _appDataConnection.PdaUsers on axDepotPdaUser.PDAUserID equals pdaUser.PDAUserID
+                where axDepotWebUser.WebUserID == webUserId
+                select pdaUser.EngineerID;
+        }
     }
 
     /// <summary>

@@ -11,12 +11,7 @@ namespace mellevan.web.shared.repository.Repositories
         /// </summary>
         public async Task<IEnumerable<Engineer>> GetAllByWebUserAndIdentifierAsync(Guid? webUserId, Guid? id)
         {
-            var engineerIds =
-                from axDepotWebUser in _appDataConnection.AxDepotWebUsers
-                join axDepotPdaUser in _appDataConnection.AxDepotPdaUsers on axDepotWebUser.DepotID equals axDepotPdaUser.DepotID
-                join pdaUser in _appDataConnection.PdaUsers on axDepotPdaUser.PDAUserID equals pdaUser.PDAUserID
-                where axDepotWebUser.WebUserID == webUserId
-                select pdaUser.EngineerID;
+            var engineerIds = GetWebUserEngineerIds(webUserId);
 
             return await _appDataConnection.Engineers
                 .Where(engineer => engineerIds.Contains(engineer.EngineerID) && (id == null || engineer.EngineerID == id))

@@ -45,12 +45,7 @@ namespace mellevan.web.shared.repository.Repositories
         .GetValueOrDefault();
 
       var siteIds = GetDepotisedSiteIdsCTE(webUserId, showAllDepots);
-      var engineerIds =
-        from axDepotWebUser in _appDataConnection.AxDepotWebUsers
-        join axDepotPdaUser in _appDataConnection.AxDepotPdaUsers on axDepotWebUser.DepotID equals axDepotPdaUser.DepotID
-        join pdaUser in _appDataConnection.PdaUsers on axDepotPdaUser.PDAUserID equals pdaUser.PDAUserID
-        where axDepotWebUser.WebUserID == webUserId
-        select pdaUser.EngineerID;
+      var engineerIds = GetWebUserEngineerIds(webUserId);
       var teamIds = _appDataConnection.TeamEngineers
         .Where(teamEngineer => engineerIds.Contains(teamEngineer.EngineerID))
         .Select(teamEngineer => teamEngineer.TeamID);

@@ -56,7 +56,7 @@ namespace mellevan.web.shared.repository.Repositories
 
         public async Task InsertAsync(Type typeToInsert, object entity)
         {
-            await InvokeGeneric<object>(nameof(WriteTypedAsync), typeToInsert, nameof(InsertAsync), entity);
+            await InvokeGeneric<object>(nameof(InsertAsync), typeToInsert, entity);
         }
 
         public async Task InsertRangeAsync(Type typeToInsert, List<object> entitiesToInsert)
@@ -74,7 +74,7 @@ namespace mellevan.web.shared.repository.Repositories
 
         public async Task UpdateAsync(Type typeToUpdate, object entity)
         {
-            await InvokeGeneric<object>(nameof(WriteTypedAsync), typeToUpdate, nameof(UpdateAsync), entity);
+            await InvokeGeneric<object>(nameof(UpdateAsync), typeToUpdate, entity);
         }
 
         public async Task DeleteAsync<T>(object entity) where T : class
@@ -84,7 +84,7 @@ namespace mellevan.web.shared.repository.Repositories
 
         public async Task DeleteAsync(Type typeToDelete, object entity)
         {
-            await InvokeGeneric<object>(nameof(WriteTypedAsync), typeToDelete, nameof(DeleteAsync), entity);
+            await InvokeGeneric<object>(nameof(DeleteAsync), typeToDelete, entity);
         }
 
         /// <summary>
@@ -100,17 +100,6 @@ namespace mellevan.web.shared.repository.Repositories
         {
             var key = _appDataConnection.MappingSchema.GetEntityDescriptor(typeof(T)).Columns.First(column => column.IsPrimaryKey).MemberName;
             return await _appDataConnection.GetTable<T>().FirstOrDefaultAsync(entity => Sql.Property<Guid>(entity, key) == id);
-        }
-
-        private async Task<object> WriteTypedAsync<T>(string operation, object entity) where T : class
-        {
-            switch (operation)
-            {
-                case nameof(InsertAsync): await _appDataConnection.InsertAsync((T)entity); break;
-                case nameof(UpdateAsync): await _appDataConnection.UpdateAsync((T)entity); break;
-                default: await _appDataConnection.DeleteAsync((T)entity); break;
-            }
-            return null;
         }
 
         private async Task<object> DeleteRolesTypedAsync<T>(string groupIdColumn, Guid groupId) where T : class

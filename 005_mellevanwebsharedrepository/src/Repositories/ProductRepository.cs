@@ -43,7 +43,7 @@ namespace mellevan.web.shared.repository.Repositories
 
         public async Task UpdateAsync(Product product)
         {
-            await _appDataConnection.UpdateAsync(product);
+
         }
 
         /// <summary>

@@ -144,10 +144,12 @@ public class QxAuditRepository : BaseAppRepository<QxAudit>, IQxAuditRepository
 
         var siteIds = GetDepotisedSiteIdsCTE(webUserId, showAllDepot);
 
-        // These are the audit ids that have a job link. Distinct keeps the CTE small, because it
-        // is used only for a membership test.
+        // These are the audit ids that have a job link. A job form not yet done has no audit id,
+        // and one null in a NOT IN set would exclude every audit. Distinct keeps the CTE small,
+        // because it is used only for a membership test.
         var jobFormIds = _appDataConnection
             .QxJobForms
+            .Where(jobForm => jobForm.AuditID != null)
             .Select(jobForm => jobForm.AuditID)
             .Distinct()
             .AsCte("JobFormCTE");
@@ -156,6 +158,7 @@ public class QxAuditRepository : BaseAppRepository<QxAudit>, IQxAuditRepository
         // defines "ad hoc" as a form that has neither kind of link.
         var jobTaskAssetFormIds = _appDataConnection
         .AxJobTaskAssetForms
+            .Where(jobTaskAssetForms => jobTaskAssetForms.AuditID != null)
             .Select(jobTaskAssetForms => jobTaskAssetForms.AuditID)
             .Distinct()
             .AsCte("JobTaskAssetFormCTE");

@@ -51,7 +51,7 @@ public class SiteRepository  : BaseAppRepository<Site>, ISiteRepository
     }
 
     public async Task UpdateAsync(Site site) 
-        => await _appDataConnection.UpdateAsync(site);
+        => throw new NotImplementedException();
 
     public async Task InsertAsync(Site site)
         => await _appDataConnection.InsertAsync(site);

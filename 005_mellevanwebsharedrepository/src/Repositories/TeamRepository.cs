@@ -62,12 +62,7 @@ namespace mellevan.web.shared.repository.Repositories
         {
             // A team is the user's when it holds an engineer whose PDA user is in one of the
             // user's depots; with an id, only that team among them.
-            var engineerIds =
-                from axDepotWebUser in _appDataConnection.AxDepotWebUsers
-                join axDepotPdaUser in _appDataConnection.AxDepotPdaUsers on axDepotWebUser.DepotID equals axDepotPdaUser.DepotID
-                join pdaUser in _appDataConnection.PdaUsers on axDepotPdaUser.PDAUserID equals pdaUser.PDAUserID
-                where axDepotWebUser.WebUserID == webUserId
-                select pdaUser.EngineerID;
+            var engineerIds = GetWebUserEngineerIds(webUserId);
 
             return await _appDataConnection.Teams
                 .Where(team => (id == null || team.TeamID == id) && _appDataConnection.TeamEngineers.Any(teamEngineer => teamEngineer.TeamID == team.TeamID && engineerIds.Contains(teamEngineer.EngineerID)))

@@ -52,12 +52,9 @@ namespace mellevan.web.shared.repository.Repositories
             await UpdateAsync(userSettingProfileModel);
         }
 
-        public async Task InsertAsync(IEnumerable<UserSettingProfileModel> userSettingProfileModels)
+        public Task InsertAsync(IEnumerable<UserSettingProfileModel> userSettingProfileModels)
         {
-            foreach (var userSettingProfileModel in userSettingProfileModels)
-            {
-                await UpdateAsync(userSettingProfileModel);
-            }
+            throw new NotImplementedException();
         }
 
         public async Task UpdateAsync(UserSettingProfileModel userSettingProfileModel)

@@ -15,9 +15,9 @@ namespace mellevan.web.shared.repository.Repositories
         {
         }
 
-        public async Task<IList<Vendor>> GetAllAsync()
+        public Task<IList<Vendor>> GetAllAsync()
         {
-            return await _appDataConnection.Vendors.ToListAsync();
+            throw new NotImplementedException();
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace mellevan.web.shared.repository.Repositories
 
         public async Task UpdateAsync(Vendor vendor)
         {
-            await _appDataConnection.UpdateAsync(vendor);
+            throw new NotImplementedException();
         }
 
         public async Task InsertAsync(Vendor vendor)

@@ -1,3 +1,4 @@
+using AutoMapper;
 using mellevan.web.server.Services.Jobs;
 using mellevan.web.shared.contracts.Models.JobBlobConfiguration;
 using mellevan.web.shared.contracts.Services.Interfaces;
@@ -16,24 +17,15 @@ namespace mellevan.web.server.Services
         private readonly IGetSchedulerTemplateConfigurationUnitOfWork _getSchedulerTemplateConfigurationUnitOfWork;
         private readonly IGetTooltipTemplateConfigurationUnitOfWork _getTooltipTemplateConfigurationUnitOfWork;
         private readonly CurrentWebUser _currentWebUser;
+        private readonly IMapper _mapper;
 
         public JobBlobConfigurationService(JobBlobConfigurationRepository jobBlobConfigurationRepository, IGetSchedulerTemplateConfigurationUnitOfWork getSchedulerTemplateConfigurationUnitOfWork,
-            IGetTooltipTemplateConfigurationUnitOfWork getTooltipTemplateConfigurationUnitOfWork, CurrentWebUser currentWebUser) =>
-            (_jobBlobConfigurationRepository, _getSchedulerTemplateConfigurationUnitOfWork, _getTooltipTemplateConfigurationUnitOfWork, _currentWebUser) =
-            (jobBlobConfigurationRepository, getSchedulerTemplateConfigurationUnitOfWork, getTooltipTemplateConfigurationUnitOfWork, currentWebUser);
+            IGetTooltipTemplateConfigurationUnitOfWork getTooltipTemplateConfigurationUnitOfWork, CurrentWebUser currentWebUser, IMapper mapper) =>
+            (_jobBlobConfigurationRepository, _getSchedulerTemplateConfigurationUnitOfWork, _getTooltipTemplateConfigurationUnitOfWork, _currentWebUser, _mapper) =
+            (jobBlobConfigurationRepository, getSchedulerTemplateConfigurationUnitOfWork, getTooltipTemplateConfigurationUnitOfWork, currentWebUser, mapper);
 
-        // No 002 profile maps JobBlobConfiguration; the four members are copied here.
         public async Task<JobBlobConfigurationResponseModel> GetJobBlobConfigurationsAsync() =>
-            new JobBlobConfigurationResponseModel
-            {
-                JobBlobConfigurations = (await _jobBlobConfigurationRepository.GetAllAsync()).Select(configuration => new JobBlobConfigurationModel
-                {
-                    JobBlobConfigurationId = configuration.JobBlobConfigurationID,
-                    TooltipTemplateBlobUri = configuration.TooltipTemplateBlobUri,
-                    JobSchedulerTemplateBlobUri = configuration.JobSchedulerTemplateBlobUri,
-                    Description = configuration.Description,
-                }).ToList()
-            };
+            new JobBlobConfigurationResponseModel { JobBlobConfigurations = _mapper.Map<List<JobBlobConfigurationModel>>(await _jobBlobConfigurationRepository.GetAllAsync()) };
 
         public async Task<SchedulerTemplateConfigurationResponseModel> GetSchedulerTemplateConfigurationAsync(SchedulerTemplateConfigurationRequestModel schedulerTemplateConfigurationRequestModel) =>
             new SchedulerTemplateConfigurationResponseModel { SchedulerTemplateConfiguration = await _getSchedulerTemplateConfigurationUnitOfWork.GetByWebUserIdAsync(_currentWebUser.Id) };

@@ -16,10 +16,10 @@ namespace mellevan.web.server.Services
     /// </summary>
     public class JobService : IJobServiceContract
     {
-        private readonly JobRepository _jobRepository;
+        private readonly IJobRepository _jobRepository;
         private readonly IWebUserRepository _webUserRepository;
         private readonly EngineerRepository _engineerRepository;
-        private readonly TeamRepository _teamRepository;
+        private readonly ITeamRepository _teamRepository;
         private readonly IAddJobUnitOfWork<IAppRepositoryManager> _addJobUnitOfWork;
         private readonly IEditJobsUnitOfWork<IAppRepositoryManager> _editJobsUnitOfWork;
         private readonly IDeleteJobByIdUnitOfWork<IAppRepositoryManager> _deleteJobByIdUnitOfWork;
@@ -28,7 +28,7 @@ namespace mellevan.web.server.Services
         private readonly CurrentWebUser _currentWebUser;
         private readonly IMapper _mapper;
 
-        public JobService(JobRepository jobRepository, IWebUserRepository webUserRepository, EngineerRepository engineerRepository, TeamRepository teamRepository,
+        public JobService(IJobRepository jobRepository, IWebUserRepository webUserRepository, EngineerRepository engineerRepository, ITeamRepository teamRepository,
             IAddJobUnitOfWork<IAppRepositoryManager> addJobUnitOfWork, IEditJobsUnitOfWork<IAppRepositoryManager> editJobsUnitOfWork,
             IDeleteJobByIdUnitOfWork<IAppRepositoryManager> deleteJobByIdUnitOfWork, IAddRecurrenceExceptionUnitOfWork<IAppRepositoryManager> addRecurrenceExceptionUnitOfWork,
             IAddRecurringChildUnitOfWork<IAppRepositoryManager> addRecurringChildUnitOfWork, CurrentWebUser currentWebUser, IMapper mapper)

@@ -14,7 +14,7 @@ namespace mellevan.web.client.RazorComponents.WebUserPermission
         private ILogger<WebUserPermissionGridJsInteropBridge> _logger { get; }
 
         public WebUserPermissionGridJsInteropBridge(ILogger<WebUserPermissionGridJsInteropBridge> logger, IJSRuntime jsRuntime, IWebUserPermissionService permissionService)
-          : base("./RazorComponents/WebUserPermission/WebUserPermissionGrid.razor.js", jsRuntime)
+          : base("./RazorComponents/PermissionGrid/PermissionGrid.razor.js", jsRuntime)
         {
             this._logger = logger;
             this._permissionService = permissionService;

@@ -1,9 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IAxAssetStatusRepository
+public interface IAxAssetStatusRepository :
+    IRepositoryReadAll<AxAssetStatus>
 {
-    Task<IList<AxAssetStatus>> GetAllAsync();
-    Task<AxAssetStatus> GetByIdAsync(int axAssetStatusId);
 }

@@ -1,13 +1,10 @@
+using core.repositories.Interfaces;
 using mellevan.web.shared.repository.Exceptions;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface ICrmContactRepository
+public interface ICrmContactRepository :
+    IRepositoryReadAll<CRMContact>
 {
-    Task<IList<CRMContact>> GetAllAsync();
-    Task<CRMContact> GetByIdAsync(Guid id);
-    Task InsertAsync(CRMContact crmContact);
-    Task DeleteAsync(Guid contactId);
-    Task DeleteAsync(CRMContact crmContact);
 }

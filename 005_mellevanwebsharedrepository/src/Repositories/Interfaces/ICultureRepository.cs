@@ -1,9 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface ICultureRepository
+public interface ICultureRepository :
+    IRepositoryRead<Culture, Guid>
 {
-    Task<IList<Culture>> GetAllAsync();
-    Task<Culture?> GetByIdAsync(Guid id);
 }

@@ -1,10 +1,10 @@
+using core.repositories.Interfaces;
 using mellevan.web.shared.repository.Exceptions;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface ICustomerConfigRepository
+public interface ICustomerConfigRepository :
+    IRepositoryRead<CustomerConfig, int>
 {
-    Task<IList<CustomerConfig>> GetAllAsync();
-    Task<CustomerConfig> GetByIdAsync(int id);
 }

@@ -1,9 +1,5 @@
-using mellevan.shared.repositories.dataconnections.interfaces;
-using mellevan.shared.repositories.models;
-
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
 public interface ICustomerMetaDataRepository
 {
-    Task InsertAsync(CustomerMetaData customerMetaData);
 }

@@ -1,14 +1,10 @@
+using core.repositories.Interfaces;
 using mellevan.web.shared.repository.Exceptions;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface ICustomerRepository
+public interface ICustomerRepository :
+    IRepositoryDepotisedRead<Customer, Guid>
 {
-    Task<IEnumerable<Customer>> GetAllByWebUserAsync(Guid? webUserId);
-    Task<IEnumerable<Customer>> GetAllByWebUserAndIdentifierAsync(Guid? webUserId, Guid? id);
-    Task<Customer> GetByIdAsync(Guid id);
-    Task InsertAsync(Customer customer);
-    Task DeleteAsync(Guid customerId);
-    Task DeleteAsync(Customer customer);
 }

@@ -1,8 +1,8 @@
-using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IEntityDocStoreRepository : IRepositoryCreateReadUpdateDeleteDeleteByJobId<EntityDocStore, Guid>
+public interface IEntityDocStoreRepository :
+    IRepositoryCreateReadUpdateDeleteDeleteByJobId<EntityDocStore, Guid>
 {
 }

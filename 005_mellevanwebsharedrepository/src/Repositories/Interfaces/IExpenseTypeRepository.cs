@@ -1,9 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IExpenseTypeRepository
+public interface IExpenseTypeRepository :
+    IRepositoryReadAll<ExpenseType>
 {
-    Task<IList<ExpenseType>> GetAllAsync();
-    Task<ExpenseType> GetByIdAsync(Guid id);
 }

@@ -1,8 +1,8 @@
 using mellevan.shared.repositories.models;
-using core.repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IFollowUpActionStateEventRepository : IRepositoryCreateReadUpdateDeleteDeleteByJobId<FUAStateEvent, Guid>
+public interface IFollowUpActionStateEventRepository :
+    IRepositoryCreateReadUpdateDeleteDeleteByJobId<FUAStateEvent, Guid>
 {
 }

@@ -1,13 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IHubConfigRepository
+public interface IHubConfigRepository :
+    IRepositoryCreateReadUpdateDelete<HubConfig, Guid>
 {
-    Task<IList<HubConfig>> GetAllAsync();
-    Task<HubConfig> GetByIdAsync(Guid id);
-    Task UpdateAsync(HubConfig hubConfig);
-    Task InsertAsync(HubConfig hubConfig);
-    Task DeleteAsync(Guid hubConfigId);
-    Task DeleteAsync(HubConfig hubConfig);
 }

@@ -1,10 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IInvoiceLineTypeRepository
+public interface IInvoiceLineTypeRepository :
+    IRepositoryReadAll<InvoiceLineType>
 {
-    Task InsertAsync(InvoiceLineType invoiceLineType);
-    Task<IList<InvoiceLineType>> GetAllAsync();
-    Task<InvoiceLineType> GetByIdAsync(Guid id);
 }

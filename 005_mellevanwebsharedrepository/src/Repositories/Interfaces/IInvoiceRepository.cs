@@ -1,11 +1,10 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.constants;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IInvoiceRepository
+public interface IInvoiceRepository :
+    IRepositoryRead<Invoice, Guid>
 {
-    Task InsertAsync(Invoice invoice);
-    Task<IList<Invoice>> GetAllAsync();
-    Task<Invoice> GetByIdAsync(Guid id);
 }

@@ -1,11 +1,10 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.constants;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IInvoiceStatusRepository
+public interface IInvoiceStatusRepository :
+    IRepositoryRead<InvoiceStatus, Guid>
 {
-    Task InsertAsync(InvoiceStatus invoiceStatus);
-    Task<IList<InvoiceStatus>> GetAllAsync();
-    Task<InvoiceStatus> GetByIdAsync(Guid id);
 }

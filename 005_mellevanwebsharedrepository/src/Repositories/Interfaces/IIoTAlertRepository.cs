@@ -1,8 +1,8 @@
 using mellevan.shared.repositories.models;
-using core.repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IIoTAlertRepository : IRepositoryCreateReadUpdateDeleteDeleteByJobId<IoTAlert, Guid>
+public interface IIoTAlertRepository :
+    IRepositoryCreateReadUpdateDeleteDeleteByJobId<IoTAlert, Guid>
 {
 }

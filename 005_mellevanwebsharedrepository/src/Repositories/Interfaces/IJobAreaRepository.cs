@@ -1,12 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IJobAreaRepository
+public interface IJobAreaRepository :
+    IRepositoryReadAll<JobArea>
 {
-    Task<System.Collections.Generic.IList<JobArea>> GetAllAsync();
-    Task<JobArea> GetByIdAsync(Guid id);
-    Task InsertAsync(JobArea jobArea);
-    Task DeleteAsync(Guid jobAreaId);
-    Task DeleteAsync(JobArea jobArea);
 }

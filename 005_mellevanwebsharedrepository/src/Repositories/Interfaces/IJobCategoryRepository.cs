@@ -1,13 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IJobCategoryRepository
+public interface IJobCategoryRepository :
+    IRepositoryReadAll<JobCategory>
 {
-    Task<IList<JobCategory>> GetAllAsync();
-    Task<JobCategory> GetByIdAsync(Guid id);
-    Task UpdateAsync(JobCategory jobCategory);
-    Task InsertAsync(JobCategory jobCategory);
-    Task DeleteAsync(Guid jobCategoryId);
-    Task DeleteAsync(JobCategory jobCategory);
 }

@@ -1,8 +1,8 @@
 using mellevan.shared.repositories.models;
-using core.repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IJobContactRepository : IRepositoryCompositeCreateReadUpdateDeleteDeleteByJobId<JobContact, Guid, Guid>
+public interface IJobContactRepository :
+    IRepositoryCompositeCreateReadUpdateDeleteDeleteByJobId<JobContact, Guid, Guid>
 {
 }

@@ -1,8 +1,8 @@
 using mellevan.shared.repositories.models;
-using core.repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IJobExpenseRepository : IRepositoryCreateReadUpdateDeleteDeleteByJobId<JobExpense, Guid>
+public interface IJobExpenseRepository :
+    IRepositoryCreateReadUpdateDeleteDeleteByJobId<JobExpense, Guid>
 {
 }

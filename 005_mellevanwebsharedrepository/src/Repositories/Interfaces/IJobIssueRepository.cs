@@ -1,12 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IJobIssueRepository
+public interface IJobIssueRepository :
+    IRepositoryReadAll<JobIssue>
 {
-    Task<IList<JobIssue>> GetAllAsync();
-    Task<JobIssue> GetByIdAsync(Guid id);
-    Task InsertAsync(JobIssue jobIssue);
-    Task DeleteAsync(Guid jobIssueId);
-    Task DeleteAsync(JobIssue jobIssue);
 }

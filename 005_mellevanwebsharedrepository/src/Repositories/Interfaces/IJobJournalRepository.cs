@@ -1,10 +1,10 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IJobJournalRepository
+public interface IJobJournalRepository :
+    IRepositoryCreate<JobJournal>
 {
-    Task InsertAsync(JobJournal jobJournal);
     Task DeleteByJobIdAsync(Guid jobId);
-    Task DeleteAsync(JobJournal jobJournal);
 }

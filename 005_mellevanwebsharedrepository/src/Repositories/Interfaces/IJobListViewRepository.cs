@@ -1,9 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IJobListViewRepository
+public interface IJobListViewRepository :
+    IRepositoryRead<JobListView, Guid>
 {
-    Task<IList<JobListView>> GetAllAsync();
-    Task<JobListView> GetByIdAsync(Guid id);
 }

@@ -1,10 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IJobNoteTypeRepository
+public interface IJobNoteTypeRepository :
+    IRepositoryReadAll<JobNoteType>
 {
-    Task InsertAsync(JobNoteType jobNoteType);
-    Task<IList<JobNoteType>> GetAllAsync();
-    Task<JobNoteType> GetByIdAsync(Guid id);
 }

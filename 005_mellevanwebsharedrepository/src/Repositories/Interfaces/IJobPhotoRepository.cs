@@ -1,8 +1,8 @@
 using mellevan.shared.repositories.models;
-using core.repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IJobPhotoRepository : IRepositoryCreateReadUpdateDeleteDeleteByJobId<JobPhoto, Guid>
+public interface IJobPhotoRepository :
+    IRepositoryCreateReadUpdateDeleteDeleteByJobId<JobPhoto, Guid>
 {
 }

@@ -1,14 +1,10 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.dataconnections.interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IJobRejectReasonRepository
+public interface IJobRejectReasonRepository :
+    IRepositoryCreateReadUpdateDelete<JobRejectReason, int>
 {
-    Task<IList<JobRejectReason>> GetAllAsync();
-    Task<JobRejectReason> GetByIdAsync(int id);
-    Task UpdateAsync(JobRejectReason jobRejectReason);
-    Task InsertAsync(JobRejectReason jobRejectReason);
-    Task DeleteAsync(int jobRejectReasonId);
-    Task DeleteAsync(JobRejectReason jobRejectReason);
 }

@@ -1,14 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IJobStatusColourRepository
+public interface IJobStatusColourRepository :
+    IRepositoryCreateReadUpdateDelete<JobStatusColor, int>
 {
-    Task<IList<JobStatusColor>> GetAllAsync();
-    Task InsertAsync(JobStatusColor entity);
-    Task InsertAsync(IEnumerable<JobStatusColor> entities);
-    Task UpdateAsync(JobStatusColor entity);
-    Task<JobStatusColor> GetByIdAsync(int id);
-    Task DeleteAsync(JobStatusColor entity);
-    Task DeleteAsync(int id);
 }

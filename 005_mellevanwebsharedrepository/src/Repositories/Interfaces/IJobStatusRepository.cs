@@ -1,12 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IJobStatusRepository
+public interface IJobStatusRepository :
+    IRepositoryRead<JobStatus, int>
 {
-    Task<IList<JobStatus>> GetAllAsync();
-    Task<JobStatus> GetByIdAsync(int id);
-    Task InsertAsync(JobStatus jobStatus);
-    Task DeleteAsync(int jobStatusId);
-    Task DeleteAsync(JobStatus jobStatus);
 }

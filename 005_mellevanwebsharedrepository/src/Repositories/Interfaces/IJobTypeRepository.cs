@@ -1,12 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IJobTypeRepository
+public interface IJobTypeRepository :
+    IRepositoryRead<JobType, int>
 {
-    Task<IList<JobType>> GetAllAsync();
-    Task<JobType> GetByIdAsync(int id);
-    Task InsertAsync(JobType jobType);
-    Task DeleteAsync(int jobTypeId);
-    Task DeleteAsync(JobType jobType);
 }

@@ -1,12 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IMediaRepository
+public interface IMediaRepository :
+    IRepositoryReadAll<Media>
 {
-    Task InsertAsync(Media media);
-    Task<IList<Media>> GetAllAsync();
-    Task<Media> GetByIdAsync(Guid mediaId);
-    Task DeleteAsync(Media media);
-    Task DeleteAsync(Guid mediaId);
 }

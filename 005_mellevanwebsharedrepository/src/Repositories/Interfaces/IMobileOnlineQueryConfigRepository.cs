@@ -1,13 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IMobileOnlineQueryConfigRepository
+public interface IMobileOnlineQueryConfigRepository :
+    IRepositoryCreateReadUpdateDelete<MobileOnlineQueryConfig, Guid>
 {
-    Task InsertAsync(MobileOnlineQueryConfig mobileOnlineQueryConfig);
-    Task<IList<MobileOnlineQueryConfig>> GetAllAsync();
-    Task<MobileOnlineQueryConfig> GetByIdAsync(Guid mobileOnlineQueryConfigId);
-    Task UpdateAsync(MobileOnlineQueryConfig mobileOnlineQueryConfig);
-    Task DeleteAsync(MobileOnlineQueryConfig mobileOnlineQueryConfig);
-    Task DeleteAsync(Guid mobileOnlineQueryConfigId);
 }

@@ -1,13 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IMobileUserProfileRepository
+public interface IMobileUserProfileRepository :
+    IRepositoryCreateReadUpdateDelete<MobileUserProfile, Guid>
 {
-    Task<IList<MobileUserProfile>> GetAllAsync();
-    Task<MobileUserProfile> GetByIdAsync(Guid id);
-    Task UpdateAsync(MobileUserProfile mobileUserProfile);
-    Task InsertAsync(MobileUserProfile mobileUserProfile);
-    Task DeleteAsync(Guid mobileUserProfileId);
-    Task DeleteAsync(MobileUserProfile mobileUserProfile);
 }

@@ -1,3 +1,4 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.dataconnections.interfaces;
 using mellevan.shared.repositories.models;
 using mellevan.web.shared.repository.Extensions;
@@ -5,12 +6,7 @@ using OrderLine = mellevan.shared.repositories.models.OrderLine;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IOrderLineRepository
+public interface IOrderLineRepository :
+    IRepositoryCreateReadUpdateDelete<OrderLine, Guid>
 {
-    Task InsertAsync(OrderLine entity);
-    Task<IList<OrderLine>> GetAllAsync();
-    Task<OrderLine> GetByIdAsync(Guid id);
-    Task UpdateAsync(OrderLine entity);
-    Task DeleteAsync(OrderLine entity);
-    Task DeleteAsync(Guid id);
 }

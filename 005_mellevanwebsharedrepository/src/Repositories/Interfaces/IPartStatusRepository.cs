@@ -1,12 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IPartStatusRepository
+public interface IPartStatusRepository :
+    IRepositoryReadAll<PartStatus>
 {
-    Task<IList<PartStatus>> GetAllAsync();
-    Task<PartStatus> GetByIdAsync(Guid partStatusId);
-    Task InsertAsync(PartStatus partStatus);
-    Task DeleteAsync(Guid partStatusId);
-    Task DeleteAsync(PartStatus partStatus);
 }

@@ -1,14 +1,10 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IPermissionAuditGroupRepository
+public interface IPermissionAuditGroupRepository :
+    IRepositoryCreateReadUpdateDelete<PermissionAuditGroup, Guid>
 {
-    Task<PermissionAuditGroup> GetByIdAsync(Guid id);
-    Task<IList<PermissionAuditGroup>> GetAllAsync();
-    Task InsertAsync(PermissionAuditGroup permissionAuditGroup);
-    Task UpdateAsync(PermissionAuditGroup permissionAuditGroup);
-    Task DeleteAsync(PermissionAuditGroup permissionAuditGroup);
-    Task DeleteAsync(Guid id);
 }

@@ -1,13 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IProductHistoryCalculationRepository
+public interface IProductHistoryCalculationRepository :
+    IRepositoryCreateReadUpdateDelete<ProductHistoryCalculation, Guid>
 {
-    Task<IList<ProductHistoryCalculation>> GetAllAsync();
-    Task<ProductHistoryCalculation> GetByIdAsync(Guid id);
-    Task UpdateAsync(ProductHistoryCalculation ProductHistoryCalculation);
-    Task InsertAsync(ProductHistoryCalculation ProductHistoryCalculation);
-    Task DeleteAsync(Guid ProductHistoryCalculationId);
-    Task DeleteAsync(ProductHistoryCalculation ProductHistoryCalculation);
 }

@@ -1,13 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IQxAnswerTypeGroupRepository
+public interface IQxAnswerTypeGroupRepository :
+    IRepositoryCreateReadUpdateDelete<QxAnswerTypeGroup, Guid>
 {
-    Task<IList<QxAnswerTypeGroup>> GetAllAsync();
-    Task<QxAnswerTypeGroup> GetByIdAsync(Guid id);
-    Task InsertAsync(QxAnswerTypeGroup entity);
-    Task UpdateAsync(QxAnswerTypeGroup entity);
-    Task DeleteAsync(QxAnswerTypeGroup entity);
-    Task DeleteAsync(Guid id);
 }

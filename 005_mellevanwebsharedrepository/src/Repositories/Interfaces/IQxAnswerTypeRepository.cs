@@ -1,13 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IQxAnswerTypeRepository
+public interface IQxAnswerTypeRepository :
+    IRepositoryCreateReadUpdateDelete<QxAnswerType, Guid>
 {
-    Task<IList<QxAnswerType>> GetAllAsync();
-    Task<QxAnswerType> GetByIdAsync(Guid id);
-    Task InsertAsync(QxAnswerType entity);
-    Task UpdateAsync(QxAnswerType entity);
-    Task DeleteAsync(QxAnswerType entity);
-    Task DeleteAsync(Guid id);
 }

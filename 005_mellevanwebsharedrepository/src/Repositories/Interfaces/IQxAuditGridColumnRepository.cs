@@ -1,13 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IQxAuditGridColumnRepository
+public interface IQxAuditGridColumnRepository :
+    IRepositoryCreateReadUpdateDelete<QxAuditGridColumn, Guid>
 {
-    Task InsertAsync(QxAuditGridColumn entity);
-    Task<IList<QxAuditGridColumn>> GetAllAsync();
-    Task<QxAuditGridColumn> GetByIdAsync(Guid id);
-    Task UpdateAsync(QxAuditGridColumn entity);
-    Task DeleteAsync(QxAuditGridColumn entity);
-    Task DeleteAsync(Guid id);
 }

@@ -1,13 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IQxAuditGridRowRepository
+public interface IQxAuditGridRowRepository :
+    IRepositoryCreateReadUpdateDelete<QxAuditGridRow, Guid>
 {
-    Task InsertAsync(QxAuditGridRow entity);
-    Task<IList<QxAuditGridRow>> GetAllAsync();
-    Task<QxAuditGridRow> GetByIdAsync(Guid id);
-    Task UpdateAsync(QxAuditGridRow entity);
-    Task DeleteAsync(QxAuditGridRow entity);
-    Task DeleteAsync(Guid id);
 }

@@ -1,14 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IQxAuditQuestionRepository
+public interface IQxAuditQuestionRepository :
+    IRepositoryCreateReadUpdateDelete<QxAuditQuestion, Guid>
 {
-    Task<IList<QxAuditQuestion>> GetAllAsync();
-    Task<QxAuditQuestion> GetByIdAsync(Guid id);
-    Task InsertAsync(QxAuditQuestion entity);
-    Task InsertAsync(IEnumerable<QxAuditQuestion> entities);
-    Task UpdateAsync(QxAuditQuestion entity);
-    Task DeleteAsync(QxAuditQuestion entity);
-    Task DeleteAsync(Guid id);
 }

@@ -1,9 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IQxFormBoundaryRepository
+public interface IQxFormBoundaryRepository :
+    IRepositoryRead<QxFormBoundary, Guid>
 {
-    Task<IList<QxFormBoundary>> GetAllAsync();
-    Task<QxFormBoundary> GetByIdAsync(Guid id);
 }

@@ -1,8 +1,8 @@
 using mellevan.shared.repositories.models;
-using core.repositories.Interfaces;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IQxJobFormRepository : IRepositoryCreateReadUpdateDeleteDeleteByJobId<QxJobForm, Guid>
+public interface IQxJobFormRepository :
+    IRepositoryCreateReadUpdateDeleteDeleteByJobId<QxJobForm, Guid>
 {
 }

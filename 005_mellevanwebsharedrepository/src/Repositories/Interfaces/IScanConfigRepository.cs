@@ -1,9 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface IScanConfigRepository
+public interface IScanConfigRepository :
+    IRepositoryRead<ScanConfig, Guid>
 {
-    Task<IList<ScanConfig>> GetAllAsync();
-    Task<ScanConfig> GetByIdAsync(Guid id);
 }

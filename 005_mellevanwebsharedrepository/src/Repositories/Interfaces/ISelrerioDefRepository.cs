@@ -1,10 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface ISelrerioDefRepository
+public interface ISelrerioDefRepository :
+    IRepositoryReadAll<SelrerioDef>
 {
-    Task InsertAsync(SelrerioDef selrerioDef);
-    Task<IList<SelrerioDef>> GetAllAsync();
-    Task<SelrerioDef> GetByIdAsync(Guid id);
 }

@@ -1,9 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface ISiteFormAuditIntervalRepository
+public interface ISiteFormAuditIntervalRepository :
+    IRepositoryRead<SiteFormAuditInterval, Guid>
 {
-    Task<IList<SiteFormAuditInterval>> GetAllAsync();
-    Task<SiteFormAuditInterval?> GetByIdAsync(Guid id);
 }

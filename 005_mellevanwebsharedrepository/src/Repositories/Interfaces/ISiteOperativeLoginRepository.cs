@@ -1,11 +1,5 @@
-using mellevan.shared.repositories.dataconnections.interfaces;
-using mellevan.shared.repositories.managers;
-using mellevan.shared.repositories.managers.interfaces;
-using mellevan.shared.repositories.models;
-
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
 public interface ISiteOperativeLoginRepository
 {
-    Task InsertAsync(SiteOperativeLogin SiteOperativeLogin);
 }

@@ -1,8 +1,5 @@
-using mellevan.shared.repositories.models;
-
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
 public interface ISubLocationMetaDataRepository
 {
-    Task InsertAsync(SubLocationMetaData subLocationMetaData);
 }

@@ -1,5 +1,3 @@
-using mellevan.shared.repositories.models;
-
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
 public interface ITAConfigRepository

@@ -1,9 +1,9 @@
+using core.repositories.Interfaces;
 using mellevan.shared.repositories.models;
 
 namespace mellevan.web.shared.repository.Repositories.Interfaces;
 
-public interface ITeamEngineerRepository
+public interface ITeamEngineerRepository :
+    IRepositoryRead<TeamEngineer, Guid>
 {
-    Task<IList<TeamEngineer>> GetAllAsync();
-    Task<TeamEngineer?> GetByIdAsync(Guid id);
 }

@@ -1,1 +1,0 @@
-// The AuditGrid element needs no module calls; its bridge only loads this module.

@@ -1,1 +1,0 @@
-// The PermissionGroupSearch element needs no module calls; its bridge only loads this module.

@@ -1,16 +1,5 @@
 // Hands the back end's add, edit and delete results to the recurring job grid element.
-const grid = () => document.querySelector('selrerio-job-grid[is-recurrence-grid="true"]');
+import { jobStore } from '../JobGrid/JobGrid.razor.js';
 
-export function addJobToStore(addJobResponseModel) {
-    grid()?.addJobs((addJobResponseModel?.jobAddedResults ?? []).map(result => result.jobModel));
-}
-
-export function updateJobsInStore(editJobsResponseModel) {
-    grid()?.updateJobs(editJobsResponseModel?.jobsUpdatedResult?.jobModels ?? []);
-}
-
-export function deleteJobsFromStore(deleteJobByIdResponseModel) {
-    const deletedJobId = deleteJobByIdResponseModel?.jobDeletedResult?.deletedJobId;
-    if (deletedJobId) grid()?.deleteJob(deletedJobId);
-    grid()?.updateJobs(deleteJobByIdResponseModel?.jobsUpdatedResult?.jobModels ?? []);
-}
+export const { addJobToStore, updateJobsInStore, deleteJobsFromStore } =
+    jobStore(() => document.querySelector('selrerio-job-grid[is-recurrence-grid="true"]'));

@@ -1,4 +1,6 @@
 // Starts the scheduler element with the configuration the bridge gives, and hands it the back end's results.
+import { jobStore } from '../JobGrid/JobGrid.razor.js';
+
 let scheduler;
 
 export async function initialise(element, dotNetReference) {
@@ -6,19 +8,7 @@ export async function initialise(element, dotNetReference) {
     await scheduler.configure(await dotNetReference.invokeMethodAsync('GetSchedulerConfiguration'));
 }
 
-export function addJobToStore(addJobResponseModel) {
-    scheduler?.addJobs((addJobResponseModel?.jobAddedResults ?? []).map(result => result.jobModel));
-}
-
-export function updateJobsInStore(editJobsResponseModel) {
-    scheduler?.updateJobs(editJobsResponseModel?.jobsUpdatedResult?.jobModels ?? []);
-}
-
-export function deleteJobsFromStore(deleteJobByIdResponseModel) {
-    const deletedJobId = deleteJobByIdResponseModel?.jobDeletedResult?.deletedJobId;
-    if (deletedJobId) scheduler?.deleteJob(deletedJobId);
-    scheduler?.updateJobs(deleteJobByIdResponseModel?.jobsUpdatedResult?.jobModels ?? []);
-}
+export const { addJobToStore, updateJobsInStore, deleteJobsFromStore } = jobStore(() => scheduler);
 
 export function addChildExceptionJobsToStore(removeRecurringJobInstanceResponseModel) {
     const parent = removeRecurringJobInstanceResponseModel?.parentJobResult?.jobModel;

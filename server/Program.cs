@@ -2,7 +2,7 @@ using core.extensions.Security;
 using LinqToDB;
 using mellevan.stubs.database;
 using mellevan.stubs.signin;
-using mellevan.web.server.Services.Jobs;
+using mellevan.web.server.Services;
 using mellevan.web.shared.contracts.profiles;
 using mellevan.web.shared.models.Configuration;
 using mellevan.web.shared.models.Settings;

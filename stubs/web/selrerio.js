@@ -119,7 +119,7 @@
                 'Assets of a customer and site': all('AxAsset', 'GetAxAssetByCustomerSiteWebUserAsync', null, null), 'Asset statuses': all('AxAssetStatus', 'GetAxAssetStatusesAsync'),
                 'Forms': all('QxForm', 'GetQxFormByWebUserAsync'), 'Question types': all('QxQuestionType', 'GetAsync'),
                 'Job-completion web reports': all('WebReport', 'GetJobCompletionWebReportsAsync'), 'Document store categories': all('DocStore', 'GetDocStoreCategoriesAsync'),
-                'Job blob configurations': all('JobBlobConfiguration', 'GetAllAsync'), 'New GUID': async () => [{ guid: await window.Selrerio.GuidService.call('GenerateGuid') }]
+                'New GUID': async () => [{ guid: await window.Selrerio.GuidService.call('GenerateGuid') }]
             };
             const rows = el('div');
             const form = el('form', { onsubmit: async e => {
@@ -214,7 +214,7 @@
     }
 
     // selrerio-job-scheduler: the jobs of the configured range by day, with the scheduler and tooltip templates from
-    // blob storage (the tooltip template is the rows' title).
+    // blob storage (the tooltip template is the rows' title) and the job blob configurations.
     class JobScheduler extends JobGrid {
         connectedCallback() { /* starts in configure() */ }
         async configure(configuration) {
@@ -222,11 +222,12 @@
             this._table = el('div', { class: 'selrerio-rows' });
             this._editor = el('div', { class: 'selrerio-editor' });
             this._form = el('form', {}, input('startDate', 'date', configuration.startDateUtc.substring(0, 10)), input('endDate', 'date', configuration.endDateUtc.substring(0, 10)));
-            const [schedulerTemplate, tooltipTemplate] = await Promise.all([api('JobBlobConfiguration').call('GetSchedulerTemplateConfigurationAsync'),
-                api('JobBlobConfiguration').call('GetTooltipTemplateConfigurationAsync')]);
+            const [schedulerTemplate, tooltipTemplate, configurations] = await Promise.all([api('JobBlobConfiguration').call('GetSchedulerTemplateConfigurationAsync'),
+                api('JobBlobConfiguration').call('GetTooltipTemplateConfigurationAsync'), api('JobBlobConfiguration').call('GetAllAsync')]);
             this._tooltipTemplate = tooltipTemplate || '';
             this.replaceChildren(el('p', {}, 'View: ' + configuration.viewPreset),
                 el('details', {}, el('summary', {}, 'Scheduler template'), el('pre', {}, schedulerTemplate || '')),
+                el('details', { open: '' }, el('summary', {}, 'Job blob configurations'), table(configurations, ['description', 'jobSchedulerTemplateBlobUri', 'tooltipTemplateBlobUri'])),
                 el('button', { type: 'button', onclick: () => this.showAdd() }, 'New job'), this._editor, this._table);
             const f = formValues(this._form);
             try {

@@ -1,5 +1,4 @@
 using AutoMapper;
-using mellevan.web.server.Services.Jobs;
 using mellevan.web.shared.contracts.models.Jobs;
 using mellevan.web.shared.contracts.Services.Interfaces;
 using mellevan.web.shared.models.Jobs;

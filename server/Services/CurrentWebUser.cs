@@ -1,6 +1,6 @@
 using core.extensions.Security;
 
-namespace mellevan.web.server.Services.Jobs
+namespace mellevan.web.server.Services
 {
     /// <summary>
     /// The signed-in web user of the current call (the sign-in session's claims).

@@ -64,6 +64,38 @@ namespace mellevan.web.shared.repository.Repositories
                 where axDepotWebUser.WebUserID == webUserId
                 select pdaUser.EngineerID;
         }
+
+        /// <summary>
+        /// Returns the distinct depot ids linked to the web user, as a CTE named "DepotCTE" so it can
+        /// be reused by the site filter.
+        /// </summary>
+        protected IQueryable<Guid> GetWebUserDepotIdsCTE(Guid webUserId)
+        {
+            return _appDataConnection.AxDepotWebUsers.Where(axDepotWebUser => axDepotWebUser.WebUserID == webUserId)
+                .Select(axDepotWebUser => axDepotWebUser.DepotID)
+                .Distinct()
+                .AsCte("DepotCTE");
+        }
+
+        /// <summary>
+        /// Returns the ids of sites whose own depot and customer's depot are each either unset or among
+        /// the user's depots. Sites with neither depot set are included only when showAllDepots is
+        /// true. Both depot sets are wrapped as CTEs, so they are applied in SQL rather than loaded
+        /// into memory.
+        /// </summary>
+        protected IQueryable<Guid> GetDepotisedSiteIdsCTE(Guid webUserId, bool showAllDepots)
+        {
+            var depotIdQueryable = this.GetWebUserDepotIdsCTE(webUserId);
+
+            // Example: a site with no depot whose customer is in one of the user's depots passes the
+            // second test. A site in one of the user's depots whose customer is in a depot outside the
+            // user's set fails every test.
+            return _appDataConnection.Sites
+                .Where(site => (site.DepotID == null && site.Customer.DepotID == null && showAllDepots) || (site.DepotID == null && depotIdQueryable.Contains(site.Customer.DepotID.Value)) || (site.Customer.DepotID == null && depotIdQueryable.Contains(site.DepotID.Value)) || (depotIdQueryable.Contains(site.DepotID.Value) && depotIdQueryable.Contains(site.Customer.DepotID.Value)))
+                .Select(site => site.SiteID)
+                .Distinct()
+                .AsCte("SiteCTE");
+        }
     }
 
     /// <summary>

@@ -587,38 +587,6 @@ namespace mellevan.web.shared.repository.Repositories
     }
 
     /// <summary>
-    /// Returns the distinct depot ids linked to the web user, as a CTE named "DepotCTE" so it can
-    /// be reused by the site filter.
-    /// </summary>
-    private IQueryable<Guid> GetWebUserDepotIdsCTE(Guid webUserId)
-    {
-      return _appDataConnection.AxDepotWebUsers.Where(axDepotWebUser => axDepotWebUser.WebUserID == webUserId)
-        .Select(axDepotWebUser => axDepotWebUser.DepotID)
-        .Distinct()
-        .AsCte("DepotCTE");
-    }
-
-    /// <summary>
-    /// Returns the ids of sites whose own depot and customer's depot are each either unset or among
-    /// the user's depots. Sites with neither depot set are included only when showAllDepots is
-    /// true. Both depot sets are wrapped as CTEs, so they are applied in SQL rather than loaded
-    /// into memory.
-    /// </summary>
-    private IQueryable<Guid> GetDepotisedSiteIdsCTE(Guid webUserId, bool showAllDepots)
-    {
-      var depotIdQueryable = this.GetWebUserDepotIdsCTE(webUserId);
-
-      // Example: a site with no depot whose customer is in one of the user's depots passes the
-      // second test. A site in one of the user's depots whose customer is in a depot outside the
-      // user's set fails every test.
-      return _appDataConnection.Sites
-        .Where(site => (site.DepotID == null && site.Customer.DepotID == null && showAllDepots) || (site.DepotID == null && depotIdQueryable.Contains(site.Customer.DepotID.Value)) || (site.Customer.DepotID == null && depotIdQueryable.Contains(site.DepotID.Value)) || (depotIdQueryable.Contains(site.DepotID.Value) && depotIdQueryable.Contains(site.Customer.DepotID.Value)))
-        .Select(site => site.SiteID)
-        .Distinct()
-        .AsCte("SiteCTE");
-    }
-
-    /// <summary>
     /// Builds the next client reference as "{prefix}-WEB" plus one more than the highest number
     /// already used under that stem. Example: with prefix "ABC" and existing refs "ABC-WEB7" and
     /// "ABC-WEB12", the stem is replaced with "0" giving "012" and "07", the maximum is 12 and the

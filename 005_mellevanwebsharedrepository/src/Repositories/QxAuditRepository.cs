@@ -190,32 +190,4 @@ public class QxAuditRepository : BaseAppRepository<QxAudit>, IQxAuditRepository
         // Returns null when no form has this id.
         return await _appDataConnection.QxAudits.FirstOrDefaultAsync(audit => audit.AuditID == id);
     }
-
-    /// <summary>
-    /// This gives the distinct depot ids assigned to the user, as a CTE named "DepotCTE". If the
-    /// user has no depot rows, the result is empty.
-    /// </summary>
-    private IQueryable<Guid> GetWebUserDepotIdsCTE(Guid webUserId)
-    {
-        return _appDataConnection
-            .AxDepotWebUsers
-            .Where(axDepotWebUser => axDepotWebUser.WebUserID == webUserId)
-            .Select(axDepotWebUser => axDepotWebUser.DepotID)
-            .Distinct()
-            .AsCte("DepotCTE");
-    }
-
-    /// <summary>
-    /// Ids of the sites visible through the user's depots, as JobRepository filters its jobs.
-    /// </summary>
-    private IQueryable<Guid> GetDepotisedSiteIdsCTE(Guid webUserId, bool showAllDepots)
-    {
-        var depotIdQueryable = this.GetWebUserDepotIdsCTE(webUserId);
-
-        return _appDataConnection.Sites
-            .Where(site => (site.DepotID == null && site.Customer.DepotID == null && showAllDepots) || (site.DepotID == null && depotIdQueryable.Contains(site.Customer.DepotID.Value)) || (site.Customer.DepotID == null && depotIdQueryable.Contains(site.DepotID.Value)) || (depotIdQueryable.Contains(site.DepotID.Value) && depotIdQueryable.Contains(site.Customer.DepotID.Value)))
-            .Select(site => site.SiteID)
-            .Distinct()
-            .AsCte("SiteCTE");
-    }
 }

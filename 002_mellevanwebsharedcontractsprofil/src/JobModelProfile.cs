@@ -186,7 +186,6 @@ public class JobModelProfile : ModelProfileBase
         {
             opt.MapFrom(src => src.EntityDocStores);
         })
-        .Ignore(dest => dest.FollowUpActions)
         .Ignore(dest => dest.FollowUpActionStateEvents)
         .Ignore(dest => dest.JobEditAfterCompletionLogs)
         .Ignore(dest => dest.PriorityName)
@@ -264,8 +263,8 @@ public class JobModelProfile : ModelProfileBase
     private void UpdateJobModelAfterMap(ref JobModel jobModel, Job job)
     {
 
-        // Priority names, recurrence exception dates and the unassigned marker are all filled only
-        // when the job has a priority value.
+        // Priority names are filled only when the job has a priority value; recurrence exception
+        // dates and the unassigned marker are filled for every job.
         if (job.Priority != null)
         {
             switch (job.Priority.Value)
@@ -285,6 +284,7 @@ public class JobModelProfile : ModelProfileBase
                     jobModel.PriorityName = "Urgent";
                     break;
             }
+        }
             // Stored exceptions are a list of UTC stamps split by ',' or ';', each shaped like
             // yyyyMMddTHHmmssZ with the T and Z written as letters.
             if (!string.IsNullOrWhiteSpace(job.Recurrenceexception))
@@ -321,7 +321,6 @@ public class JobModelProfile : ModelProfileBase
                 //Unassigned job    
                 jobModel.EngineerId = Guid.Empty;
             }
-        }
     }
     private void UpdateJobAfterMap(ref Job job, JobModel jobModel)
     {
@@ -347,9 +346,9 @@ public class JobModelProfile : ModelProfileBase
             // Each model date is written back in the stored pattern with a trailing ';', so
             // entries stay separated and match the split used when reading.
             string parsedDateTime = DateTime.Parse(date).ToString("yyyyMMddTHHmmssZ;");
-            // The Contains check stops the same stamp from being appended twice when a job is
-            // mapped more than once.
-            if (job.Recurrenceexception==null ||  !job.Recurrenceexception.Contains(parsedDateTime))
+            // The day check stops a second stamp for the same date from being appended when a job is
+            // mapped more than once, since the model keeps only the date of a stored timed stamp.
+            if (job.Recurrenceexception==null ||  !job.Recurrenceexception.Contains(parsedDateTime.Substring(0, 9)))
             {
                 // When Recurrenceexception is null, += starts the string with this stamp alone.
                 job.Recurrenceexception +=parsedDateTime;

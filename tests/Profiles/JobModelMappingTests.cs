@@ -42,4 +42,24 @@ public class JobModelMappingTests
         Assert.Single(back.JobJournals);
         Assert.Single(back.Credits);
     }
+
+    [Fact]
+    public void Job_without_priority_or_assignee_keeps_its_exception_date_unassigned_marker_and_follow_up_actions()
+    {
+        var mapper = ProfileConfigurationTests.Configuration.CreateMapper();
+        var jobId = Guid.NewGuid();
+        var job = new Job
+        {
+            JobID = jobId, Recurrenceexception = "20260305T090000Z;",
+            FollowUpActions = new[] { new FollowUpAction { FollowUpActionID = Guid.NewGuid(), JobID = jobId } },
+        };
+
+        var model = mapper.Map<JobModel>(job);
+        Assert.Equal("2026-03-05", Assert.Single(model.ExceptionDates));
+        Assert.Equal(Guid.Empty, model.EngineerId);
+        Assert.Single(model.FollowUpActions);
+
+        // Saving back adds no midnight stamp beside the stored timed one.
+        Assert.Equal("20260305T090000Z;", mapper.Map<Job>(model).Recurrenceexception);
+    }
 }

@@ -25,11 +25,10 @@ namespace mellevan.web.shared.models.Jobs {
         public Guid? SubLocationTypeId { get; set; }
 
         /// <summary>
-        /// This property has no setter. Deserializers that need a setter leave it unpopulated
-        /// unless they can write the backing field.
+        /// This property has a setter so that deserializers can populate it.
         /// </summary>
         [DataMember(Order = 7)]
-        public string SubLocationTypeDescription { get; }
+        public string SubLocationTypeDescription { get; set; }
 
         [DataMember(Order = 8)]
         public bool Enabled { get; set; }

@@ -61,6 +61,6 @@ public class JobTask : mellevan.shared.repositories.models.interfaces.IJobOption
     /// FK_JobTask_TaskCategory
     /// </summary>
     [Association(ThisKey = nameof(TaskCategoryID), OtherKey = nameof(mellevan.shared.repositories.models.TaskCategory.TaskCategoryID), CanBeNull = true)]
-    public TaskCategory? TaskCategory { get; set; } = new();
+    public TaskCategory? TaskCategory { get; set; }
     #endregion
 }

@@ -31,11 +31,11 @@ namespace mellevan.web.shared.repository.Repositories
 
         public async Task UpdateAsync(HubConfig hubConfig)
         {
-            // CreateAsync runs before the hub settings are filled, because the fill step works on
-            // the record that CreateAsync returns rather than on the object passed in.
-            var cRecord = await _baseAppDataConnection.CreateAsync(hubConfig);
+            // The existing row is updated before the hub settings are filled, and the fill step
+            // works on the object passed in.
+            await _baseAppDataConnection.UpdateAsync(hubConfig);
 
-            await FillHubSettingsValuesForHubConfigAsync(cRecord);
+            await FillHubSettingsValuesForHubConfigAsync(hubConfig);
         }
 
         public async Task InsertAsync(HubConfig hubConfig)

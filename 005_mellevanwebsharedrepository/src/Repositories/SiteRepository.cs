@@ -31,8 +31,8 @@ public class SiteRepository  : BaseAppRepository<Site>, ISiteRepository
         IQueryable<Site> sites = _appDataConnection.Sites;
         sites = LoadAllForeignKeyReferencesForSiteModel(sites);
         
-        // A site matching the given id is returned even when it falls outside the user's depots.
-        return await sites.Where(@_ => (id.HasValue && @_.SiteID == id.Value) || siteIds.Contains(@_.SiteID)).ToListAsync();
+        // When an id is given only that site is returned, and only if it is within the user's depots.
+        return await sites.Where(@_ => (!id.HasValue || @_.SiteID == id.Value) && siteIds.Contains(@_.SiteID)).ToListAsync();
     }
 
     public async Task<Site> GetByIdAsync(Guid id) 
@@ -44,10 +44,9 @@ public class SiteRepository  : BaseAppRepository<Site>, ISiteRepository
         IQueryable<Site> sites = _appDataConnection.Sites;
         sites = LoadAllForeignKeyReferencesForSiteModel(sites);
         
-        // The matching siteId skips both the depot and customer checks; the others need a visible
-        // depot and a listed customer. An empty customerIds list yields only the matching site, if
-        // any.
-        return await sites.Where(site => (siteId.HasValue && site.SiteID == siteId.Value) || (siteIds.Contains(site.SiteID) && customerIds.Contains(site.CustomerID))).ToListAsync(); 
+        // Every site needs a visible depot; the matching siteId skips only the customer check, so an
+        // empty customerIds list yields only the matching site, if any.
+        return await sites.Where(site => siteIds.Contains(site.SiteID) && ((siteId.HasValue && site.SiteID == siteId.Value) || customerIds.Contains(site.CustomerID))).ToListAsync(); 
     }
 
     public async Task UpdateAsync(Site site) 

@@ -98,12 +98,11 @@ namespace mellevan.web.shared.repository.Repositories
         #region IUserSettingRepository<WebUserPermission> Implementation
 
         /// <summary>
-        /// Substring match, not equality: "Admin" also matches "SiteAdmin", and which of several
-        /// matches comes back depends on database order because no ordering is applied.
+        /// Exact match on the name; returns null when no permission set has this name.
         /// </summary>
         public async Task<WebUserPermission> GetByNameAsync(string name)
         {
-            return await _authenticationDataConnection.WebUserPermissions.FirstOrDefaultAsync(existingWebUserPermission => existingWebUserPermission.Name.Contains(name));
+            return await _authenticationDataConnection.WebUserPermissions.FirstOrDefaultAsync(existingWebUserPermission => existingWebUserPermission.Name == name);
         }
 
         #endregion

@@ -58,8 +58,7 @@ public class BlobRepositoryService : IBlobRepositoryService
     }
 
     private string GetBlobNameAndPathFromUri(string blobUri) {
-        var containerName = GetContainerNameFromUri(blobUri);
-        return blobUri.Substring(blobUri.IndexOf(containerName, StringComparison.InvariantCultureIgnoreCase)+containerName.Length+1);
+        return GetBlobVirtualPathFromUri(blobUri);
     }
 
     private string GetBlobVirtualPathFromUri(string blobUri) {

@@ -49,6 +49,9 @@ public class LibraryCallTests
         var request = new BlobReservationRequestModel { EntityRequests = { new BlobReservationEntityRequestModel { EntityName = "jobPhoto", BlobRequests = { new BlobReservationUriRequestModel { Id = Guid.NewGuid(), Extension = "jpg" } } } } };
         var response = await service.ReserveBlobUris(BlobStorage, request);
         Assert.Contains("sig=", response.EntityRequests.Single().BlobRequests.Single().BlobUri);
+        // Reserved blobs are reached through their signed URIs only.
+        var container = new BlobContainerClient(BlobStorage, context.Settings.Value.InstanceName.ToLower());
+        Assert.Equal(Azure.Storage.Blobs.Models.PublicAccessType.None, (await container.GetAccessPolicyAsync()).Value.BlobPublicAccess);
     }
 
     [Fact]

@@ -86,7 +86,7 @@ namespace mellevan.web.shared.repository.Services
         {
             var blobContainerClient = new BlobContainerClient(blobConnectionString, _customerContainerName);
             await _blobStorageRepository.CreateIfNotExistsAsync(blobContainerClient);
-            await blobContainerClient.SetAccessPolicyAsync(PublicAccessType.Blob);
+            await blobContainerClient.SetAccessPolicyAsync(PublicAccessType.None);
 
             foreach (var blobReservationEntityRequestModel in blobReservationRequestModel.EntityRequests)
             {
@@ -255,10 +255,7 @@ namespace mellevan.web.shared.repository.Services
 
         private string GetBlobNameAndPathFromUri(string blobUri)
         {
-            var inputUri = GetContainerNameFromUri(blobUri);
-            var indexLocation = blobUri.IndexOf(inputUri, StringComparison.InvariantCultureIgnoreCase) + inputUri.Length + 1;
-
-            return blobUri.Substring(indexLocation);
+            return GetBlobVirtualPathFromUri(blobUri);
         }
 
         private string GetBlobVirtualPathFromUri(string blobUri)

@@ -30,6 +30,12 @@ public class JsonPatchDocumentServiceTests
         Assert.Equal("REF-9", job.ClientRefNo);
         Assert.Null(job.OfficeNotes);
         Assert.Equal("UK", job.CountryName);
+
+        // A nested path into an ignored member is dropped too; one into a patchable member stays.
+        var formPatch = new JsonPatchDocumentService().CreateJsonPatchDocument<JobTaskAssetFormModel>(Operations(
+            new OperationModel { op = "replace", path = "/QxForm/Description", value = "Changed" },
+            new OperationModel { op = "replace", path = "/Required", value = "true" }));
+        Assert.Equal("/Required", Assert.Single(formPatch.Operations).path);
     }
 
     [Fact]

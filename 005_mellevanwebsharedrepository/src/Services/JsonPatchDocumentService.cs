@@ -225,10 +225,14 @@ public class JsonPatchDocumentService : IJsonPatchDocumentService
         for (var i = 0; i < jsonPatchDocumentOperations.Count; i++)
         {
 
-            // Only top-level paths such as "/Name" are checked; nested paths like "/Address/City"
-            // have more than one slash and always pass through.
-            if (jsonPatchDocumentOperations[i].path.Count(character => character == '/') <= 1 &&
-                CanRemoveModelPropertyOperation(jsonPatchDocumentOperations[i], modelProperties))
+            // Top-level paths such as "/Name" are fully checked; nested paths like "/Address/City"
+            // are only dropped when their first segment names an ignored property.
+            var operationPath = jsonPatchDocumentOperations[i].path;
+            if ((operationPath.Count(character => character == '/') <= 1 &&
+                CanRemoveModelPropertyOperation(jsonPatchDocumentOperations[i], modelProperties)) ||
+                (operationPath.Count(character => character == '/') > 1 &&
+                modelProperties.Any(prop => prop.Name.Equals(operationPath.Split('/')[1], StringComparison.OrdinalIgnoreCase)
+                    && Attribute.IsDefined(prop, typeof(JsonPatchOperationIgnoreAttribute)))))
             {
                 jsonPatchDocumentOperations.RemoveAt(i);
                 // Steps back one so the element that moved into the removed slot is checked on the

@@ -32,10 +32,10 @@ namespace mellevan.web.shared.repository.Repositories
             IQueryable<Location> query = _appDataConnection.Locations;
             query = LoadAllForeignKeyReferencesForLocationModel(query);
 
-            // The optional id is OR'ed with the depot filter, so that one location is returned
-            // even when it lies outside the user's depots.
+            // When an id is given only that location is returned, and only if it is within the
+            // user's depots.
             var response = await query
-                .Where(location => (id.HasValue && location.LocationID == id.Value) ||
+                .Where(location => (!id.HasValue || location.LocationID == id.Value) &&
                     (locationIds.Contains(location.LocationID)))
                 .ToListAsync();
 
@@ -59,11 +59,11 @@ namespace mellevan.web.shared.repository.Repositories
             IQueryable<Location> query = _appDataConnection.Locations;
             query = LoadAllForeignKeyReferencesForLocationModel(query);
 
-            // As above, locationId bypasses both the depot and the site filters; an empty siteIds
-            // yields only that location, or nothing.
+            // Every location needs a visible depot; locationId skips only the site filter, so an
+            // empty siteIds yields only that location, or nothing.
             var response = await query
-                .Where(location => (locationId.HasValue && location.LocationID == locationId.Value) ||
-                    (locationIds.Contains(location.LocationID) &&
+                .Where(location => locationIds.Contains(location.LocationID) &&
+                    ((locationId.HasValue && location.LocationID == locationId.Value) ||
                     siteIds.Contains(location.SiteID)))
                 .ToListAsync();
 

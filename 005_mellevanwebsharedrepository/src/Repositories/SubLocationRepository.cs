@@ -28,11 +28,11 @@ namespace mellevan.web.shared.repository.Repositories
 
             var subLocationQueryableWithAllForeignKeyReferences = LoadAllForeignKeyReferencesForSubLocationModel(_appDataConnection.SubLocations);
 
-            // The sub-location with the given id is returned even when its location falls outside
-            // the user's depots.
+            // When an id is given only that sub-location is returned, and only if its location is
+            // within the user's depots.
             return await subLocationQueryableWithAllForeignKeyReferences
                 .Where(sublocation =>
-                id.HasValue && sublocation.SubLocationID == id || 
+                (!id.HasValue || sublocation.SubLocationID == id) && 
                 depotisedLocationIds.Contains(sublocation.LocationID)).ToListAsync();
         }
 
@@ -51,10 +51,10 @@ namespace mellevan.web.shared.repository.Repositories
 
             var subLocationQueryableWithAllForeignKeyReferences = LoadAllForeignKeyReferencesForSubLocationModel(_appDataConnection.SubLocations);
 
-            // Without subLocationId, results are the overlap of the user's depots and locationIds;
-            // an empty locationIds gives nothing.
+            // Every sub-location needs a location in the user's depots; subLocationId skips only the
+            // locationIds filter, so without it an empty locationIds gives nothing.
             return await subLocationQueryableWithAllForeignKeyReferences
-                .Where(subLocation => subLocationId.HasValue && subLocation.SubLocationID == subLocationId || (depotisedLocationIds.Contains(subLocation.LocationID) && locationIds.Contains(subLocation.LocationID)))
+                .Where(subLocation => depotisedLocationIds.Contains(subLocation.LocationID) && (subLocationId.HasValue && subLocation.SubLocationID == subLocationId || locationIds.Contains(subLocation.LocationID)))
                 .ToListAsync();
         }
 

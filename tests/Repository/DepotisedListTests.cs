@@ -52,4 +52,30 @@ public class DepotisedListTests
             await db.GetTable<AxManufacturer>().DeleteAsync(m => m.ManufacturerID == manufacturer.ManufacturerID);
         }
     }
+
+    [Fact]
+    public async Task A_chosen_site_or_location_outside_the_web_users_depots_is_not_listed()
+    {
+        using var context = new RepositoryContext();
+        var db = context.Connection;
+        var otherSite = new Site { SiteID = Guid.NewGuid(), CustomerID = Seed.CustomerId, SiteName = "Other depot's site", Code = "OT", Enabled = true, DepotID = Guid.NewGuid() };
+        var otherLocation = new Location { LocationID = Guid.NewGuid(), SiteID = otherSite.SiteID, Code = "OL", Description = "Other depot's floor", Enabled = true };
+        try
+        {
+            await db.InsertAsync(otherSite);
+            await db.InsertAsync(otherLocation);
+            var sites = new SiteRepository(db);
+
+            Assert.Empty(await sites.GetByCustomerIdsAndSiteIdAsync(Seed.WebUserId, new List<Guid>(), otherSite.SiteID));
+            Assert.Empty(await sites.GetAllByWebUserAndIdentifierAsync(Seed.WebUserId, otherSite.SiteID));
+            Assert.Empty(await new LocationRepository(db).GetBySiteIdsAsync(Seed.WebUserId, new List<Guid>(), otherLocation.LocationID));
+            // The user's own chosen site is still listed before any customer is chosen.
+            Assert.Equal(Seed.SiteId, Assert.Single(await sites.GetByCustomerIdsAndSiteIdAsync(Seed.WebUserId, new List<Guid>(), Seed.SiteId)).SiteID);
+        }
+        finally
+        {
+            await db.GetTable<Location>().DeleteAsync(l => l.LocationID == otherLocation.LocationID);
+            await db.GetTable<Site>().DeleteAsync(s => s.SiteID == otherSite.SiteID);
+        }
+    }
 }

@@ -102,13 +102,13 @@ namespace mellevan.web.shared.repository.Repositories
         /// </summary>
         public async Task<WebUser> GetClientPortalUserByNameAsync(string name)
         {
-            return await _authenticationDataConnection.WebUsers.FirstOrDefaultAsync(existingWebUser => existingWebUser.UserEmail.Equals(name) && existingWebUser.WebUserRoleID == (int)WebUserRoles.ACLientPortalUser);
+            return await _authenticationDataConnection.WebUsers.FirstOrDefaultAsync(existingWebUser => existingWebUser.UserEmail.Equals(name) && existingWebUser.WebUserRoleID == WebUserRoles.ACLientPortalUser);
         }
 
         public async Task<List<WebUser>> GetClientPortalUsersByEmailAsync(string email)
         {
             return await _authenticationDataConnection.WebUsers.Where(existingWebUser => existingWebUser.UserEmail.Equals(email) &&
-                                                                                         existingWebUser.WebUserRoleID == (int)WebUserRoles.ACLientPortalUser)
+                                                                                         existingWebUser.WebUserRoleID == WebUserRoles.ACLientPortalUser)
                                                                .ToListAsync();
         }
 

@@ -72,32 +72,32 @@ namespace mellevan.web.shared.repository.UnitOfWork
     /// </summary>
     public override void ConfigureRepositories()
     {
-      this._axJobPartRepository = (IAxJobPartRepository) new AxJobPartRepository(this._repositoryManager.Repository);
-      this._creditRepository = (ICreditRepository) new CreditRepository(this._repositoryManager.Repository);
-      this._entityDocStoreRepository = (IEntityDocStoreRepository) new EntityDocStoreRepository(this._repositoryManager.Repository);
-      this._jobRepository = (IJobRepository) new JobRepository(this._repositoryManager.Repository);
-      this._jobContactRepository = (IJobContactRepository) new JobContactRepository(this._repositoryManager.Repository);
-      this._jobEngineerRepository = (IJobEngineerRepository) new JobEngineerRepository(this._repositoryManager.Repository);
-      this._jobExpenseRepository = (IJobExpenseRepository) new JobExpenseRepository(this._repositoryManager.Repository);
-      this._jobInvoiceLineRepository = (IJobInvoiceLineRepository) new JobInvoiceLineRepository(this._repositoryManager.Repository);
-      this._jobJournalRepository = (IJobJournalRepository) new JobJournalRepository(this._repositoryManager.Repository);
-      this._jobMetaDataRepository = (IJobMetaDataRepository) new JobMetaDataRepository(this._repositoryManager.Repository);
-      this._jobNoteRepository = (IJobNoteRepository) new JobNoteRepository(this._repositoryManager.Repository);
-      this._jobOrderLineRepository = (IJobOrderLineRepository) new JobOrderLineRepository(this._repositoryManager.Repository);
-      this._jobPhotoRepository = (IJobPhotoRepository) new JobPhotoRepository(this._repositoryManager.Repository);
-      this._jobReturnLineRepository = (IJobReturnLineRepository) new JobReturnLineRepository(this._repositoryManager.Repository);
-      this._jobTaskRepository = (IJobTaskRepository) new JobTaskRepository(this._repositoryManager.Repository);
-      this._jobTaskAssetRepository = (IJobTaskAssetRepository) new JobTaskAssetRepository(this._repositoryManager.Repository);
-      this._jobTimeSheetRepository = (IJobTimeSheetRepository) new JobTimeSheetRepository(this._repositoryManager.Repository);
-      this._selrerioDefDataRepository = (ISelrerioDefDataRepository) new SelrerioDefDataRepository(this._repositoryManager.Repository);
-      this._paymentRepository = (IPaymentRepository) new PaymentRepository(this._repositoryManager.Repository);
-      this._qxJobFormRepository = (IQxJobFormRepository) new QxJobFormRepository(this._repositoryManager.Repository);
-      this._referentialDataLinkChildRepository = (IReferentialDataLinkChildRepository) new ReferentialDataLinkChildRepository(this._repositoryManager.Repository);
-      this._referentialDataLinkParentRepository = (IReferentialDataLinkParentRepository) new ReferentialDataLinkParentRepository(this._repositoryManager.Repository);
-      this._followUpActionRepository = (IFollowUpActionRepository) new FollowUpActionRepository(this._repositoryManager.Repository);
-      this._followUpActionStateEventRepository = (IFollowUpActionStateEventRepository) new FollowUpActionStateEventRepository(this._repositoryManager.Repository);
-      this._iotAlertRepository = (IIoTAlertRepository) new IoTAlertRepository(this._repositoryManager.Repository);
-      this._jobEditAfterCompletionLogRepository = (IJobEditAfterCompletionLogRepository) new JobEditAfterCompletionLogRepository(this._repositoryManager.Repository);
+      this._axJobPartRepository = new AxJobPartRepository(this._repositoryManager.Repository);
+      this._creditRepository = new CreditRepository(this._repositoryManager.Repository);
+      this._entityDocStoreRepository = new EntityDocStoreRepository(this._repositoryManager.Repository);
+      this._jobRepository = new JobRepository(this._repositoryManager.Repository);
+      this._jobContactRepository = new JobContactRepository(this._repositoryManager.Repository);
+      this._jobEngineerRepository = new JobEngineerRepository(this._repositoryManager.Repository);
+      this._jobExpenseRepository = new JobExpenseRepository(this._repositoryManager.Repository);
+      this._jobInvoiceLineRepository = new JobInvoiceLineRepository(this._repositoryManager.Repository);
+      this._jobJournalRepository = new JobJournalRepository(this._repositoryManager.Repository);
+      this._jobMetaDataRepository = new JobMetaDataRepository(this._repositoryManager.Repository);
+      this._jobNoteRepository = new JobNoteRepository(this._repositoryManager.Repository);
+      this._jobOrderLineRepository = new JobOrderLineRepository(this._repositoryManager.Repository);
+      this._jobPhotoRepository = new JobPhotoRepository(this._repositoryManager.Repository);
+      this._jobReturnLineRepository = new JobReturnLineRepository(this._repositoryManager.Repository);
+      this._jobTaskRepository = new JobTaskRepository(this._repositoryManager.Repository);
+      this._jobTaskAssetRepository = new JobTaskAssetRepository(this._repositoryManager.Repository);
+      this._jobTimeSheetRepository = new JobTimeSheetRepository(this._repositoryManager.Repository);
+      this._selrerioDefDataRepository = new SelrerioDefDataRepository(this._repositoryManager.Repository);
+      this._paymentRepository = new PaymentRepository(this._repositoryManager.Repository);
+      this._qxJobFormRepository = new QxJobFormRepository(this._repositoryManager.Repository);
+      this._referentialDataLinkChildRepository = new ReferentialDataLinkChildRepository(this._repositoryManager.Repository);
+      this._referentialDataLinkParentRepository = new ReferentialDataLinkParentRepository(this._repositoryManager.Repository);
+      this._followUpActionRepository = new FollowUpActionRepository(this._repositoryManager.Repository);
+      this._followUpActionStateEventRepository = new FollowUpActionStateEventRepository(this._repositoryManager.Repository);
+      this._iotAlertRepository = new IoTAlertRepository(this._repositoryManager.Repository);
+      this._jobEditAfterCompletionLogRepository = new JobEditAfterCompletionLogRepository(this._repositoryManager.Repository);
       base.ConfigureRepositories();
     }
 
@@ -165,7 +165,7 @@ namespace mellevan.web.shared.repository.UnitOfWork
         // it is logged through the message arguments.
         this._logger.LogError("Exception when trying to delete the job", new object[1]
         {
-          (object) ex
+          ex
         });
         // The original exception is rethrown after rollback, keeping its stack trace for the
         // caller.
@@ -181,11 +181,11 @@ namespace mellevan.web.shared.repository.UnitOfWork
     /// </summary>
     private async Task<List<JobModel>> ReReadUpdatedJobs(IList<Job> jobs)
     {
-      List<Guid> list = jobs.Select<Job, Guid>((Func<Job, Guid>) (job => job.JobID)).Distinct<Guid>().ToList<Guid>();
+      List<Guid> list = jobs.Select<Job, Guid>(job => job.JobID).Distinct<Guid>().ToList<Guid>();
       // The true flag is passed through to the repository lookup unchanged; its meaning lies in
       // that repository.
       List<Job> jobList = await this._jobRepository.GetByIdsAsync(list, true);
-      return this._mapper.Map<List<JobModel>>((object) jobList);
+      return this._mapper.Map<List<JobModel>>(jobList);
     }
   }
 }

@@ -49,14 +49,14 @@ namespace mellevan.web.shared.repository.UnitOfWork
                 // Only the group's id and area are used to find its links, but the full model is
                 // mapped so the delete can target the group entity itself.
                 var entityType = _permissionGroupService.GetPermissionGroupTypeFromEnum(permissionGroup.PermissionGroupType);
-                IPermissionGroup entityObject = (IPermissionGroup)(object)_mapper.MapRuntimeType(entityType, permissionGroup.PermissionGroup);
+                IPermissionGroup entityObject = (IPermissionGroup)_mapper.MapRuntimeType(entityType, permissionGroup.PermissionGroup);
 
                 var relationshipType = _permissionGroupService.GetPermissionGroupRoleTypeFromEnum(permissionGroup.PermissionGroupType);
                 // Links are removed before the group they point at, so the group row is never
                 // deleted while links still reference it. The area name is passed as text, so
                 // renaming an enum member changes what this delete matches.
                 await _permissionGroupRepository.DeleteRolesAsync(relationshipType, permissionGroup.PermissionGroupType.ToString(), permissionGroup.PermissionGroup.Id);
-                await _permissionGroupRepository.DeleteAsync(entityType, (object)entityObject);
+                await _permissionGroupRepository.DeleteAsync(entityType, entityObject);
 
                 // No event is queued after the delete, unlike job creation.
                 await CommitTransactionAsync(false);

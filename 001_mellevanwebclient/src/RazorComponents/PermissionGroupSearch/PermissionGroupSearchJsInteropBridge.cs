@@ -28,7 +28,7 @@ namespace mellevan.web.client.RazorComponents.PermissionGroupSearch
             // nothing here disposes it.
             DotNetObjectReference<PermissionGroupService> dotNetObjectReference = this._permissionGroupService.CreateDotNetReference();
             // Uses a global function, not the module path given to the base class.
-            await this._jsRuntime.InvokeVoidAsync("Selrerio.ApiService.PermissionGroupService.setDotNetReference", (object)dotNetObjectReference);
+            await this._jsRuntime.InvokeVoidAsync("Selrerio.ApiService.PermissionGroupService.setDotNetReference", dotNetObjectReference);
         }
     }
 }

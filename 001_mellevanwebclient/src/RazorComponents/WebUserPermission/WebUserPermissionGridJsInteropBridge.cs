@@ -29,7 +29,7 @@ namespace mellevan.web.client.RazorComponents.WebUserPermission
             DotNetObjectReference<WebUserPermissionService> dotNetObjectReference = this._permissionService.CreateDotNetReference();
             // Calls a global function by name rather than through the module loaded by the base
             // class.
-            await this._jsRuntime.InvokeVoidAsync("Selrerio.ApiService.WebUserPermissionService.setDotNetReference", (object)dotNetObjectReference);
+            await this._jsRuntime.InvokeVoidAsync("Selrerio.ApiService.WebUserPermissionService.setDotNetReference", dotNetObjectReference);
         }
     }
 }

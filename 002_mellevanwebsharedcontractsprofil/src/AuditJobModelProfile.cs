@@ -135,16 +135,16 @@ public class AuditJobModelProfile : ModelProfileBase
             // case here, or the label will stay empty for it.
             switch (audit.QxJobForm?.Job?.Priority)
             {
-                case 0:
+                case (int)JobPriority.Low:
                     auditJobModel.PriorityName = "Low";
                     break;
-                case 1:
+                case (int)JobPriority.Medium:
                     auditJobModel.PriorityName = "Medium";
                     break;
-                case 2:
+                case (int)JobPriority.High:
                     auditJobModel.PriorityName = "High";
                     break;
-                case 3:
+                case (int)JobPriority.Urgent:
                     auditJobModel.PriorityName = "Urgent";
                     break;
             }

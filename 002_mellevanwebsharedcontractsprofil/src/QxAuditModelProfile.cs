@@ -116,10 +116,10 @@ namespace mellevan.web.shared.contracts.profiles
                 // the label, and unmatched values fall through with no default.
                 switch(audit.QxJobForm?.Job?.Priority) 
                 {
-                    case 0: auditModel.PriorityName = "Low"; break;
-                    case 1: auditModel.PriorityName = "Medium"; break;
-                    case 2: auditModel.PriorityName = "High"; break;
-                    case 3: auditModel.PriorityName = "Urgent"; break;
+                    case (int)JobPriority.Low: auditModel.PriorityName = "Low"; break;
+                    case (int)JobPriority.Medium: auditModel.PriorityName = "Medium"; break;
+                    case (int)JobPriority.High: auditModel.PriorityName = "High"; break;
+                    case (int)JobPriority.Urgent: auditModel.PriorityName = "Urgent"; break;
                 }
 
             }

@@ -127,7 +127,7 @@ namespace mellevan.web.shared.repository.Repositories
 
             var result = _authenticationDataConnection.WebUsers.Where(existingWebUser => existingWebUser.UserEmail.Trim().Equals(email.Trim()));
 
-            var filteredUserResult = isClientPortalUser ? result.Where(existingWebUser => existingWebUser.WebUserRoleID == 100) : result.Where(existingWebUser => WebUserRoles.CanAccessWebClient.Contains(existingWebUser.WebUserRoleID));
+            var filteredUserResult = isClientPortalUser ? result.Where(existingWebUser => existingWebUser.WebUserRoleID == WebUserRoles.ACLientPortalUser) : result.Where(existingWebUser => WebUserRoles.CanAccessWebClient.Contains(existingWebUser.WebUserRoleID));
 
             return await filteredUserResult.FirstOrDefaultAsync();
         }
@@ -139,7 +139,7 @@ namespace mellevan.web.shared.repository.Repositories
 
             var result = _authenticationDataConnection.WebUsers.Where(existingWebUser => existingWebUser.UserEmail.Trim().Equals(email.Trim()) && existingWebUser.UserName.Trim().Equals(username.Trim()));
 
-            var filteredUserResult = isClientPortalUser ? result.Where(existingWebUser => existingWebUser.WebUserRoleID == 100) : result.Where(existingWebUser => WebUserRoles.CanAccessWebClient.Contains(existingWebUser.WebUserRoleID));
+            var filteredUserResult = isClientPortalUser ? result.Where(existingWebUser => existingWebUser.WebUserRoleID == WebUserRoles.ACLientPortalUser) : result.Where(existingWebUser => WebUserRoles.CanAccessWebClient.Contains(existingWebUser.WebUserRoleID));
 
             return await filteredUserResult.FirstOrDefaultAsync();
         }
@@ -168,7 +168,7 @@ namespace mellevan.web.shared.repository.Repositories
                 return null;
 
             return await _authenticationDataConnection.WebUsers.Where(existingWebUser => existingWebUser.UserEmail.Trim().Equals(email.Trim()) &&
-                                                                                         existingWebUser.WebUserRoleID == 100 &&
+                                                                                         existingWebUser.WebUserRoleID == WebUserRoles.ACLientPortalUser &&
                                                                                          existingWebUser.ClientPortalUser.ClientPortalID == clientPortalId)
                                                               .FirstOrDefaultAsync();
         }
@@ -180,7 +180,7 @@ namespace mellevan.web.shared.repository.Repositories
 
             return await _authenticationDataConnection.WebUsers.Where(existingWebUser => existingWebUser.UserEmail.Trim().Equals(email.Trim()) &&
                                                                                          existingWebUser.UserName.Trim().Equals(username.Trim()) &&
-                                                                                         existingWebUser.WebUserRoleID == 100 &&
+                                                                                         existingWebUser.WebUserRoleID == WebUserRoles.ACLientPortalUser &&
                                                                                          existingWebUser.ClientPortalUser.ClientPortalID == clientPortalId)
                                                               .FirstOrDefaultAsync();
         }
@@ -204,7 +204,7 @@ namespace mellevan.web.shared.repository.Repositories
             // translated by linq2db, may also decide how null flags are handled.
             return await _authenticationDataConnection.WebUsers.Where(webUser => depotIds.Contains(webUser.WebUserID) &&
                                                                                  webUser.WebUserRoleID != 6 &&//This is a web site webuser
-                                                                                 webUser.WebUserRoleID != 100 && //this is a temporary solution to prevent Client portal users show up in SACloud web users
+                                                                                 webUser.WebUserRoleID != WebUserRoles.ACLientPortalUser && //this is a temporary solution to prevent Client portal users show up in SACloud web users
                                                                                  webUser.WebUserRoleID != 101 &&//this is a temporary solution to prevent Client portal users show up in SACloud web users
                                                                                  webUser.ClientPortalUserID == null && //this is a temporary solution to prevent Client portal users show up in SACloud web users
                                                                                  webUser.APIAccess != true)         //this is a temporary solution to prevent users for MYOB api connections show up in the web users list

@@ -77,7 +77,7 @@ public class JobModelProfile : ModelProfileBase
                 opt.MapFrom(src => src.JobContacts);
             });
 
-        var jobMap2 = jobMap.ForMember(dest => dest.JobForms, opt =>
+        jobMap.ForMember(dest => dest.JobForms, opt =>
             {
                 opt.MapFrom(src => src.QxJobForms);
             })
@@ -345,13 +345,13 @@ public class JobModelProfile : ModelProfileBase
 
             // Each model date is written back in the stored pattern with a trailing ';', so
             // entries stay separated and match the split used when reading.
-            string parsedDateTime = DateTime.Parse(date).ToString("yyyyMMddTHHmmssZ;");
+            string exceptionStamp = DateTime.Parse(date).ToString("yyyyMMddTHHmmssZ;");
             // The day check stops a second stamp for the same date from being appended when a job is
             // mapped more than once, since the model keeps only the date of a stored timed stamp.
-            if (job.Recurrenceexception==null ||  !job.Recurrenceexception.Contains(parsedDateTime.Substring(0, 9)))
+            if (job.Recurrenceexception==null ||  !job.Recurrenceexception.Contains(exceptionStamp.Substring(0, 9)))
             {
                 // When Recurrenceexception is null, += starts the string with this stamp alone.
-                job.Recurrenceexception +=parsedDateTime;
+                job.Recurrenceexception +=exceptionStamp;
             }
         }
 

@@ -13,18 +13,18 @@ public class PermissionRoleModelProfile : ModelProfileBase
         // Each role entity names its key differently, so Id must be mapped explicitly or it would
         // stay at its default value.
         CreateMap<PermissionAssetRole, PermissionRoleModel>()
-            .ForMember(_ => _.Id, as_ => as_.MapFrom(role => role.PermissionAssetRoleID));
+            .ForMember(_ => _.Id, opt => opt.MapFrom(role => role.PermissionAssetRoleID));
         CreateMap<PermissionCrmContactRole, PermissionRoleModel>()
-            .ForMember(_ => _.Id, as_ => as_.MapFrom(role => role.PermissionCrmContactRoleID));
+            .ForMember(_ => _.Id, opt => opt.MapFrom(role => role.PermissionCrmContactRoleID));
         CreateMap<PermissionFollowUpActionRole, PermissionRoleModel>()
-            .ForMember(_ => _.Id, as_ => as_.MapFrom(role => role.PermissionFollowUpActionRoleID));
+            .ForMember(_ => _.Id, opt => opt.MapFrom(role => role.PermissionFollowUpActionRoleID));
         CreateMap<PermissionJobRole, PermissionRoleModel>()
-            .ForMember(_ => _.Id, as_ => as_.MapFrom(role => role.PermissionJobRoleID));
+            .ForMember(_ => _.Id, opt => opt.MapFrom(role => role.PermissionJobRoleID));
         CreateMap<PermissionSystemRole, PermissionRoleModel>()
-            .ForMember(_ => _.Id, as_ => as_.MapFrom(role => role.PermissionSystemRoleID));
+            .ForMember(_ => _.Id, opt => opt.MapFrom(role => role.PermissionSystemRoleID));
         CreateMap<PermissionAuditRole, PermissionRoleModel>()
-            .ForMember(_ => _.Id, as_ => as_.MapFrom(role => role.PermissionAuditRoleID));
+            .ForMember(_ => _.Id, opt => opt.MapFrom(role => role.PermissionAuditRoleID));
         CreateMap<PermissionIoTRole, PermissionRoleModel>()
-            .ForMember(_ => _.Id, as_ => as_.MapFrom(role => role.PermissionIoTRoleID));
+            .ForMember(_ => _.Id, opt => opt.MapFrom(role => role.PermissionIoTRoleID));
     }
 }

@@ -31,9 +31,9 @@ namespace mellevan.web.client.Services
 		{
 			try
 			{
-				using var jobCategoryClient = await GetServiceContractAsync<JobIssueServiceClient>();
+				using var jobIssueClient = await GetServiceContractAsync<JobIssueServiceClient>();
 
-				return await jobCategoryClient.GetJobIssuesAsync();
+				return await jobIssueClient.GetJobIssuesAsync();
 			}
 			catch (Exception exception)
 			{

@@ -41,8 +41,8 @@ public class SelrerioDefService : ServiceBase<SelrerioDefService>, ISelrerioDefS
     {
         try
         {
-            using var MpodDefClient = await GetServiceContractAsync<SelrerioDefServiceClient>();
-            var result = await MpodDefClient.GetSelrerioDefsAsync();
+            using var selrerioDefClient = await GetServiceContractAsync<SelrerioDefServiceClient>();
+            var result = await selrerioDefClient.GetSelrerioDefsAsync();
 
             // A null collection comes back as null rather than as an empty list. ToList copies the
             // items into a list that can be indexed.

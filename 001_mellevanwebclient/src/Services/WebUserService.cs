@@ -36,9 +36,9 @@ namespace mellevan.web.client.Services
                 if (webUserId.HasValue) {
                     // The client is disposed after each call, so every invocation opens its own
                     // service contract.
-                    using (var _webUserServiceClient = await GetServiceContractAsync<WebUserServiceClient>())
+                    using (var webUserServiceClient = await GetServiceContractAsync<WebUserServiceClient>())
                     {
-                        return await _webUserServiceClient.GetWebsiteWebUsersAsync(webUserId.Value);
+                        return await webUserServiceClient.GetWebsiteWebUsersAsync(webUserId.Value);
                     }
                 }
 

@@ -70,8 +70,8 @@ namespace mellevan.web.shared.repository.Repositories
                 throw new EntityNotFoundException(nameof(WebUser), webUserId);
 
             // Depot ids linked to the user.
-            var depots = _appDataConnection.AxDepotWebUsers.Where(details => details.WebUserID == webUserId)
-                .Select(details => details.DepotID);
+            var depotIds = _appDataConnection.AxDepotWebUsers.Where(axDepotWebUser => axDepotWebUser.WebUserID == webUserId)
+                .Select(axDepotWebUser => axDepotWebUser.DepotID);
             var showAllDepots = webUser.ShowAllDepot.GetValueOrDefault();
 
             // Enabled sites whose own or customer's depot is one of the user's (sites with neither
@@ -80,7 +80,7 @@ namespace mellevan.web.shared.repository.Repositories
             var siteIds = _appDataConnection.Sites
                 .Where(site => site.Enabled == true
                     && ((site.DepotID == null && site.Customer.DepotID == null && showAllDepots)
-                        || depots.Contains(site.DepotID.Value) || depots.Contains(site.Customer.DepotID.Value))
+                        || depotIds.Contains(site.DepotID.Value) || depotIds.Contains(site.Customer.DepotID.Value))
                     && (customerId == null || site.CustomerID == customerId)
                     && (siteId == null || site.SiteID == siteId))
                 .Select(site => site.SiteID);

@@ -204,7 +204,7 @@ namespace mellevan.web.shared.repository.Repositories
         {
             // Same result as GetByIdAsync, written as Where plus FirstOrDefaultAsync.
             return await _authenticationDataConnection.ClientPortals
-                .Where(webUser => webUser.ClientPortalID == id)
+                .Where(portal => portal.ClientPortalID == id)
                 .FirstOrDefaultAsync();
         }
         #endregion

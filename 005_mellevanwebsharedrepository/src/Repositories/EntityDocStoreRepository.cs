@@ -42,13 +42,13 @@ public class EntityDocStoreRepository : BaseAppRepository<EntityDocStore>, IEnti
     {
         // Loads all documents for the job first, then deletes them one by one rather than in a
         // single set-based delete.
-        var entityStoreForDocId = await _appDataConnection.EntityDocStores.Where(entityDocStore => entityDocStore.JobID == jobId).ToListAsync();
+        var jobEntityDocStores = await _appDataConnection.EntityDocStores.Where(entityDocStore => entityDocStore.JobID == jobId).ToListAsync();
 
-        if (entityStoreForDocId.Any())
+        if (jobEntityDocStores.Any())
         {
             // The deletes are not wrapped in a transaction, so a failure partway through can leave
             // some of the job's documents in place.
-            await entityStoreForDocId.ForEachAsync(async entityDocStore => await _appDataConnection.DeleteAsync(entityDocStore));
+            await jobEntityDocStores.ForEachAsync(async entityDocStore => await _appDataConnection.DeleteAsync(entityDocStore));
         }
     }
 

@@ -188,13 +188,13 @@ public class LanguageRepository : BaseAppRepository<AspnetGlobalizationResources
             return new List<resourceModels.LanguageResourceModel>();
         }
 
-        var languagePackResources = System.IO.File.ReadAllText(filePath);
+        var languagePackJson = System.IO.File.ReadAllText(filePath);
 
         // Each JSON leaf becomes one entry keyed by its JSON path. For example,
         // {"Menu":{"Save":"Sauver"}} gives "Menu.Save" = "Sauver", and array items get keys such
         // as "Items[0]". Values are formatted with the invariant culture, so numbers read the same
         // on every server.
-        var values = JObject.Parse(languagePackResources)
+        var values = JObject.Parse(languagePackJson)
             .Descendants()
             .OfType<JValue>()
             .ToDictionary(jv => jv.Path, jv => jv.ToString(CultureInfo.InvariantCulture))

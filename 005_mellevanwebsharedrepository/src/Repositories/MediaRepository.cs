@@ -42,7 +42,7 @@ namespace mellevan.web.shared.repository.Repositories
     {
       return await _appDataConnection
                    .Media
-                   .FirstOrDefaultAsync(jobArea => jobArea.MediaID == mediaId);
+                   .FirstOrDefaultAsync(media => media.MediaID == mediaId);
     }
 
     public async Task DeleteAsync(Media media)

@@ -34,7 +34,7 @@ namespace mellevan.web.shared.repository.Repositories
         {
             // Returns null when no config has this Guid, and the delete by Guid below relies on
             // that.
-            return await _baseAppDataConnection.MobileOnlineQueryConfigs.FirstOrDefaultAsync(jobArea => jobArea.MobileOnlineQueryConfigID == mobileOnlineQueryConfigId);
+            return await _baseAppDataConnection.MobileOnlineQueryConfigs.FirstOrDefaultAsync(mobileOnlineQueryConfig => mobileOnlineQueryConfig.MobileOnlineQueryConfigID == mobileOnlineQueryConfigId);
         }
 
         public Task UpdateAsync(MobileOnlineQueryConfig mobileOnlineQueryConfig)

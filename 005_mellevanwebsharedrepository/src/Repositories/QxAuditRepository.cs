@@ -147,7 +147,7 @@ public class QxAuditRepository : BaseAppRepository<QxAudit>, IQxAuditRepository
         // These are the audit ids that have a job link. A job form not yet done has no audit id,
         // and one null in a NOT IN set would exclude every audit. Distinct keeps the CTE small,
         // because it is used only for a membership test.
-        var jobFormIds = _appDataConnection
+        var jobFormAuditIds = _appDataConnection
             .QxJobForms
             .Where(jobForm => jobForm.AuditID != null)
             .Select(jobForm => jobForm.AuditID)
@@ -156,7 +156,7 @@ public class QxAuditRepository : BaseAppRepository<QxAudit>, IQxAuditRepository
 
         // These are the audit ids linked to a job task asset. Together with JobFormCTE, this
         // defines "ad hoc" as a form that has neither kind of link.
-        var jobTaskAssetFormIds = _appDataConnection
+        var jobTaskAssetFormAuditIds = _appDataConnection
         .AxJobTaskAssetForms
             .Where(jobTaskAssetForms => jobTaskAssetForms.AuditID != null)
             .Select(jobTaskAssetForms => jobTaskAssetForms.AuditID)
@@ -175,7 +175,7 @@ public class QxAuditRepository : BaseAppRepository<QxAudit>, IQxAuditRepository
             .LoadWith(audit => audit.SubLocation)
             .Where(audit => siteIds.Contains(audit.SiteID.Value) &&
                             audit.StartDateTime >= startDate && audit.SubmitDateTime <= endDate &&
-                            !jobFormIds.Contains(audit.AuditID) && !jobTaskAssetFormIds.Contains(audit.AuditID));
+                            !jobFormAuditIds.Contains(audit.AuditID) && !jobTaskAssetFormAuditIds.Contains(audit.AuditID));
     }
 
     public async Task<IList<QxAudit>> GetAllAsync()

@@ -195,14 +195,14 @@ namespace mellevan.web.shared.repository.Repositories
             // Distinct runs over each depot's member list before SelectMany flattens them, so an
             // id shared by two depots can still appear twice; Contains in the outer query makes
             // that harmless.
-            var depotIds = _authenticationDataConnection.AxDepots.Where(axDepot => axDepot.AxDepotWebusers.Any(axDepotWebUser => axDepotWebUser.WebUserID == webUserId))
+            var depotWebUserIds = _authenticationDataConnection.AxDepots.Where(axDepot => axDepot.AxDepotWebusers.Any(axDepotWebUser => axDepotWebUser.WebUserID == webUserId))
                                                                  .Select(axDepot => axDepot.AxDepotWebusers.Select(axDepotWebUser => axDepotWebUser.WebUserID))
                                                                  .Distinct()
                                                                  .SelectMany(id => id);
 
             // APIAccess != true keeps users whose flag is false and, under SQL null semantics as
             // translated by linq2db, may also decide how null flags are handled.
-            return await _authenticationDataConnection.WebUsers.Where(webUser => depotIds.Contains(webUser.WebUserID) &&
+            return await _authenticationDataConnection.WebUsers.Where(webUser => depotWebUserIds.Contains(webUser.WebUserID) &&
                                                                                  webUser.WebUserRoleID != 6 &&//This is a web site webuser
                                                                                  webUser.WebUserRoleID != WebUserRoles.ACLientPortalUser && //this is a temporary solution to prevent Client portal users show up in SACloud web users
                                                                                  webUser.WebUserRoleID != 101 &&//this is a temporary solution to prevent Client portal users show up in SACloud web users

@@ -248,9 +248,9 @@ namespace mellevan.web.shared.repository.Services
 
         private string GetContainerNameFromUri(string blobUri)
         {
-            var uri = blobUri.Split('/');
+            var uriSegments = blobUri.Split('/');
 
-            return uri[3];
+            return uriSegments[3];
         }
 
         private string GetBlobNameAndPathFromUri(string blobUri)
@@ -260,9 +260,9 @@ namespace mellevan.web.shared.repository.Services
 
         private string GetBlobVirtualPathFromUri(string blobUri)
         {
-            var uri = blobUri.Split('/', 5);
+            var uriSegments = blobUri.Split('/', 5);
 
-            return uri[4];
+            return uriSegments[4];
         }
 
         public string GetBlobNameAndPath(BlobUploadModel blobUploadModel)

@@ -80,16 +80,16 @@ namespace mellevan.web.shared.repository.UnitOfWork
                     })
                     .ToList();
 
-                var relationshipsToReturn = new List<object>();
+                var relationshipEntities = new List<object>();
 
                 foreach (var relationship in relationshipsToInsert)
                 {
                     // Each generic link is remapped to the area-specific link type so the
                     // repository can insert it as that type.
-                    relationshipsToReturn.Add(_mapper.MapRuntimeType(relationshipType, relationship));
+                    relationshipEntities.Add(_mapper.MapRuntimeType(relationshipType, relationship));
                 }
 
-                await _permissionGroupRepository.InsertRangeAsync(relationshipType, relationshipsToReturn);
+                await _permissionGroupRepository.InsertRangeAsync(relationshipType, relationshipEntities);
 
                 // Unlike the job and delete units, this commit passes true.
                 await CommitTransactionAsync(true);

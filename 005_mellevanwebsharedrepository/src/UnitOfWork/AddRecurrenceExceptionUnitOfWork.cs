@@ -58,10 +58,10 @@ public class AddRecurrenceExceptionUnitOfWork : AppUnitOfWorkBase<IAppRepository
             // Each entry is written as a UTC-style timestamp with a trailing ';', for example
             // 2024-03-05 09:30:00 gives "20240305T093000Z;". The 'Z' is a literal character, so
             // startDate is not converted to UTC.
-            var dateFormat = startDate.ToString("yyyyMMddTHHmmssZ;");
+            var exceptionStamp = startDate.ToString("yyyyMMddTHHmmssZ;");
             // This only appends text. Adding the same date twice produces a duplicate entry, and a
             // null existing value concatenates as empty.
-            job.Recurrenceexception += dateFormat;
+            job.Recurrenceexception += exceptionStamp;
 
             await _jobRepository.UpdateAsync(job);
             var returnedJob = await _jobRepository.GetByIdAsync(parentJobId,true);

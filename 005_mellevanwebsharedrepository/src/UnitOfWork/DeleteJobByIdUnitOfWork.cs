@@ -136,9 +136,9 @@ namespace mellevan.web.shared.repository.UnitOfWork
         await ((IRepositoryCreateReadUpdateDeleteDeleteByJobId<JobReturnLine, Guid>) this._jobReturnLineRepository).DeleteByJobIdAsync(jobId);
         // Only the single task found by this lookup has its task assets removed; if the job has no
         // such task the lookup yields null and the asset step is skipped.
-        JobTask jobTaskAsync = await this._jobTaskRepository.GetByAssetQuestionTypeAndJobAsync(jobId);
-        if (jobTaskAsync != null)
-          await this._jobTaskAssetRepository.DeleteByJobTaskIdAsync(jobTaskAsync.JobTaskID);
+        JobTask assetJobTask = await this._jobTaskRepository.GetByAssetQuestionTypeAndJobAsync(jobId);
+        if (assetJobTask != null)
+          await this._jobTaskAssetRepository.DeleteByJobTaskIdAsync(assetJobTask.JobTaskID);
         await ((IRepositoryCreateReadUpdateDeleteDeleteByJobId<JobTask, Guid>) this._jobTaskRepository).DeleteByJobIdAsync(jobId);
         await ((IRepositoryCreateReadUpdateDeleteDeleteByJobId<JobTimeSheet, Guid>) this._jobTimeSheetRepository).DeleteByJobIdAsync(jobId);
         await ((IRepositoryCreateReadUpdateDeleteDeleteByJobId<SelrerioDefData, Guid>) this._selrerioDefDataRepository).DeleteByJobIdAsync(jobId);
@@ -156,8 +156,8 @@ namespace mellevan.web.shared.repository.UnitOfWork
         // Re-reading happens after the commit, outside the transaction's writes, so callers see
         // the children as stored. If this read throws, the catch block still runs and tries a
         // rollback of a transaction that is already committed.
-        List<JobModel> dt = await this.ReReadUpdatedJobs(affectedChildJobs);
-        return (new JobDeletedResult() { DeletedJobId = jobId }, new JobsUpdatedResult() { JobModels = dt });
+        List<JobModel> updatedChildJobModels = await this.ReReadUpdatedJobs(affectedChildJobs);
+        return (new JobDeletedResult() { DeletedJobId = jobId }, new JobsUpdatedResult() { JobModels = updatedChildJobModels });
       }
       catch (Exception ex)
       {
@@ -181,10 +181,10 @@ namespace mellevan.web.shared.repository.UnitOfWork
     /// </summary>
     private async Task<List<JobModel>> ReReadUpdatedJobs(IList<Job> jobs)
     {
-      List<Guid> list = jobs.Select<Job, Guid>(job => job.JobID).Distinct<Guid>().ToList<Guid>();
+      List<Guid> jobIds = jobs.Select<Job, Guid>(job => job.JobID).Distinct<Guid>().ToList<Guid>();
       // The true flag is passed through to the repository lookup unchanged; its meaning lies in
       // that repository.
-      List<Job> jobList = await this._jobRepository.GetByIdsAsync(list, true);
+      List<Job> jobList = await this._jobRepository.GetByIdsAsync(jobIds, true);
       return this._mapper.Map<List<JobModel>>(jobList);
     }
   }

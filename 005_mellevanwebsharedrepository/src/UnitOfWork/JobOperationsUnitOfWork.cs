@@ -1081,9 +1081,9 @@ namespace mellevan.web.shared.repository.UnitOfWork
                         jobTaskAssetFormPatchDocument.ApplyTo(jobTaskAssetFormModel);
 
                         //update job task asset form
-                        var jobTaskAssetPart = _mapper.Map<AxJobTaskAssetForm>(jobTaskAssetFormModel);
+                        var jobTaskAssetForm = _mapper.Map<AxJobTaskAssetForm>(jobTaskAssetFormModel);
 
-                        await this._jobTaskAssetFormRepository.UpdateAsync(jobTaskAssetPart);
+                        await this._jobTaskAssetFormRepository.UpdateAsync(jobTaskAssetForm);
                     }
                 }
             }
@@ -1289,9 +1289,9 @@ namespace mellevan.web.shared.repository.UnitOfWork
                         referentialDataLinkParentPatchDocument.ApplyTo(referentialDataLinkParentModel);
 
                         //update ref data link parent
-                        var referentialDataLinkChild = _mapper.Map<ReferentialDataLinkParent>(referentialDataLinkParentModel);
+                        var referentialDataLinkParent = _mapper.Map<ReferentialDataLinkParent>(referentialDataLinkParentModel);
 
-                        await this._referentialDataLinkParentRepository.UpdateAsync(referentialDataLinkChild);
+                        await this._referentialDataLinkParentRepository.UpdateAsync(referentialDataLinkParent);
                     }
                 }
             }
@@ -1341,9 +1341,9 @@ namespace mellevan.web.shared.repository.UnitOfWork
                         followUpActionPatchDocument.ApplyTo(followUpActionModel);
 
                         //update follow up action
-                        var jobNote = _mapper.Map<FollowUpAction>(followUpActionModel);
+                        var followUpAction = _mapper.Map<FollowUpAction>(followUpActionModel);
 
-                        await this._followUpActionRepository.UpdateAsync(jobNote);
+                        await this._followUpActionRepository.UpdateAsync(followUpAction);
                     }
                 }
             }

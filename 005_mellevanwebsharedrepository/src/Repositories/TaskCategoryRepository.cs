@@ -22,9 +22,7 @@ namespace mellevan.web.shared.repository.Repositories
         }
 
         public async Task<TaskCategory> GetByIdAsync(Guid id) {
-            var existingTaskCategory = _appDataConnection.TaskCategories.FirstOrDefaultAsync(existingTaskCategory => existingTaskCategory.TaskCategoryID == id);
-
-            return await existingTaskCategory;
+            return await _appDataConnection.TaskCategories.FirstOrDefaultAsync(existingTaskCategory => existingTaskCategory.TaskCategoryID == id);
         }
 
         /// <summary>
@@ -32,9 +30,7 @@ namespace mellevan.web.shared.repository.Repositories
         /// database collation, not .NET string rules.
         /// </summary>
         public async Task<TaskCategory> GetTaskCategoryByTaskCategoryDescriptionAsync(string taskCategoryDescription) {
-            var existingTaskCategory = _appDataConnection.TaskCategories.FirstOrDefaultAsync(existingTaskCategory => existingTaskCategory.TaskCategoryDescription.Equals(taskCategoryDescription));
-
-            return await existingTaskCategory;
+            return await _appDataConnection.TaskCategories.FirstOrDefaultAsync(existingTaskCategory => existingTaskCategory.TaskCategoryDescription.Equals(taskCategoryDescription));
         }
     }
 }

@@ -22,9 +22,7 @@ namespace mellevan.web.shared.repository.Repositories
 
         public async Task<Team> GetByIdAsync(Guid id)
         {
-            var team = _appDataConnection.Teams.FirstOrDefaultAsync(team => team.TeamID == id);
-
-            return await team;
+            return await _appDataConnection.Teams.FirstOrDefaultAsync(team => team.TeamID == id);
         }
 
         public async Task<IEnumerable<Team>> GetAllByWebUserAsync(Guid? webUserId)

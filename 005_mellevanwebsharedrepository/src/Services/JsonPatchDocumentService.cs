@@ -228,11 +228,10 @@ public class JsonPatchDocumentService : IJsonPatchDocumentService
             // Top-level paths such as "/Name" are fully checked; nested paths like "/Address/City"
             // are only dropped when their first segment names an ignored property.
             var operationPath = jsonPatchDocumentOperations[i].path;
-            if ((operationPath.Count(character => character == '/') <= 1 &&
-                CanRemoveModelPropertyOperation(jsonPatchDocumentOperations[i], modelProperties)) ||
-                (operationPath.Count(character => character == '/') > 1 &&
-                modelProperties.Any(prop => prop.Name.Equals(operationPath.Split('/')[1], StringComparison.OrdinalIgnoreCase)
-                    && Attribute.IsDefined(prop, typeof(JsonPatchOperationIgnoreAttribute)))))
+            if (operationPath.Count(character => character == '/') <= 1
+                ? CanRemoveModelPropertyOperation(jsonPatchDocumentOperations[i], modelProperties)
+                : modelProperties.Any(prop => prop.Name.Equals(operationPath.Split('/')[1], StringComparison.OrdinalIgnoreCase)
+                    && Attribute.IsDefined(prop, typeof(JsonPatchOperationIgnoreAttribute))))
             {
                 jsonPatchDocumentOperations.RemoveAt(i);
                 // Steps back one so the element that moved into the removed slot is checked on the

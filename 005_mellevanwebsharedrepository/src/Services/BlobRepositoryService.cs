@@ -47,7 +47,7 @@ public class BlobRepositoryService : IBlobRepositoryService
             blobUploadModel.ContainerName ?? _customerContainerName);
 
         await blobContainerClient.CreateIfNotExistsAsync();
-        string fileName = GetBlobNameAndPathFromUri(blobUploadModel.FileName);
+        string fileName = GetBlobVirtualPathFromUri(blobUploadModel.FileName);
         var resp = await blobContainerClient.GetBlobClient(fileName).DownloadContentAsync();
 
         return resp.Value.Content.ToString();
@@ -55,10 +55,6 @@ public class BlobRepositoryService : IBlobRepositoryService
 
     private string GetContainerNameFromUri(string blobUri) {
         return blobUri.Split("/", 5)[3];
-    }
-
-    private string GetBlobNameAndPathFromUri(string blobUri) {
-        return GetBlobVirtualPathFromUri(blobUri);
     }
 
     private string GetBlobVirtualPathFromUri(string blobUri) {

@@ -73,7 +73,7 @@ namespace mellevan.web.shared.repository.Services
             var blobContainerClient = new BlobContainerClient(blobUploadModel.ConnectionString, blobUploadModel.ContainerName ?? _customerContainerName);
             await _blobStorageRepository.CreateIfNotExistsAsync(blobContainerClient);
 
-            var fileName = GetBlobNameAndPathFromUri(blobUploadModel.FileName);
+            var fileName = GetBlobVirtualPathFromUri(blobUploadModel.FileName);
 
             var blobClient = _blobStorageRepository.GetBlobClient(blobContainerClient, fileName);
 
@@ -251,11 +251,6 @@ namespace mellevan.web.shared.repository.Services
             var uriSegments = blobUri.Split('/');
 
             return uriSegments[3];
-        }
-
-        private string GetBlobNameAndPathFromUri(string blobUri)
-        {
-            return GetBlobVirtualPathFromUri(blobUri);
         }
 
         private string GetBlobVirtualPathFromUri(string blobUri)

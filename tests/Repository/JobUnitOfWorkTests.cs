@@ -62,6 +62,44 @@ public class JobUnitOfWorkTests
     }
 
     [Fact]
+    public async Task EditJobs_keeps_the_asset_task_when_one_batch_removes_the_only_asset_and_adds_another()
+    {
+        using var context = new RepositoryContext();
+        var db = context.Connection;
+        var assetQuestionType = new QxQuestionType { QuestionTypeID = Guid.NewGuid(), TypeName = "Asset", ControlTypeID = Guid.NewGuid(), Mask = "", Step = 1 };
+        var taskCategory = new TaskCategory { TaskCategoryID = Guid.NewGuid(), TaskCategoryDescription = "Task Category One" };
+        await db.InsertAsync(assetQuestionType);
+        await db.InsertAsync(taskCategory);
+        try
+        {
+            var jobId = await context.AddJobAsync();
+            EntityOperationModel Asset(string op, Guid id) => new() { id = id, operations = { new OperationModel { op = op, path = "/",
+                value = Newtonsoft.Json.JsonConvert.SerializeObject(new JobTaskAssetModel { JobTaskAssetId = id, AssetId = Seed.AssetId, AssetStatusId = Seed.AssetStatusId }) } } };
+            async Task EditAssetsAsync(params EntityOperationModel[] assets)
+            {
+                var edit = new JobPatchOperationModel();
+                edit.job.id = jobId;
+                edit.jobAssets.AddRange(assets);
+                await context.EditJobs().EditJobsAsync(new List<JobPatchOperationModel> { edit }, Seed.WebUserId, new CultureInfo("en-GB"));
+            }
+            var first = Guid.NewGuid();
+            var second = Guid.NewGuid();
+
+            await EditAssetsAsync(Asset("add", first));
+            await EditAssetsAsync(Asset("add", second), Asset("remove", first));
+
+            var asset = await db.GetTable<AxJobTaskAsset>().SingleAsync(a => a.JobTaskAssetID == second);
+            Assert.True(await db.GetTable<JobTask>().AnyAsync(t => t.JobTaskID == asset.JobTaskID && t.JobID == jobId));
+        }
+        finally
+        {
+            await db.GetTable<JobTask>().DeleteAsync(t => t.QuestionTypeID == assetQuestionType.QuestionTypeID);
+            await db.DeleteAsync(taskCategory);
+            await db.DeleteAsync(assetQuestionType);
+        }
+    }
+
+    [Fact]
     public async Task DeleteJobById_removes_the_job_and_its_children()
     {
         using var context = new RepositoryContext();

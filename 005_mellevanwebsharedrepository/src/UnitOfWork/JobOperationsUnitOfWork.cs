@@ -942,7 +942,7 @@ namespace mellevan.web.shared.repository.UnitOfWork
                 await this._jobTaskRepository.InsertAsync(jobTaskAsAsset);
             }
 
-            //remove operations should be processed first so job tasks can be reinstated if required
+            //remove operations should be processed first so job tasks stay for the assets added after them
             jobTaskAssetPatchOperationModels = jobTaskAssetPatchOperationModels
                 .OrderByDescending(operationModel => operationModel.operations.Any(operations => operations.op.Equals("remove", StringComparison.OrdinalIgnoreCase) && operations.path.Equals("/", StringComparison.OrdinalIgnoreCase)))
                 .ToList();
@@ -959,8 +959,8 @@ namespace mellevan.web.shared.repository.UnitOfWork
                     // then job task asset
                     await this._jobTaskAssetRepository.DeleteAsync(entityOperationModel.id);
 
-                    // remove asset job task if required
-                    if (jobTaskAsAsset != null && !await _jobTaskRepository.HasJobTaskAssetsAsync(jobTaskAsAsset.JobTaskID))
+                    // remove asset job task if required, keeping it for the assets this batch adds
+                    if (jobTaskAsAsset != null && !jobTaskAssetPatchOperationModels.Any(_jsonPatchDocumentService.IsAddOperation) && !await _jobTaskRepository.HasJobTaskAssetsAsync(jobTaskAsAsset.JobTaskID))
                     {
                         await this._jobTaskRepository.DeleteAsync(jobTaskAsAsset);
                     }
